@@ -9,7 +9,6 @@ using Velrevex.Data;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Interface;
-using Velrevex.Report.MsReporting;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;

@@ -1,16 +1,8 @@
 using Velrevex.Base.Components;
 using Velrevex.Base.Properties;
-using Velrevex.Crm.AnaFormlar;
-using Velrevex.Crm.Controls;
-using Velrevex.Crm.Dtos;
-using Velrevex.Crm.Forms;
-using Velrevex.Crm.IletisimModulu;
-using Velrevex.Data.Dtos.Crm;
-using Velrevex.Data.Kimlik;
 using Velrevex.Data;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Dtm.Utils;
 using Velrevex.Interface;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -40,10 +32,8 @@ using Velrevex.Base;
 using System.Text.RegularExpressions;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Crm.Views;
-using IletisimApi.Models;
 using System.Drawing.Printing;
 using DevExpress.Internal.WinApi.Windows.UI.Notifications;
-using Velrevex.Architecture;
 
 namespace Velrevex.Crm
 {

@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# The test command: installs what is missing, starts PostgreSQL, builds, and runs the tests on a fresh
+# test database (velrevex_test) under Xvfb.
+source "$(dirname "$0")/common.sh"
+install_missing
+su postgres -c "dropdb --if-exists velrevex_test" 2>/dev/null || true
+start_db velrevex_test
+build
+export VELREVEX_DB="Host=localhost;Port=5432;Database=velrevex_test;Username=velrevex;Password=velrevex"
+xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \
+  "$root/tests/Velrevex.Crm.Tests/bin/Release/net48/Velrevex.Crm.Tests.dll" -parallel none "$@"

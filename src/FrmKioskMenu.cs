@@ -1,0 +1,29 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Model.Crm.Views;
+
+namespace Velrevex.Crm
+{
+    /// <summary>The kiosk's menu after a guest signs in: the services the guest can use, and exit.</summary>
+    public class FrmKioskMenu : BaseForm
+    {
+        readonly ViewKioskLogin login;
+
+        public FrmKioskMenu(ViewKioskLogin login)
+        {
+            this.login = login;
+            Name = "FrmKioskMenu";
+            Text = CrmFormMethotlari.InfoVer(login?.DilId)?.Giris;
+            WindowState = FormWindowState.Maximized;
+            FormBorderStyle = FormBorderStyle.None;
+            var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(40) };
+            var cikis = new VelrevexSimpleButton { Name = "btnCikis", Text = "X", Size = new Size(200, 160) };
+            cikis.ImageOptions.Image = Interface.GenelStaticler.ExitImg;
+            cikis.Click += (s, e) => Close();
+            panel.Controls.Add(cikis);
+            Controls.Add(panel);
+        }
+    }
+}

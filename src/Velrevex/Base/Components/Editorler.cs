@@ -1,0 +1,52 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+
+namespace Velrevex.Base.Components
+{
+    // The program's editors: the DevExpress editors of the same kind, bound through their DataBindings.
+    public class TextEditAsya : TextEdit { }
+    public class VelrevexTextEdit : TextEdit { }
+    public class MemoEditAsya : MemoEdit { }
+    public class DateEditAsya : DateEdit { }
+    public class VelrevexDateEdit : DateEdit { }
+    public class CheckEditAsya : CheckEdit { }
+    public class ComboBoxEditAsya : ComboBoxEdit { }
+    public class LookUpEditAsya : LookUpEdit { }
+    public class CheckedComboBoxEditAsya : CheckedComboBoxEdit { }
+    public class VelrevexLabel : LabelControl { }
+
+    /// <summary>A popup container editor whose list comes from <see cref="DataSource"/>.</summary>
+    public class PopupContainerEditAsya : PopupContainerEdit
+    {
+        public object DataSource { get; set; }
+    }
+
+    /// <summary>A button of a screen; the Designer also tags it with the action it stands for (kept, not acted on).</summary>
+    public class VelrevexSimpleButton : SimpleButton
+    {
+        public bool AlternateIslem { get; set; }
+        public object ButonActionIzin { get; set; }
+        public int InterfaceId { get; set; }
+        public int TabloId { get; set; }
+        public LayoutControlItem layoutitem { get; set; }
+    }
+
+    /// <summary>
+    /// The layout of an edit screen. Its data source is the screen's binding source: setting a record
+    /// (rather than another binding source) puts the record into that binding source, so the bound editors show it.
+    /// </summary>
+    public class VelrevexDataLayoutControl : DevExpress.XtraDataLayout.DataLayoutControl
+    {
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set
+            {
+                if (base.DataSource is BindingSource bs && !(value is BindingSource)) bs.DataSource = value;
+                else base.DataSource = value;
+            }
+        }
+    }
+}

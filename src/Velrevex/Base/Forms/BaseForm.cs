@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraEditors;
+using Velrevex.Base.Components;
+
+namespace Velrevex.Base.Forms
+{
+    /// <summary>
+    /// Base of every screen: the docked action strip <see cref="funcButon1"/> at the bottom, the message list, and the
+    /// update hooks that screens attach their save listeners to (raised when the screen loads and closes).
+    /// </summary>
+    public partial class BaseForm : XtraForm
+    {
+        /// <summary>
+        /// Inside a screen the simple name <c>Data</c> is this field, whose type is the reads class
+        /// <see cref="Velrevex.Interface.Data"/>, so <c>Data.ReadSrv&lt;T&gt;(...)</c> reaches its static reads.
+        /// </summary>
+        protected static readonly Velrevex.Interface.Data Data = new Velrevex.Interface.Data();
+
+        protected Panel panel1;
+        protected ListBoxControl listBoxControl1;
+        protected DockManager dockManager1;
+        protected DockPanel dockbtn;
+        protected ControlContainer dockbtn_Container;
+        protected FuncButon funcButon1;
+
+        /// <summary>Actions (IEkle ...) whose buttons this screen does not show.</summary>
+        public List<Type> CikmayacakMetodlar { get; } = new List<Type>();
+
+        /// <summary>Raised when the screen loads: screens attach their save listeners here.</summary>
+        public event Action UpdateEklemeler;
+        /// <summary>Raised when the screen closes: screens detach their save listeners here.</summary>
+        public event Action UpdateCıkarmalar;
+
+        public BaseForm()
+        {
+            SuspendLayout();
+            listBoxControl1 = new ListBoxControl { Dock = DockStyle.Fill, Name = "listBoxControl1" };
+            panel1 = new Panel { Dock = DockStyle.Right, Width = 0, Name = "panel1" };
+            panel1.Controls.Add(listBoxControl1);
+            dockManager1 = new DockManager { Form = this };
+            dockbtn = new DockPanel { Name = "dockbtn", Text = "", Height = 60 };
+            dockbtn_Container = new ControlContainer { Name = "dockbtn_Container" };
+            funcButon1 = new FuncButon(this) { Dock = DockStyle.Fill, Name = "funcButon1" };
+            dockbtn_Container.Controls.Add(funcButon1);
+            dockbtn.Controls.Add(dockbtn_Container);
+            dockManager1.RootPanels.Add(dockbtn);
+            dockbtn.Dock = DockingStyle.Bottom;
+            dockbtn.Visibility = DockVisibility.Visible;
+            Controls.Add(panel1);
+            ResumeLayout(false);
+            Load += (s, e) => { funcButon1.Kur(); UpdateEklemeler?.Invoke(); };
+            FormClosed += (s, e) => UpdateCıkarmalar?.Invoke();
+        }
+
+        /// <summary>The screen's actions as the strip shows them: caption, the action's interface (or null), handler.</summary>
+        protected internal virtual IEnumerable<(string Baslik, Type Islem, EventHandler Calistir)> Islemler()
+        {
+            yield return ("Kapat", null, OnKapat);
+        }
+
+        public virtual void OnKapat(object sender, EventArgs e) => Close();
+    }
+}

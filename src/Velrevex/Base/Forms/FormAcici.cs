@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Velrevex.Interface;
+using Velrevex.IoC;
+
+namespace Velrevex.Base.Forms
+{
+    /// <summary>Opens screens: an entity's edit screen on a record, a list screen as it is.</summary>
+    public static class FormAcici
+    {
+        /// <summary>The edit screen bound to <paramref name="entityTipi"/>, opened on the record <paramref name="id"/> (0: a new one).</summary>
+        public static Form DuzenlemeAc(Type entityTipi, int id, IAsyaParam param)
+        {
+            var formTipi = CompositionRoot.Get(entityTipi)
+                ?? throw new InvalidOperationException($"{entityTipi.Name} için ekran yok");
+            var idler = new Dictionary<Type, int>();
+            if (id != 0) idler[entityTipi] = id;
+            var form = (Form)Activator.CreateInstance(formTipi, new LinkIViewModel(entityTipi, idler, param ?? new BasitParams()));
+            form.Show();
+            return form;
+        }
+
+        /// <summary>A grid row's action: IEdit opens the row's record in its edit screen.</summary>
+        public static Form Calistir(DIsl islem, object satir)
+        {
+            if (islem?.Islem != typeof(IEdit) || satir == null) return null;
+            if (satir is EnBaseModel model)
+                return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
+            if (satir is DataRowView drv && islem.Model != null)
+            {
+                var kolon = drv.Row.Table.Columns.Contains("Id") ? "Id" : "id";
+                return DuzenlemeAc(islem.Model, Convert.ToInt32(drv[kolon]), islem.Parametreler);
+            }
+            return null;
+        }
+
+        /// <summary>A menu screen: an edit screen opens on the list of its entity's records, any other screen as it is.</summary>
+        public static Form MenuAc(MenuEkrani ekran)
+        {
+            var form = ekran.Entity != null ? new FrmKayitListesi(ekran) : (Form)Activator.CreateInstance(ekran.Form);
+            form.Show();
+            return form;
+        }
+    }
+}

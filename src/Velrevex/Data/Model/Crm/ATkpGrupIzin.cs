@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Crm
+{
+    // arıza takip izin grubu
+    public class ATkpGrupIzin : BaseModelTanim
+    {
+    }
+}

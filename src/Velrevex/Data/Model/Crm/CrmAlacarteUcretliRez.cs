@@ -1,0 +1,8 @@
+namespace Velrevex.Data.Model.Crm
+{
+    public enum CrmAlacarteUcretliRez
+    {
+        Hayir = 1,
+        AlacarteUcretli = 2
+    }
+}

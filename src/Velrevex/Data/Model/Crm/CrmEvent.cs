@@ -1,0 +1,6 @@
+namespace Velrevex.Data.Model.Crm
+{
+    public class CrmEvent : BaseModelTanim
+    {
+    }
+}

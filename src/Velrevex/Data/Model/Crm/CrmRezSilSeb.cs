@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Crm
+{
+    // rezervasyon silme sebebi
+    public class CrmRezSilSeb : BaseModelTanim
+    {
+    }
+}

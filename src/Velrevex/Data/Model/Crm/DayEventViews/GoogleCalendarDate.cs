@@ -1,0 +1,9 @@
+using System;
+
+namespace Velrevex.Data.Model.Crm.DayEventViews
+{
+    public class GoogleCalendarDate
+    {
+        public DateTime Date { get; set; }
+    }
+}

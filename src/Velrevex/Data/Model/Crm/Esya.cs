@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Crm
+{
+    // kayıp eşya türü
+    public class Esya : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Crm
+{
+    public enum MasaKonumTipi
+    {
+        RestoranMasaTanim = 1
+    }
+}

@@ -1,0 +1,19 @@
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Crm
+{
+    // misafir şikayeti / talebi
+    public class Reklamasyon : EnBaseModel
+    {
+        public int? MusteriId { get; set; }
+        public Musteri Musteri { get; set; }
+        public int? RezId { get; set; }
+        public int? OdaId { get; set; }
+        public int? SikayetId { get; set; }
+        public int? TalepId { get; set; }
+        public string Aciklama { get; set; }
+        public string GeriDonus { get; set; }
+        public decimal? ReklamasyonTutar { get; set; }
+    }
+}

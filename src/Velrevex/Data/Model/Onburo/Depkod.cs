@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    // ön büro departman kodu
+    public class Depkod : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    public class Kat : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    // otel (referans)
+    public class OnbReferans : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using Velrevex.Interface;
+
+namespace Velrevex.Data.Model.Onburo
+{
+    public class RezDetayEk : EnBaseModel
+    {
+        public int? VipId { get; set; }
+    }
+}

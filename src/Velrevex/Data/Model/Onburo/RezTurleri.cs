@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    public enum RezTurleri
+    {
+        Normal = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    // rezervasyon tipi (VIP kodu)
+    public class Vip : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Ortak
+{
+    public class Dil : BaseModelTanim
+    {
+        public string KisaKod { get; set; }
+    }
+}

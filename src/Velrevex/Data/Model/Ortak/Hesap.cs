@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Ortak
+{
+    // cari hesap
+    public class Hesap : BaseModelTanim
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Velrevex.Data.Model.Ortak
+{
+    public enum OzelYetkiTipi
+    {
+        IpMac = 1,
+        Kapakzaması = 2
+    }
+}

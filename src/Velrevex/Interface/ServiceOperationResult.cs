@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Velrevex.Interface
+{
+    /// <summary>
+    /// What a service call gives back: whether it succeeded, the messages for the user (errors, or warnings on a
+    /// success), and the data it produced.
+    /// </summary>
+    public class ServiceOperationResult<T>
+    {
+        readonly T data;
+        readonly List<string> mesajlar;
+
+        /// <param name="durum">true when the operation succeeded.</param>
+        /// <param name="uyariVar">true when a successful result still carries messages to show.</param>
+        /// <param name="data">the produced data (may be null).</param>
+        /// <param name="mesajlar">messages for the user, one a line.</param>
+        /// <param name="hata">the exception that made it fail, if any; its message joins the messages.</param>
+        public ServiceOperationResult(bool durum, bool uyariVar, T data, IEnumerable<string> mesajlar, Exception hata)
+        {
+            OperationResultStatus = durum;
+            UyariVar = uyariVar;
+            this.data = data;
+            this.mesajlar = (mesajlar ?? Enumerable.Empty<string>()).Where(m => !string.IsNullOrWhiteSpace(m)).ToList();
+            if (hata != null) this.mesajlar.Add(hata.Message);
+            Hata = hata;
+        }
+
+        public bool OperationResultStatus { get; }
+        public bool UyariVar { get; }
+        public Exception Hata { get; }
+
+        /// <summary>The messages one a line; "" when there are none.</summary>
+        public string GetErrorMessagesRowsProp => string.Join(Environment.NewLine, mesajlar);
+
+        public T GetData() => data;
+
+        public static ServiceOperationResult<T> Basarili(T data, params string[] uyarilar) =>
+            new ServiceOperationResult<T>(true, uyarilar.Length > 0, data, uyarilar, null);
+
+        public static ServiceOperationResult<T> Basarisiz(IEnumerable<string> hatalar, T data = default(T)) =>
+            new ServiceOperationResult<T>(false, false, data, hatalar, null);
+    }
+}

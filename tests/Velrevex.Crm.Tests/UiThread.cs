@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Velrevex.Crm.Tests
+{
+    /// <summary>Starts the program through its own entry point and waits on its windows.</summary>
+    static class UiThread
+    {
+        public static void StartProgram(string kullanici)
+        {
+            Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", kullanici);
+            typeof(AnaForm).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+        }
+
+        public static T Bekle<T>(Func<T> deger, int saniye = 60) where T : class
+        {
+            var son = DateTime.Now.AddSeconds(saniye);
+            while (DateTime.Now < son)
+            {
+                var d = deger();
+                if (d != null) return d;
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("beklenen olmadı");
+        }
+
+        public static Form AcikForm(string ad) => Bekle(() => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Name == ad));
+
+        public static void Kapat(Form f) => f.Invoke(new MethodInvoker(f.Close));
+    }
+}
