@@ -24,8 +24,8 @@ namespace Velrevex.Interface
 
         public static List<T> ReadRam<T>(Expression<Func<T, bool>> filtre = null) where T : class
         {
-            lock (staticContext.Kilit)
-                return Filtrele(staticContext.Ram.Set<T>(), filtre);
+            lock (Onbellek.Kilit)
+                return Filtrele(Onbellek.Ram.Set<T>(), filtre);
         }
 
         public static T ReadRam<T>(int? id) where T : EnBaseModel =>

@@ -14,23 +14,19 @@ namespace Velrevex.Interface
         readonly List<string> mesajlar;
 
         /// <param name="durum">true when the operation succeeded.</param>
-        /// <param name="uyariVar">true when a successful result still carries messages to show.</param>
+        /// <param name="uyariVar">true when a successful result still carries messages to show (they are in the messages).</param>
         /// <param name="data">the produced data (may be null).</param>
         /// <param name="mesajlar">messages for the user, one a line.</param>
         /// <param name="hata">the exception that made it fail, if any; its message joins the messages.</param>
         public ServiceOperationResult(bool durum, bool uyariVar, T data, IEnumerable<string> mesajlar, Exception hata)
         {
             OperationResultStatus = durum;
-            UyariVar = uyariVar;
             this.data = data;
             this.mesajlar = (mesajlar ?? Enumerable.Empty<string>()).Where(m => !string.IsNullOrWhiteSpace(m)).ToList();
             if (hata != null) this.mesajlar.Add(hata.Message);
-            Hata = hata;
         }
 
         public bool OperationResultStatus { get; }
-        public bool UyariVar { get; }
-        public Exception Hata { get; }
 
         /// <summary>The messages one a line; "" when there are none.</summary>
         public string GetErrorMessagesRowsProp => string.Join(Environment.NewLine, mesajlar);

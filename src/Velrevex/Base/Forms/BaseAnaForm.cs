@@ -60,7 +60,7 @@ namespace Velrevex.Base.Forms
         public async Task CacheleAsync(MenuModul modul)
         {
             CacheTableStatus.Visibility = DockVisibility.Visible;
-            await staticContext.Doldur((tablo, yuzde) => BeginInvoke(new MethodInvoker(() => lblCache.Text = $"{tablo} %{yuzde}")));
+            await Onbellek.Doldur((tablo, yuzde) => BeginInvoke(new MethodInvoker(() => lblCache.Text = $"{tablo} %{yuzde}")));
             CacheTableStatus.Visibility = DockVisibility.Hidden;
         }
 

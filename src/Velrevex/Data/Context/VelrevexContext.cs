@@ -22,6 +22,9 @@ namespace Velrevex.Data.Context
 
         public DbContext _dbContext => this;
 
+        /// <summary>The entity types, one table each.</summary>
+        public List<Type> Modeller => EntityMeta.AllEntities().ToList();
+
         public override DbSet<TEntity> Set<TEntity>() => (VelrevexSet<TEntity>)SetOf(typeof(TEntity));
 
         public IVelrevexSet SetOf(Type type)

@@ -6,13 +6,13 @@ using Velrevex.Interface;
 
 namespace Velrevex.Data.Context
 {
-    /// <summary>The in-memory cache behind ReadRam: one context over every table, dropped after each save elsewhere.</summary>
-    public static class staticContext
+    /// <summary>The in-memory cache behind ReadRam: one context over every table, brought up to date after each save.</summary>
+    public static class Onbellek
     {
         public static readonly object Kilit = new object();
         static VelrevexContext ram;
 
-        static staticContext()
+        static Onbellek()
         {
             VelrevexContext.Kaydedildi += Guncelle;
         }
@@ -37,13 +37,10 @@ namespace Velrevex.Data.Context
             Interface.GenelStaticler.AsyaData.Bildir(degisenler);
         }
 
-        /// <summary>The entity types, one table each.</summary>
-        public static List<Type> Modeller => EntityMeta.AllEntities().ToList();
-
         /// <summary>Loads every table into the cache; <paramref name="ilerleme"/> hears each table name and the share done.</summary>
         public static Task Doldur(Action<string, int> ilerleme) => Task.Run(() =>
         {
-            var modeller = Modeller.Where(t => !EntityMeta.Of(t).IsView).ToList();
+            var modeller = Ram.Modeller.Where(t => !EntityMeta.Of(t).IsView).ToList();
             for (int i = 0; i < modeller.Count; i++)
             {
                 lock (Kilit) { var _ = Ram.SetOf(modeller[i]).Rows; }
