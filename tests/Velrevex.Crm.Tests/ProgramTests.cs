@@ -14,7 +14,7 @@ namespace Velrevex.Crm.Tests
             var ana = UiThread.AcikForm("BaseAnaForm");
             UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
             Assert.Equal("CRM", OnburoParams.LoginUser.Kodu);
-            Assert.Contains(Data.ReadRam<Kullanici>(), k => k.Kodu == "KIOSK");
+            Assert.Contains(Interface.Data.ReadRam<Kullanici>(), k => k.Kodu == "KIOSK");
             Assert.NotNull(GenelStaticler.SolOkImg);
             UiThread.Kapat(ana);
         }
