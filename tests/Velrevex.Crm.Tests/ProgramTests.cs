@@ -1,3 +1,6 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -6,19 +9,19 @@ using Xunit;
 
 namespace Velrevex.Crm.Tests
 {
-    [Collection("ui")]
+    [Collection("Program")]
     public class ProgramTests
     {
+        readonly ProgramFixture program;
+        public ProgramTests(ProgramFixture program) { this.program = program; }
+
         [Fact]
         public void Start_OpensMainWindowForConfiguredUser_AndFillsCache()
         {
-            UiThread.StartProgram("CRM");
-            var ana = UiThread.AcikForm("BaseAnaForm");
-            UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
+            Assert.True(program.AnaForm.Visible);
             Assert.Equal("CRM", OnburoParams.LoginUser.Kodu);
             Assert.Contains(Interface.Data.ReadRam<Kullanici>(), k => k.Kodu == "KIOSK");
             Assert.NotNull(GenelStaticler.SolOkImg);
-            UiThread.Kapat(ana);
         }
 
         [Fact]
@@ -29,13 +32,26 @@ namespace Velrevex.Crm.Tests
             context.Set<Dil>().Add(dil);
             context.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = dil, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
             context.SaveChanges();
-
-            UiThread.StartAnaForm("KIOSK");
-            var login = UiThread.AcikForm("FrmKioskLogin");
-            Assert.False(GenelStaticler.UpdateKabulet);
-            UiThread.Kapat(login);
-            UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-            UiThread.Kapat(UiThread.AcikForm("BaseAnaForm"));
+            try
+            {
+                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", "KIOSK");
+                GenelStaticler.UpdateKabulet = false;
+                Form kioskAna = null;
+                var t = new Thread(() => Application.Run(kioskAna = new AnaForm()));
+                t.SetApartmentState(ApartmentState.STA);
+                t.Start();
+                var login = UiThread.AcikForm("FrmKioskLogin");
+                Assert.Equal("KIOSK", OnburoParams.LoginUser.Kodu);
+                Assert.False(GenelStaticler.UpdateKabulet);
+                UiThread.Kapat(login);
+                UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
+                UiThread.Kapat(kioskAna);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", null);
+                OnburoParams.GirisYap("CRM");
+            }
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using Velrevex.Interface;
 
 namespace Velrevex.Crm.Tests
 {
@@ -12,25 +11,10 @@ namespace Velrevex.Crm.Tests
         /// <summary>The program through its own entry point (once a process: the start registers itself).</summary>
         public static void StartProgram(string kullanici)
         {
-            Hazirla(kullanici);
+            Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", kullanici);
             typeof(AnaForm).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
         }
 
-        /// <summary>The main window on a UI thread of its own, as Program runs it.</summary>
-        public static void StartAnaForm(string kullanici)
-        {
-            Hazirla(kullanici);
-            var t = new Thread(() => Application.Run(new AnaForm()));
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-        }
-
-        static void Hazirla(string kullanici)
-        {
-            Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", kullanici);
-            GenelStaticler.UpdateKabulet = false;
-            GenelStaticler.SolOkImg = null;
-        }
 
         public static T Bekle<T>(Func<T> deger, int saniye = 60) where T : class
         {
