@@ -30,5 +30,5 @@ start_db() {
 }
 
 build() {
-  dotnet build "$root/Velrevex.Crm.slnx" -c Release -nologo -v q
+  dotnet build "$root/Velrevex.Crm.slnx" -c Release -nologo -v q -clp:ErrorsOnly
 }

@@ -7,5 +7,13 @@ su postgres -c "dropdb --if-exists velrevex_test" 2>/dev/null || true
 start_db velrevex_test
 build
 export VELREVEX_DB="Host=localhost;Port=5432;Database=velrevex_test;Username=velrevex;Password=velrevex"
+out=$(mktemp)
+set +e
 xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \
-  "$root/tests/Velrevex.Crm.Tests/bin/Release/net48/Velrevex.Crm.Tests.dll" -parallel none "$@"
+  "$root/tests/Velrevex.Crm.Tests/bin/Release/net48/Velrevex.Crm.Tests.dll" -parallel none "$@" | tee "$out"
+rc=${PIPESTATUS[0]}
+set -e
+# The closing line in the plain form: N passed, N failed.
+sed -nE 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/\1 \2 \3 \4/p' "$out" |
+  awk '{ print "tests: " $1 - $2 - $3 - $4 " passed, " $2 + $3 " failed, " $4 " skipped" }'
+exit $rc
