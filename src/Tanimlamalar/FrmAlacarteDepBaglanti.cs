@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Report;
 using DevExpress.XtraEditors;
 using Velrevex.Interface;
 using Velrevex.Base.Forms;

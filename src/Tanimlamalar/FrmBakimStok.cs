@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Velrevex.Extensions;
 using C = Velrevex.Data.Model;
-using CU = Velrevex.Base.Common.Util;
 using System.Windows.Forms;
 using Velrevex.Base.Forms;
 using Velrevex.Data;
@@ -14,7 +13,6 @@ using Velrevex.Interface;
 using DevExpress.XtraCharts.Wizards;
 using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json;
-using static Velrevex.Base.Common.Util.MemoryUtil;
 
 namespace Velrevex.Crm.Tanimlamalar
 { 

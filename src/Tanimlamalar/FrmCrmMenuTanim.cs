@@ -141,7 +141,7 @@ namespace Velrevex.Crm.Tanimlamalar
             this.listBoxControl1.BeginInit();
             this.dockbtn.SuspendLayout();
             this.dockbtn_Container.SuspendLayout();
-            this.crmMenuTanimBindingSource.BeginInit();
+            ((ISupportInitialize)this.crmMenuTanimBindingSource).BeginInit();
             this.layoutControlGroup2.BeginInit();
             this.layoutControlGroup3.BeginInit();
             this.ItemForKodu.BeginInit();
@@ -151,7 +151,7 @@ namespace Velrevex.Crm.Tanimlamalar
             this.emptySpaceItem1.BeginInit();
             this.ItemForCrmMenuTanimMenuYemekler.BeginInit();
             this.CrmMenuTanimMenuYemeklerVelrevexEditableGridviewInheritance.BeginInit();
-            this.crmMenuTanimMenuYemekBindingSource.BeginInit();
+            ((ISupportInitialize)this.crmMenuTanimMenuYemekBindingSource).BeginInit();
             this.gridView1.BeginInit();
             this.velrevexEditableGridviewInheritance1.BeginInit();
             this.gridView2.BeginInit();
@@ -276,7 +276,7 @@ namespace Velrevex.Crm.Tanimlamalar
             this.listBoxControl1.EndInit();
             this.dockbtn.ResumeLayout(false);
             this.dockbtn_Container.ResumeLayout(false);
-            this.crmMenuTanimBindingSource.EndInit();
+            ((ISupportInitialize)this.crmMenuTanimBindingSource).EndInit();
             this.layoutControlGroup2.EndInit();
             this.layoutControlGroup3.EndInit();
             this.ItemForKodu.EndInit();
@@ -286,7 +286,7 @@ namespace Velrevex.Crm.Tanimlamalar
             this.emptySpaceItem1.EndInit();
             this.ItemForCrmMenuTanimMenuYemekler.EndInit();
             this.CrmMenuTanimMenuYemeklerVelrevexEditableGridviewInheritance.EndInit();
-            this.crmMenuTanimMenuYemekBindingSource.EndInit();
+            ((ISupportInitialize)this.crmMenuTanimMenuYemekBindingSource).EndInit();
             this.gridView1.EndInit();
             this.velrevexEditableGridviewInheritance1.EndInit();
             this.gridView2.EndInit();

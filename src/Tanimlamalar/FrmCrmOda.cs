@@ -1,9 +1,6 @@
 using Velrevex.Base.Forms;
-using Velrevex.Crm.Secimler;
-using Velrevex.Data.Model.Coklu;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Interface;
-using Velrevex.Rapor;
 using System.Linq;
 
 namespace Velrevex.Crm.Tanimlamalar

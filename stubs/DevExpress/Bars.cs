@@ -156,9 +156,12 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Holds item links (a popup menu, a sub item, a bar).</summary>
-    public partial class BarLinksHolder : Component
+    public partial class BarLinksHolder : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public BarLinksHolder() { LinksPersistInfo = new LinksInfo(ItemLinks); }
+        public string Name { get; set; } = "";
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public LinksInfo LinksPersistInfo { get; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
@@ -564,7 +567,7 @@ namespace DevExpress.XtraBars.Navigation
         public TabPaneButtonAppearances AppearanceButton { get; } = new TabPaneButtonAppearances();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public Size RegularSize { get; set; }
-        public bool AllowTransitionAnimation { get; set; }
+        public DefaultBoolean AllowTransitionAnimation { get; set; }
         public bool AllowCollapse { get; set; }
         public event SelectedPageChangedEventHandler SelectedPageChanged;
         public event SelectedPageChangingEventHandler SelectedPageChanging;

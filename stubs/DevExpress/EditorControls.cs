@@ -210,12 +210,12 @@ namespace DevExpress.XtraEditors.Controls
     public partial class CheckedListBoxItemCollection : Collection<CheckedListBoxItem>
     {
         public event EventHandler ListChanged;
-        public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); Add(i); return i; }
-        public CheckedListBoxItem Add(object value, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, state) { Enabled = enabled }; Add(i); return i; }
-        public CheckedListBoxItem Add(object value) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); Add(i); return i; }
-        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) Add(i); }
+        public CheckedListBoxItem Add(object value, bool isChecked) { var i = new CheckedListBoxItem(value, isChecked); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description) { var i = new CheckedListBoxItem(value, description); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, string description, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, description, state, enabled); base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value, CheckState state, bool enabled) { var i = new CheckedListBoxItem(value, state) { Enabled = enabled }; base.Add(i); return i; }
+        public CheckedListBoxItem Add(object value) { var i = value as CheckedListBoxItem ?? new CheckedListBoxItem(value); base.Add(i); return i; }
+        public void AddRange(CheckedListBoxItem[] items) { foreach (var i in items) base.Add(i); }
         public void AddRange(object[] items) { foreach (var i in items) Add(i); }
         public CheckedListBoxItem this[object value, bool byValue] => this.FirstOrDefault(i => Equals(i.Value, value));
         public List<CheckedListBoxItem> ToList() => this.ToList<CheckedListBoxItem>();

@@ -446,6 +446,7 @@ namespace DevExpress.XtraEditors
             var ce = new CancelEventArgs();
             Properties.RaiseQueryPopUp(this, ce);
             if (ce.Cancel) return;
+            Properties.RaiseBeforePopup(this);
             popupContent = CreatePopupContent();
             if (popupContent == null) return;
             if (popupContent.Width < Width) popupContent.Width = Width;
@@ -1353,7 +1354,7 @@ namespace DevExpress.XtraEditors
     {
         public string Expression { get; set; } = "";
         public string PredefinedName { get; set; } = "";
-        public bool AllowAnimation { get; set; }
+        public DefaultBoolean AllowAnimation { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 }

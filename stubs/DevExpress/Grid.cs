@@ -555,10 +555,10 @@ namespace DevExpress.XtraGrid
                 ed = item.CreateEditor();
                 ed.InplaceType = true;
                 ed.Visible = false;
-                ed.Properties.Assign(item);
                 Controls.Add(ed);
                 inplaceEditors[item] = ed;
             }
+            ed.Properties.Assign(item);
             try { ed.EditValue = value; } catch (Exception) { }
             return ed;
         }
@@ -650,7 +650,16 @@ namespace DevExpress.XtraGrid
         /// <summary>Lets the user choose a list editor's value (lookup rows, combo items, radio items) from a menu at the cell.</summary>
         void ShowListMenu(ColumnView v, int h, GridColumn c, int gridRow)
         {
-            var item = c.ColumnEdit;
+            var columnItem = c.ColumnEdit;
+            var editor = InplaceEditor(columnItem, v.GetRowCellValue(h, c));
+            if (columnItem is RepositoryItemPopupBase pb)
+            {
+                var ce = new CancelEventArgs();
+                pb.RaiseQueryPopUp(editor, ce);
+                if (ce.Cancel) return;
+                pb.RaiseBeforePopup(editor);
+            }
+            var item = editor.Properties;
             var choices = new List<KeyValuePair<object, string>>();
             if (item is RepositoryItemLookUpEditBase lk)
             {
@@ -668,10 +677,39 @@ namespace DevExpress.XtraGrid
                 var mi = new ToolStripMenuItem(ch.Value) { Checked = ValueHelper.ValuesEqual(key, v.GetRowCellValue(h, c)) };
                 mi.Click += (s, e) =>
                 {
+                    object chosen = key;
+                    if (columnItem is RepositoryItemPopupBase pbc)
+                    {
+                        var ce = new CloseUpEventArgs(chosen, true);
+                        pbc.RaiseCloseUp(editor, ce);
+                        if (!ce.AcceptValue) return;
+                        chosen = ce.Value;
+                    }
                     int target = h == NewItemRowHandle && v.GetRow(h) == null ? AddRowFor(v) : h;
-                    if (v.SetRowCellValue(target, c, key)) RaiseInplaceChanged(c, key);
+                    if (v.SetRowCellValue(target, c, chosen)) RaiseInplaceChanged(c, chosen);
                 };
                 menu.Items.Add(mi);
+            }
+            if (columnItem is RepositoryItemButtonEdit rb)
+            {
+                // The editor's other buttons (Delete, Glyph ...): a click raises ButtonClick with the in-place editor as sender,
+                // and a value the handler gives that editor is written to the cell.
+                var extra = rb.Buttons.Where(b => b.Visible && !b.IsDropDownKind).ToList();
+                if (extra.Count > 0) menu.Items.Add(new ToolStripSeparator());
+                foreach (var b in extra)
+                {
+                    var button = b;
+                    var mi = new ToolStripMenuItem(string.IsNullOrEmpty(b.Caption) ? b.Kind.ToString() : b.Caption, b.ImageOptions.Image);
+                    mi.Click += (s, e) =>
+                    {
+                        var before = editor.EditValue;
+                        var args = new ButtonPressedEventArgs(button);
+                        rb.RaiseButtonPressed(editor, args);
+                        rb.RaiseButtonClick(editor, args);
+                        if (!Equals(before, editor.EditValue) && v.SetRowCellValue(h, c, editor.EditValue)) RaiseInplaceChanged(c, editor.EditValue);
+                    };
+                    menu.Items.Add(mi);
+                }
             }
             menu.Closed += (s, e) => { if (IsHandleCreated) BeginInvoke(new MethodInvoker(menu.Dispose)); };
             Rectangle rect;

@@ -1132,8 +1132,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsClipboard OptionsClipboard { get; } = new GridOptionsClipboard();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
-        public FormatInfo GroupFormat { get; } = new FormatInfo();
-        public string GroupFormatString { get => GroupFormat.FormatString; set => GroupFormat.FormatString = value; }
+        /// <summary>The group row text pattern (kept; rows are not grouped on screen).</summary>
+        public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
         public int RowHeight { get; set; } = -1;
         public int IndicatorWidth { get; set; } = -1;
         public int LevelIndent { get; set; } = -1;

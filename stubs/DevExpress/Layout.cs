@@ -428,7 +428,7 @@ namespace DevExpress.XtraLayout
             if (item.AppearanceItemCaption.FontSet) label.Font = item.AppearanceItemCaption.Font;
             if (!item.AppearanceItemCaption.ForeColor.IsEmpty) label.ForeColor = item.AppearanceItemCaption.ForeColor;
             var measured = TextRenderer.MeasureText(item.Text, label.Font);
-            int tw = item.TextSize.Width > 0 ? Math.Max(item.TextSize.Width, 10) : measured.Width + 2;
+            int tw = Math.Max(item.TextSize.Width, measured.Width + 2);
             int th = Math.Max(item.TextSize.Height, measured.Height);
             int gap = Math.Max(2, Math.Min(item.TextToControlDistance, 8));
             switch (item.TextLocation)
@@ -436,7 +436,7 @@ namespace DevExpress.XtraLayout
                 case Locations.Top: label.Bounds = new Rectangle(c.Left, c.Top - th - 2, Math.Max(c.Width, tw), th); break;
                 case Locations.Bottom: label.Bounds = new Rectangle(c.Left, c.Bottom + 2, Math.Max(c.Width, tw), th); break;
                 case Locations.Right: label.Bounds = new Rectangle(c.Right + gap, c.Top, tw, Math.Max(th, Math.Min(c.Height, 24))); break;
-                default: label.Bounds = new Rectangle(Math.Max(0, c.Left - tw - gap), c.Top, tw, Math.Max(th, Math.Min(c.Height, 24))); label.TextAlign = ContentAlignment.TopLeft; label.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0); break;
+                default: label.Bounds = new Rectangle(Math.Max(0, c.Left - tw - gap), c.Top, Math.Min(tw, Math.Max(10, c.Left - gap)), Math.Max(th, Math.Min(c.Height, 24))); label.TextAlign = ContentAlignment.TopLeft; label.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0); break;
             }
             label.Visible = shown;
         }
@@ -523,13 +523,14 @@ namespace DevExpress.XtraLayout.Customization { internal static class Placeholde
 
 namespace DevExpress.XtraDataLayout
 {
+    using DevExpress.Utils;
     /// <summary>A LayoutControl bound to a data source; the items the designer generated are used as they are.</summary>
     public partial class DataLayoutControl : DevExpress.XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
         public string DataMember { get; set; } = "";
-        public bool AllowGeneratingNestedGroups { get; set; }
-        public bool AllowGeneratingCollectionProperties { get; set; }
+        public DefaultBoolean AllowGeneratingNestedGroups { get; set; }
+        public DefaultBoolean AllowGeneratingCollectionProperties { get; set; }
         public bool AutoRetrieveFields { get; set; }
         public void RetrieveFields() { }
     }

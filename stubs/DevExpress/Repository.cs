@@ -131,6 +131,13 @@ namespace DevExpress.XtraEditors.Repository
         public int EditValueChangedDelay { get; set; }
         public bool UseReadOnlyAppearance { get; set; } = true;
         public override BaseEdit CreateEditor() => new TextEdit();
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (!(item is RepositoryItemTextEdit t)) return;
+            NullText = t.NullText; AllowNullInput = t.AllowNullInput; MaxLength = t.MaxLength;
+            Mask.MaskType = t.Mask.MaskType; Mask.EditMask = t.Mask.EditMask; Mask.UseMaskAsDisplayFormat = t.Mask.UseMaskAsDisplayFormat;
+        }
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             string text = ValueHelper.IsNull(editValue) ? NullText : FormatValue(format ?? DisplayFormat, editValue);
@@ -173,6 +180,14 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
         internal bool HasButtonHandlers => ButtonClick != null || ButtonPressed != null;
         public override BaseEdit CreateEditor() => new ButtonEdit();
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (!(item is RepositoryItemButtonEdit b)) return;
+            TextEditStyle = b.TextEditStyle; ButtonsStyle = b.ButtonsStyle;
+            Buttons.Clear();
+            foreach (var x in b.Buttons) Buttons.Add(new EditorButton(x.Kind, x.Caption) { Width = x.Width, Enabled = x.Enabled, Visible = x.Visible, IsLeft = x.IsLeft, Tag = x.Tag, ImageOptions = x.ImageOptions });
+        }
     }
 
     public partial class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
@@ -202,6 +217,8 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean ImmediatePopup { get; set; }
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ShowDropDown { get; set; } = true;
+        public event EventHandler BeforePopup;
+        internal void RaiseBeforePopup(object sender) => BeforePopup?.Invoke(sender, EventArgs.Empty);
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event CancelEventHandler QueryCloseUp;
@@ -225,6 +242,11 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler SelectedValueChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
         public override BaseEdit CreateEditor() => new ComboBoxEdit();
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemComboBox c) { Items.Clear(); foreach (var i in c.Items) Items.Add(i); }
+        }
     }
 
     public partial class RepositoryItemImageComboBox : RepositoryItemComboBox
@@ -297,6 +319,11 @@ namespace DevExpress.XtraEditors.Repository
         public object GetDataSourceValue(string fieldName, int rowIndex) { var l = GetRows(); return rowIndex < 0 || rowIndex >= l.Count ? null : ValueHelper.GetMemberValue(l[rowIndex], fieldName); }
         public object GetDataSourceValue(object keyValue, string fieldName) => ValueHelper.GetMemberValue(GetDataSourceRowByKeyValue(keyValue), fieldName);
         public void ForceInitialize() { dirty = true; GetRows(); OnPropertiesChanged(); }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemLookUpEditBase l) { dataSource = l.dataSource; displayMember = l.displayMember; valueMember = l.valueMember; PopupFilterMode = l.PopupFilterMode; Invalidate(); }
+        }
 
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
@@ -337,6 +364,11 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
         public void BestFit() { }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemLookUpEdit l) { Columns.Clear(); foreach (var c in l.Columns) Columns.Add(c); ShowHeader = l.ShowHeader; }
+        }
         public override BaseEdit CreateEditor() => new LookUpEdit();
     }
 
@@ -383,6 +415,11 @@ namespace DevExpress.XtraEditors.Repository
             if (!TreeList.RaiseBeforeFocusNode(TreeList.FocusedNode, node)) return false;
             TreeList.FocusedNode = node;
             return true;
+        }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemTreeListLookUpEdit t) { treeList = t.TreeList; AutoExpandAllNodes = t.AutoExpandAllNodes; }
         }
         public override BaseEdit CreateEditor() => new TreeListLookUpEdit();
     }
@@ -439,6 +476,11 @@ namespace DevExpress.XtraEditors.Repository
                 text = string.Join(SeparatorChar + " ", parts.Select(p => { var it = Items.FirstOrDefault(i => Convert.ToString(i.Value) == p); return it != null ? it.ToString() : p; }));
             }
             return RaiseCustomDisplayText(OwnerEdit ?? (object)this, editValue, text);
+        }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemCheckedComboBoxEdit c) { SeparatorChar = c.SeparatorChar; Items.Clear(); foreach (var i in c.Items) Items.Add(new CheckedListBoxItem(i.Value, i.Description, i.CheckState, i.Enabled)); }
         }
         public override BaseEdit CreateEditor() => new CheckedComboBoxEdit();
     }
@@ -562,6 +604,11 @@ namespace DevExpress.XtraEditors.Repository
         }
         public object GetValue(CheckState state) => state == CheckState.Checked ? ValueChecked : state == CheckState.Unchecked ? ValueUnchecked : ValueGrayed;
         protected internal override string FormatValue(FormatInfo format, object value) => GetCheckState(value) == CheckState.Checked ? "\u2714" : "";
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemCheckEdit c) { Caption = c.Caption; ValueChecked = c.ValueChecked; ValueUnchecked = c.ValueUnchecked; ValueGrayed = c.ValueGrayed; AllowGrayed = c.AllowGrayed; }
+        }
         public override BaseEdit CreateEditor() => new CheckEdit();
     }
 
@@ -582,6 +629,11 @@ namespace DevExpress.XtraEditors.Repository
         {
             int i = Items.GetItemIndexByValue(value);
             return i >= 0 ? Items[i].Description : base.FormatValue(format, value);
+        }
+        public override void Assign(RepositoryItem item)
+        {
+            base.Assign(item);
+            if (item is RepositoryItemRadioGroup r) { Items.Clear(); foreach (var i in r.Items) Items.Add(i); Columns = r.Columns; }
         }
         public override BaseEdit CreateEditor() => new RadioGroup();
     }

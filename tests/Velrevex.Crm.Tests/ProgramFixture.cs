@@ -11,9 +11,12 @@ namespace Velrevex.Crm.Tests
 
         public ProgramFixture()
         {
+            // Message boxes answer by themselves (OK, or Yes to a question) instead of waiting for a click.
+            Environment.SetEnvironmentVariable("VELREVEX_NONINTERACTIVE", "1");
             UiThread.StartProgram("CRM");
             AnaForm = UiThread.AcikForm("BaseAnaForm");
             UiThread.Bekle(() => Interface.GenelStaticler.UpdateKabulet ? "" : null);
+            Ekran.Bagla(AnaForm);
         }
 
         public void Dispose() => UiThread.Kapat(AnaForm);

@@ -43,8 +43,9 @@ namespace Velrevex.Interface
                 }
             }
 
-            public static DialogResultAsya SoruSor(string soru, string baslik = "Velrevex") =>
-                MesajVer(soru, AsyaMessageBoxButtons.YesNo, AsyaMessageBoxIcon.Question, baslik);
+            /// <summary>A yes/no question; true when the answer is yes.</summary>
+            public static bool SoruSor(string soru, string baslik = "Velrevex") =>
+                MesajVer(soru, AsyaMessageBoxButtons.YesNo, AsyaMessageBoxIcon.Question, baslik) == DialogResultAsya.Yes;
 
             static System.Windows.Forms.MessageBoxButtons Butonlar(AsyaMessageBoxButtons b) =>
                 b == AsyaMessageBoxButtons.YesNo ? System.Windows.Forms.MessageBoxButtons.YesNo

@@ -33,9 +33,11 @@ namespace Velrevex.Interface
 
         public T GetData() => data;
 
-        public static ServiceOperationResult<T> Basarili(T data, params string[] uyarilar) =>
-            new ServiceOperationResult<T>(true, uyarilar.Length > 0, data, uyarilar, null);
+        /// <summary>Success with its data, and any messages still to show.</summary>
+        public static ServiceOperationResult<T> Basarili(T data, params string[] mesajlar) =>
+            new ServiceOperationResult<T>(true, mesajlar.Length > 0, data, mesajlar, null);
 
+        /// <summary>Failure with the reasons, one a line (and the data as far as it got, if wanted).</summary>
         public static ServiceOperationResult<T> Basarisiz(IEnumerable<string> hatalar, T data = default(T)) =>
             new ServiceOperationResult<T>(false, false, data, hatalar, null);
     }

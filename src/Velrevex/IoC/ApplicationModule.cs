@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using Velrevex.Crm.Tanimlamalar;
+using Velrevex.Data.Model.Crm;
+using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.IoC
 {
@@ -22,6 +25,16 @@ namespace Velrevex.IoC
         public override void Load()
         {
             Menu.Clear();
+            Ekran("Dil Tanımlama", typeof(FrmCrmDilTanim), typeof(Dil));
+            Ekran("Crm Oda Tanımlama", typeof(FrmCrmOda), typeof(CrmOda));
+            Ekran("Crm Departman Tanımlama", typeof(FrmCrmDepartman));
+            Ekran("Rezervasyon Türü Alacart Uyarı Tanımlama", typeof(FrmRezTipUyariTanim), typeof(CrmRezTipUyari));
+            Ekran("Arıza Takip Şablonu", typeof(FrmATakipSablon), typeof(ArizaTakipSablon));
+            Ekran("Operasyon Takip Liste Görüntüleme İzinleri", typeof(FrmATakipIzin), typeof(ATkpListeIzin));
+            Ekran("Bakım Stok Tanımlama", typeof(FrmBakimStok), typeof(BakimStok));
+            Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
+            Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
+            Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
         }
 
         void Ekran(string baslik, Type form, Type entity = null)

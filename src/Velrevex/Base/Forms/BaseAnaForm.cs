@@ -54,7 +54,20 @@ namespace Velrevex.Base.Forms
             MenuKur(modul);
         }
 
-        partial void MenuKur(MenuModul modul);
+        /// <summary>The module's screens on the ribbon's menu page, one button each.</summary>
+        void MenuKur(MenuModul modul)
+        {
+            var sayfa = new RibbonPage(modul.ToString());
+            var grup = new RibbonPageGroup("Ekranlar");
+            foreach (var ekran in Velrevex.IoC.ApplicationModule.Menu)
+            {
+                var item = new BarButtonItem { Caption = ekran.Baslik, Name = "menu" + ekran.Form.Name };
+                item.ItemClick += (s, e) => FormAcici.MenuAc(ekran);
+                grup.ItemLinks.Add(item);
+            }
+            sayfa.Groups.Add(grup);
+            rsbAnaSayfa.Pages.Add(sayfa);
+        }
 
         /// <summary>Fills the ReadRam cache from PostgreSQL, showing each table on the cache status panel.</summary>
         public async Task CacheleAsync(MenuModul modul)

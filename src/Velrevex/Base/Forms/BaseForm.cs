@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq.Expressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using Velrevex.Base.Components;
+using Velrevex.Interface;
 
 namespace Velrevex.Base.Forms
 {
@@ -14,11 +16,8 @@ namespace Velrevex.Base.Forms
     /// </summary>
     public partial class BaseForm : XtraForm
     {
-        /// <summary>
-        /// Inside a screen the simple name <c>Data</c> is this field, whose type is the reads class
-        /// <see cref="Velrevex.Interface.Data"/>, so <c>Data.ReadSrv&lt;T&gt;(...)</c> reaches its static reads.
-        /// </summary>
-        protected static readonly Velrevex.Interface.Data Data = new Velrevex.Interface.Data();
+        /// <summary>The reads as a screen calls them (<c>Data.ReadSrv&lt;T&gt;(...)</c>).</summary>
+        protected static readonly Okuyucu Data = new Okuyucu();
 
         protected Panel panel1;
         protected ListBoxControl listBoxControl1;
@@ -63,5 +62,17 @@ namespace Velrevex.Base.Forms
         }
 
         public virtual void OnKapat(object sender, EventArgs e) => Close();
+
+        /// <summary>Hands each read on to <see cref="Velrevex.Interface.Data"/>.</summary>
+        protected class Okuyucu
+        {
+            public IDataRw<T> ReadWrite<T>(Expression<Func<T, bool>> filtre, params string[] includes) where T : class =>
+                Velrevex.Interface.Data.ReadWrite(filtre, includes);
+            public List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, string[] includes = null) where T : class =>
+                Velrevex.Interface.Data.ReadSrv(filtre, includes);
+            public List<T> ReadRam<T>(Expression<Func<T, bool>> filtre = null) where T : class =>
+                Velrevex.Interface.Data.ReadRam(filtre);
+            public T ReadRam<T>(int? id) where T : EnBaseModel => Velrevex.Interface.Data.ReadRam<T>(id);
+        }
     }
 }

@@ -100,7 +100,7 @@ namespace Velrevex.Data.Context
 
         public override T Remove(T entity)
         {
-            if (!added.Remove(entity) && !removed.Contains(entity)) removed.Add(entity);
+            if (!added.Remove(entity) && snapshots.ContainsKey(entity) && !removed.Contains(entity)) removed.Add(entity);
             return entity;
         }
 

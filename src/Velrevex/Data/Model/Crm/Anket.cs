@@ -8,7 +8,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // misafir anketi
-    public class Anket : EnBaseModel
+    public partial class Anket : EnBaseModel
     {
         public string FormNo { get; set; }
         public int? No { get; set; }

@@ -1,7 +1,7 @@
 namespace Velrevex.Data.Model.Crm
 {
     // CRM departman ağacı
-    public class CrmDepartman : BaseModelTanim
+    public partial class CrmDepartman : BaseModelTanim
     {
         // düğüm türü
         public CrmDepartmanKirilim CrmDepartmanKirilimlar { get; set; }

@@ -1,6 +1,6 @@
 namespace Velrevex.Data.Model.Crm
 {
-    public class CrmEvent : BaseModelTanim
+    public partial class CrmEvent : BaseModelTanim
     {
     }
 }

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // misafir sağlık kaydı
-    public class CrmSaglik : EnBaseModel
+    public partial class CrmSaglik : EnBaseModel
     {
         public int? No { get; set; }
         public DateTime? KayitTarih { get; set; }

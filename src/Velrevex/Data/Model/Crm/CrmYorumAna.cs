@@ -6,7 +6,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // misafir görüşü (MGB)
-    public class CrmYorumAna : EnBaseModel
+    public partial class CrmYorumAna : EnBaseModel
     {
         public DateTime? KayitTarih { get; set; }
         public int? MusteriId { get; set; }

@@ -4,7 +4,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // misafir şikayeti / talebi
-    public class Reklamasyon : EnBaseModel
+    public partial class Reklamasyon : EnBaseModel
     {
         public int? MusteriId { get; set; }
         public Musteri Musteri { get; set; }

@@ -1,7 +1,7 @@
 namespace Velrevex.Data.Model.Crm
 {
     // restoran / bölüm (saat) / masa ağacı
-    public class RestoranBolumMasaTanim : BaseModelTanim
+    public partial class RestoranBolumMasaTanim : BaseModelTanim
     {
         // düğüm türü (değerleri RestoranBolumMasaTipi ile aynı)
         public RestoranBolumMasa RestoranBolumMasa { get; set; }

@@ -9,7 +9,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // a la carte restoran rezervasyonu
-    public class Rezervasyon : EnBaseModel
+    public partial class Rezervasyon : EnBaseModel
     {
         public DateTime RezervasyonTarih { get; set; }
         public DateTime? RezervasyonKayitTarihi { get; set; }

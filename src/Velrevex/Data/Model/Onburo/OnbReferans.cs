@@ -1,7 +1,7 @@
 namespace Velrevex.Data.Model.Onburo
 {
     // otel (referans)
-    public class OnbReferans : BaseModelTanim
+    public partial class OnbReferans : BaseModelTanim
     {
     }
 }

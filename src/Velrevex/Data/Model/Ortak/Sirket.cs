@@ -1,7 +1,7 @@
 namespace Velrevex.Data.Model.Ortak
 {
     // şirket (tesis)
-    public class Sirket : BaseModelTanim
+    public partial class Sirket : BaseModelTanim
     {
     }
 }

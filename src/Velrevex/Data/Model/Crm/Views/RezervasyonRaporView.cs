@@ -4,7 +4,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm.Views
 {
     // günlük restoran rezervasyon raporu satırı: rezervasyon + restoranbolummasatanim (+ crmoda / oda)
-    public class RezervasyonRaporView : EnBaseModel
+    public partial class RezervasyonRaporView : EnBaseModel
     {
         public DateTime RezervasyonTarih { get; set; }
         public string RestoranAdi { get; set; }

@@ -3,7 +3,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm.Views
 {
     // tarihe göre restoran/bölüm/masa doluluğu: restoranbolummasatanim + rezervasyon
-    public class ViewRestoranDoluluk : EnBaseModel
+    public partial class ViewRestoranDoluluk : EnBaseModel
     {
         public int RestoranId { get; set; }
         public int RestorantGrupId { get; set; }

@@ -1,0 +1,73 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Model.Crm;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Xunit;
+
+namespace Velrevex.Crm.Tests
+{
+    /// <summary>The definition screens, each from the running program's menu through its record list.</summary>
+    [Collection("Program")]
+    public class TanimlamaTests
+    {
+        /// <summary>
+        /// New record from the list, saved; reopened from the list, it shows the value and takes a change; deleted,
+        /// the list no longer holds it.
+        /// </summary>
+        static void KayitDongusu<T>(string menu, string editor, Func<T, object> alan, object ilk, object ikinci) where T : EnBaseModel
+        {
+            var liste = (FrmKayitListesi)Ekran.MenuTikla(menu);
+            var form = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(form, editor, ilk);
+            Ekran.Tikla(form, "Kaydet");
+            Ekran.Kapat(form);
+            var kayit = Interface.Data.ReadSrv<T>(x => !x.Silinmis).Single(x => Equals(alan(x), ilk));
+
+            Ekran.Ui(() => Odakla(liste, kayit.Id));
+            form = Ekran.Tikla(liste, "Aç");
+            Assert.Equal(ilk, Ekran.Ui(() => Ekran.Bul<DevExpress.XtraEditors.BaseEdit>(form, editor).EditValue));
+            Ekran.Yaz(form, editor, ikinci);
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(ikinci, alan(Interface.Data.ReadSrv<T>(x => x.Id == kayit.Id).Single()));
+
+            Ekran.Tikla(form, "Sil");
+            Assert.True(Interface.Data.ReadSrv<T>(x => x.Id == kayit.Id).Single().Silinmis);
+            Assert.DoesNotContain(Ekran.Ui(() => Satirlar(liste)), x => x.Id == kayit.Id);
+            Ekran.Kapat(liste);
+        }
+
+        static void Odakla(FrmKayitListesi liste, int id)
+        {
+            var gv = liste.velrevexGridControl1.gvListe;
+            for (int i = 0; i < gv.DataRowCount; i++)
+                if (((EnBaseModel)gv.GetRow(i)).Id == id) gv.FocusedRowHandle = i;
+        }
+
+        static EnBaseModel[] Satirlar(FrmKayitListesi liste)
+        {
+            var gv = liste.velrevexGridControl1.gvListe;
+            return Enumerable.Range(0, gv.DataRowCount).Select(i => (EnBaseModel)gv.GetRow(i)).ToArray();
+        }
+
+        [Fact]
+        public void Diller() => KayitDongusu<Dil>("Dil Tanımlama", "AdiTextEditAsya", x => x.Adi, "İngilizce", "English");
+
+        [Fact]
+        public void SanalOdalar() => KayitDongusu<CrmOda>("Crm Oda Tanımlama", "AdiTextEdit", x => x.Adi, "H101", "H102");
+
+        [Fact]
+        public void AtizaTakipSablonlari() => KayitDongusu<ArizaTakipSablon>("Arıza Takip Şablonu", "AdiMemoEditAsya", x => x.Adi, "Lamba yanmıyor", "Lamba arızası");
+
+        [Fact]
+        public void MenuTanimlari() => KayitDongusu<CrmMenuTanim>("Menü Tanımlama", "AdiTextEditAsya", x => x.Adi, "Akşam", "Akşam Menüsü");
+
+        [Fact]
+        public void BakimStokKartlari() => KayitDongusu<BakimStok>("Bakım Stok Tanımlama", "AdiTextEditAsya", x => x.Adi, "Jeneratör", "Jeneratör 2");
+
+        [Fact]
+        public void AlacarteDepozitoBaglantilari() => KayitDongusu<AlacarteDepBaglanti>("Alacarte Önbüro Departman Bağlantısı Tanımlama", "AdiTextEditAsya", x => x.Adi, "Balık", "Balık Restoran");
+    }
+}
