@@ -258,7 +258,7 @@ namespace DevExpress.XtraBars
             if (form == null || !Visible || DockStyle == BarDockStyle.None) return;
             if (Strip == null)
             {
-                Strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+                Strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
                 Strip.Dock = DockStyle == BarDockStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : DockStyle == BarDockStyle.Left ? System.Windows.Forms.DockStyle.Left : DockStyle == BarDockStyle.Right ? System.Windows.Forms.DockStyle.Right : System.Windows.Forms.DockStyle.Top;
                 form.Controls.Add(Strip);
             }
@@ -560,7 +560,7 @@ namespace DevExpress.XtraBars.Navigation
     /// <summary>Pages with a strip of page buttons at the top; only SelectedPage is shown.</summary>
     public partial class TabPane : Control, ISupportInitialize
     {
-        readonly ToolStrip header = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true };
+        readonly ToolStrip header = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, AutoSize = true, CanOverflow = false };
         NavigationPageBase selected;
         public TabPane() { Pages = new NavigationPageCollection(this); Controls.Add(header); }
         public NavigationPageCollection Pages { get; }

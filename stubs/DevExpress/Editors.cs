@@ -1186,7 +1186,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A row navigator over a data source's CurrencyManager: First/Prev/Next/Last/Append/Remove/EndEdit/CancelEdit.</summary>
     public partial class NavigatorBase : BaseControl
     {
-        readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, AutoSize = false };
+        readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, AutoSize = false, CanOverflow = false };
         readonly ToolStripLabel positionLabel = new ToolStripLabel();
         public NavigatorBase() { Controls.Add(strip); }
         public NavigatorButtonsBase Buttons { get; } = new DataNavigatorButtons();

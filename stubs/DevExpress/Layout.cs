@@ -313,7 +313,7 @@ namespace DevExpress.XtraLayout
     /// and only visible items (Visibility, HiddenItems, the selected tab page) show their controls. Items added at run time without a
     /// placed control are stacked one under another (a single such item fills the control).
     /// </summary>
-    public partial class LayoutControl : BaseControl, IStyleController
+    public partial class LayoutControl : ScrollableControl, ISupportInitialize, IStyleController
     {
         LayoutControlGroup root;
         int updateCount;
@@ -326,6 +326,7 @@ namespace DevExpress.XtraLayout
         public LayoutControl()
         {
             HiddenItems = new HiddenItemsCollection(this);
+            AutoScroll = true;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
         }
         protected override Size DefaultSize => new Size(300, 200);
@@ -341,12 +342,12 @@ namespace DevExpress.XtraLayout
         public LayoutControlOptionsFocus OptionsFocus { get; } = new LayoutControlOptionsFocus();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public bool AllowCustomization { get; set; } = true;
-        public bool AutoScroll { get => autoScroll; set { autoScroll = value; } }
-        bool autoScroll = true;
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        protected bool IsInitializing { get; private set; }
         public IEnumerable<BaseLayoutItem> Items => Root.Flatten();
 
-        public override void BeginInit() { base.BeginInit(); updateCount++; }
-        public override void EndInit() { base.EndInit(); if (updateCount > 0) updateCount--; Arrange(); }
+        public virtual void BeginInit() { IsInitializing = true; updateCount++; }
+        public virtual void EndInit() { IsInitializing = false; if (updateCount > 0) updateCount--; Arrange(); }
         public void BeginUpdate() => updateCount++;
         public void EndUpdate() { if (updateCount > 0) updateCount--; Arrange(); }
         public void BestFit() => Arrange();

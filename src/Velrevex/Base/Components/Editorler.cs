@@ -36,9 +36,28 @@ namespace Velrevex.Base.Components
     /// <summary>
     /// The layout of an edit screen. Its data source is the screen's binding source: setting a record
     /// (rather than another binding source) puts the record into that binding source, so the bound editors show it.
+    /// While the screen's Designer code runs, its editors have no binding context, so their bindings are checked once
+    /// the screen is built and its binding sources are initialised (Mono checks a binding at once, even against a
+    /// binding source that is still initialising).
     /// </summary>
     public class VelrevexDataLayoutControl : DevExpress.XtraDataLayout.DataLayoutControl
     {
+        bool kuruluyor;
+
+        public override void BeginInit() { kuruluyor = true; base.BeginInit(); }
+
+        public override BindingContext BindingContext
+        {
+            get => kuruluyor ? null : base.BindingContext;
+            set => base.BindingContext = value;
+        }
+
+        protected override void OnCreateControl()
+        {
+            if (kuruluyor) { kuruluyor = false; OnBindingContextChanged(EventArgs.Empty); }
+            base.OnCreateControl();
+        }
+
         public new object DataSource
         {
             get => base.DataSource;

@@ -105,8 +105,8 @@ namespace Velrevex.Base.Forms
             model.GuncellemeTarihi = DateTime.Now;
             model.IzciId = OnburoParams.KullaniciId;
             if (model.SirketId == null) model.SirketId = OnburoParams.Sid;
-            var context = model.GetRep()._dbContext;
-            if (model.Id == 0) context.Set(model.GetType()).Add(model);
+            var context = (Velrevex.Data.Context.VelrevexContext)model.GetRep()._dbContext;
+            if (model.Id == 0) context.SetOf(model.GetType()).Ekle(model);
             context.SaveChanges();
             GenelStaticler.UserMessages.MesajVer("Kayıt Başarılı");
         }

@@ -18,6 +18,7 @@ namespace Velrevex.Data.Context
         IList Added { get; }
         IList Removed { get; }
         void Track(object entity);
+        void Ekle(object entity);
         bool Changed(object entity);
         void Saved();
     }
@@ -95,6 +96,8 @@ namespace Velrevex.Data.Context
             (entity as EnBaseModel)?.SetContext(context);
             return entity;
         }
+
+        public void Ekle(object entity) => Add((T)entity);
 
         public override IEnumerable<T> AddRange(IEnumerable<T> entities) { var l = entities.ToList(); l.ForEach(e => Add(e)); return l; }
 
