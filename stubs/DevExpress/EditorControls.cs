@@ -265,7 +265,7 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>Lenient value comparison and member access shared by the editors and the grid.</summary>
-    public static class ValueHelper
+    internal static partial class ValueHelper
     {
         public static bool IsNull(object v) => v == null || v is DBNull;
         public static bool ValuesEqual(object a, object b)

@@ -16,7 +16,7 @@ namespace DevExpress.XtraLayout.Utils
     public enum LayoutType { Horizontal, Vertical }
 
     /// <summary>Item/group padding in the layout (Left, Top, Right, Bottom).</summary>
-    public struct Padding
+    public partial struct Padding
     {
         public Padding(int all) : this(all, all, all, all) { }
         public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
@@ -321,7 +321,7 @@ namespace DevExpress.XtraLayout
         readonly Dictionary<LayoutControlItem, Label> captions = new Dictionary<LayoutControlItem, Label>();
         readonly Dictionary<TabbedGroup, TabControl> tabs = new Dictionary<TabbedGroup, TabControl>();
         readonly HashSet<Control> flowControls = new HashSet<Control>();
-        readonly List<KeyValuePair<LayoutGroup, Rectangle>> frames = new List<KeyValuePair<LayoutGroup, Rectangle>>();
+        readonly List<LayoutGroup> framed = new List<LayoutGroup>();
 
         public LayoutControl()
         {
@@ -362,6 +362,7 @@ namespace DevExpress.XtraLayout
         internal void OnItemChanged(BaseLayoutItem item) { if (!arranging) Arrange(); }
         protected override void OnCreateControl() { base.OnCreateControl(); Arrange(); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); if (flowControls.Count > 0) Arrange(); }
+        protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); Invalidate(); }
 
         /// <summary>Places captions, tab strips and flow items, and shows only the visible items' controls.</summary>
         public void Arrange()
@@ -378,13 +379,8 @@ namespace DevExpress.XtraLayout
                 foreach (var item in liveItems) UpdateItem(item);
                 foreach (var tg in all.OfType<TabbedGroup>()) UpdateTabs(tg);
                 foreach (var dead in tabs.Keys.Where(k => !all.Contains(k)).ToList()) { Controls.Remove(tabs[dead]); tabs[dead].Dispose(); tabs.Remove(dead); }
-                frames.Clear();
-                foreach (var g in all.OfType<LayoutGroup>())
-                {
-                    if (g.tabOwner != null || !g.GroupBordersVisible || !IsShown(g)) continue;
-                    var r = ContentBounds(g);
-                    if (!r.IsEmpty) frames.Add(new KeyValuePair<LayoutGroup, Rectangle>(g, Rectangle.FromLTRB(r.Left - 8, r.Top - (g.TextVisible ? 22 : 8), r.Right + 8, r.Bottom + 8)));
-                }
+                framed.Clear();
+                framed.AddRange(all.OfType<LayoutGroup>().Where(g => g.tabOwner == null && g.GroupBordersVisible && IsShown(g)));
             }
             finally { ResumeLayout(); arranging = false; }
             Invalidate();
@@ -505,9 +501,12 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            foreach (var f in frames)
+            foreach (var g in framed)
             {
-                var r = f.Value;
+                var c = ContentBounds(g);
+                if (c.IsEmpty) continue;
+                var r = Rectangle.FromLTRB(c.Left - 8, c.Top - (g.TextVisible ? 22 : 8), c.Right + 8, c.Bottom + 8);
+                var f = new KeyValuePair<LayoutGroup, Rectangle>(g, r);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
                 if (f.Key.TextVisible && !string.IsNullOrEmpty(f.Key.Text))
                 {
