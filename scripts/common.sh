@@ -6,7 +6,7 @@ export DEBIAN_FRONTEND=noninteractive MONO_IOMAP=all
 
 install_missing() {
   local need=""
-  for p in mono-devel libgdiplus xvfb xauth postgresql; do
+  for p in mono-devel libgdiplus xvfb xauth postgresql python3-aiosmtpd; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
@@ -27,6 +27,17 @@ start_db() {
     su postgres -c "psql -qc \"create role velrevex login password 'velrevex'\""
   su postgres -c "psql -qtAc \"select 1 from pg_database where datname='$db'\"" | grep -q 1 ||
     su postgres -c "createdb -O velrevex $db"
+}
+
+# start_smtp PORT DIR: a local SMTP server (Debian's aiosmtpd) on PORT that keeps each mail it receives in the
+# Maildir DIR; it is the server the program's e-mail goes to.
+start_smtp() {
+  local port=$1 dir=$2
+  mkdir -p "$dir"
+  if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
+    nohup /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$port" -c aiosmtpd.handlers.Mailbox "$dir" >/dev/null 2>&1 &
+    for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
+  fi
 }
 
 build() {

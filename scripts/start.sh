@@ -4,6 +4,7 @@
 source "$(dirname "$0")/common.sh"
 install_missing
 start_db velrevex
+start_smtp 2525 /tmp/velrevex-mail
 build
 exe="$root/src/bin/Release/net48/Velrevex.Crm.exe"
 if [ -n "${DISPLAY:-}" ]; then mono "$exe" "$@"; else xvfb-run -a mono "$exe" "$@"; fi

@@ -1,12 +1,16 @@
 #!/usr/bin/env bash
-# The test command: installs what is missing, starts PostgreSQL, builds, and runs the tests on a fresh
-# test database (velrevex_test) under Xvfb.
+# The test command: installs what is missing, starts PostgreSQL and the local SMTP server, builds, and runs the
+# tests on a fresh test database under Xvfb. VELREVEX_TEST_DB and VELREVEX_SMTP_PORT name another database and port.
 source "$(dirname "$0")/common.sh"
+db=${VELREVEX_TEST_DB:-velrevex_test}
+export VELREVEX_SMTP_PORT=${VELREVEX_SMTP_PORT:-2526}
+export VELREVEX_MAILDIR=${VELREVEX_MAILDIR:-/tmp/velrevex-mail-$VELREVEX_SMTP_PORT}
 install_missing
-su postgres -c "dropdb --if-exists velrevex_test" 2>/dev/null || true
-start_db velrevex_test
+su postgres -c "dropdb --if-exists $db" 2>/dev/null || true
+start_db "$db"
+start_smtp "$VELREVEX_SMTP_PORT" "$VELREVEX_MAILDIR"
 build
-export VELREVEX_DB="Host=localhost;Port=5432;Database=velrevex_test;Username=velrevex;Password=velrevex"
+export VELREVEX_DB="Host=localhost;Port=5432;Database=$db;Username=velrevex;Password=velrevex"
 out=$(mktemp)
 set +e
 xvfb-run -a mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe \

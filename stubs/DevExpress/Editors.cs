@@ -135,10 +135,25 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueAccepted(object value) { }
         protected virtual void OnEditValueChanged() => properties.RaiseEditValueChanged(this, EventArgs.Empty);
 
+        /// <summary>
+        /// Hooks an "EditValue" binding: its pushes are not written back, and a change of the bound item (ListChanged of a
+        /// BindingSource, PropertyChanged of an object) is read into the editor (Mono's Binding does not re-read on its own).
+        /// </summary>
         void OnBindingsChanged(object sender, CollectionChangeEventArgs e)
         {
-            if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && string.Equals(b.PropertyName, "EditValue", StringComparison.OrdinalIgnoreCase))
-                b.Format += (s, a) => bindingPush = true;
+            if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || !string.Equals(b.PropertyName, "EditValue", StringComparison.OrdinalIgnoreCase)) return;
+            b.Format += (s, a) => bindingPush = true;
+            if (b.DataSource is IBindingList list)
+                list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged || a.ListChangedType == ListChangedType.Reset) ReadBinding(b); };
+            else if (b.DataSource is INotifyPropertyChanged npc)
+                npc.PropertyChanged += (s, a) => ReadBinding(b);
+        }
+        void ReadBinding(Binding b)
+        {
+            if (writingBack > 0 || IsDisposed || !b.IsBinding) return;
+            writingBack++;
+            try { b.ReadValue(); } catch (Exception) { }
+            finally { writingBack--; bindingPush = false; }
         }
         void WriteBindings()
         {

@@ -109,6 +109,7 @@ namespace DevExpress.XtraGrid
         protected virtual void OnDataSourceChanged()
         {
             foreach (var v in Views.OfType<ColumnView>()) v.InvalidateData();
+            columnsDirty = true;
             if (!IsInitializing) RefreshMainView();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
         }

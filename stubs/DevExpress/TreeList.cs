@@ -173,7 +173,7 @@ namespace DevExpress.XtraTreeList
             return e.CanFocus;
         }
 
-        public override void EndInit() { base.EndInit(); if (dataSource != null) RefreshDataSource(); }
+        public override void EndInit() { base.EndInit(); if (dirty || dataSource != null) RefreshDataSource(); }
         public void BeginUpdate() => updateCount++;
         public void EndUpdate() { if (updateCount > 0) updateCount--; if (updateCount == 0) RefreshDataSource(); }
         public void ForceInitialize() => RefreshDataSource();
