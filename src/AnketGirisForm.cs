@@ -68,7 +68,7 @@ namespace Velrevex.Crm
             FormNoParametreOnEkAyarla();
             // When the form number is not handed out by the system, the prefix box is hidden and
             // the number field gets its own "Form No" caption.
-            if (!Convert.ToBoolean(Velrevex.Data.Model.Ortak.CrmParam.GetParam(Velrevex.Interface.CrmParamTip.CRM_FORM_NO_SISTEMDEN_VER)))
+            if (!Convert.ToBoolean(Velrevex.Data.Model.Ortak.CrmParam.GetParam(Velrevex.Data.Model.Ortak.CrmParamTip.CRM_FORM_NO_SISTEMDEN_VER)))
             {
                 layoutControlItem7.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 ItemForFormNo.Text = "Form No";
@@ -266,7 +266,7 @@ namespace Velrevex.Crm
                 // The one-survey-per-stay rule is checked only for a new survey in a real room. It
                 // lists the guests who already have a survey on this reservation as information
                 // only and does not stop the entry.
-                if (Convert.ToBoolean(Velrevex.Data.Model.Ortak.CrmParam.GetParam(Velrevex.Interface.CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR)))
+                if (Convert.ToBoolean(Velrevex.Data.Model.Ortak.CrmParam.GetParam(Velrevex.Data.Model.Ortak.CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR)))
                 {
                     if (AnaModel.Id == 0)
                     {

@@ -12,7 +12,6 @@ using Velrevex.Base.Components;
 
 using Velrevex.Data;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Som;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Base.Forms;
 using Velrevex.Interface;

@@ -238,7 +238,7 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public int GroupIndex { get => groupIndex; set { groupIndex = value; SortChanged(); } }
+        public int GroupIndex { get => groupIndex; set { groupIndex = value; SortChanged(); View?.RaiseEndGrouping(); } }
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnSortOrder SortOrder { get => sortOrder; set { sortOrder = value; if (value != ColumnSortOrder.None && sortIndex < 0) sortIndex = View == null ? 0 : View.Columns.Count(c => c.sortIndex >= 0 && c != this); if (value == ColumnSortOrder.None) sortIndex = -1; SortChanged(); } }
         public int SortIndex { get => sortIndex; set { sortIndex = value; if (value < 0) sortOrder = ColumnSortOrder.None; else if (sortOrder == ColumnSortOrder.None) sortOrder = ColumnSortOrder.Ascending; SortChanged(); } }

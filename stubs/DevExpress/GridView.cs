@@ -291,7 +291,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginSort() => BeginUpdate();
         public void EndSort() { if (updateCount > 0) updateCount--; if (updateCount == 0) RefreshData(); }
         public void BeginGrouping() => BeginSort();
-        public void EndGrouping() => EndSort();
+        public event EventHandler EndGrouping;
+        internal void RaiseEndGrouping() => EndGrouping?.Invoke(this, EventArgs.Empty);
         public void CancelUpdate() { if (updateCount > 0) updateCount--; }
         public virtual void LayoutChanged() => OnLayoutChanged(true);
         protected internal virtual void OnLayoutChanged(bool columns) { }
@@ -547,7 +548,7 @@ namespace DevExpress.XtraGrid.Views.Base
         // ---- rows and handles ----
         public override int RowCount { get { EnsureData(); return order.Count; } }
         public int DataRowCount => RowCount;
-        public int GroupCount => Columns.Count(c => c.GroupIndex >= 0);
+        public int GroupCount { get => Columns.Count(c => c.GroupIndex >= 0); set { for (int i = 0; i < SortInfo.Count; i++) SortInfo[i].Column.GroupIndex = i < value ? i : -1; } }
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;

@@ -85,6 +85,12 @@ namespace Velrevex.Interface
     /// <summary>Screen actions, named by the interface a screen or action button stands for.</summary>
     public interface IEdit { }
     public interface IEkle { }
-    public interface IAsyaListForm { }
+    /// <summary>A list screen: what it was opened for (kept by the screen) and its showing.</summary>
+    public interface IAsyaListForm
+    {
+        string Gelentip { get; set; }
+        string Gelenparam { get; set; }
+        void Show();
+    }
     public interface IEditForm { }
 }

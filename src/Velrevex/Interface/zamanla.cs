@@ -10,6 +10,6 @@ namespace Velrevex.Interface
 
         public zamanla(string ad) { this.ad = ad; }
 
-        public void bitir() => Trace.WriteLine($"{ad}: {saat.ElapsedMilliseconds} ms");
+        public void bitir(string adim = null) => Trace.WriteLine($"{adim ?? ad}: {saat.ElapsedMilliseconds} ms");
     }
 }

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using Velrevex.Crm;
+using Velrevex.Crm.MGB;
+using Velrevex.Crm.Saglik;
 using Velrevex.Crm.Tanimlamalar;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -35,6 +38,13 @@ namespace Velrevex.IoC
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
+            Ekran("Anket Giriş", typeof(AnketGirisForm), typeof(Anket));
+            Ekran("Kat Karşılaştırmalı Anket İstatistik Raporu", typeof(FrmAnketIstatistikKatRaporu));
+            Ekran("Reklamasyon Giriş", typeof(FrmReklamasyonGiris), typeof(Reklamasyon));
+            Ekran("MGB Giriş", typeof(FrmOSBGiris), typeof(CrmYorumAna));
+            Ekran("Sağlık Kaydı Giriş", typeof(FrmCrmSaglik), typeof(CrmSaglik));
+            Ekran("Crm Hareketleri Listesi", typeof(FrmCrmHrk));
+            Ekran("Arrival - InHouse - Departure Listesi", typeof(FrmAID));
         }
 
         void Ekran(string baslik, Type form, Type entity = null)

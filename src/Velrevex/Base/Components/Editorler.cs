@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -20,7 +22,17 @@ namespace Velrevex.Base.Components
     /// <summary>A popup container editor whose list comes from <see cref="DataSource"/>.</summary>
     public class PopupContainerEditAsya : PopupContainerEdit
     {
+        public PopupContainerEditAsya() : base(new RepositoryItemPopupContainerEditAsya()) { }
+        public new RepositoryItemPopupContainerEditAsya Properties => (RepositoryItemPopupContainerEditAsya)base.Properties;
+        /// <summary>The chosen ids, comma separated (as the record stores them).</summary>
         public object DataSource { get; set; }
+    }
+
+    public class RepositoryItemPopupContainerEditAsya : DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit
+    {
+        /// <summary>The ids chosen in the editor.</summary>
+        public List<int> SeciliListeIdList() =>
+            ((OwnerEdit as PopupContainerEditAsya)?.DataSource as string ?? "").Split(',').Where(x => int.TryParse(x, out _)).Select(int.Parse).ToList();
     }
 
     /// <summary>A button of a screen; the Designer also tags it with the action it stands for (kept, not acted on).</summary>

@@ -52,5 +52,8 @@ namespace Velrevex.Base.Components
         public object RSource { get; set; }
         public Action RefFiltreAct { get; set; }
         public int filtilkref { get; set; }
+        public DevExpress.XtraLayout.SplitterItem splitterItem1 { get; set; }
+        /// <summary>The grid's right-click menu.</summary>
+        public DevExpress.XtraBars.PopupMenu puMenuGridControl { get; } = new DevExpress.XtraBars.PopupMenu();
     }
 }

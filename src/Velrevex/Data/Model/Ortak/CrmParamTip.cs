@@ -27,6 +27,8 @@ namespace Velrevex.Data.Model.Ortak
         TalepSubedenGorulsun = 23,
         UcretliRezervasyon = 24,
         UcretliRezervasyonDefaultIsaretli = 25,
-        sinirliDataErisimi = 26
+        sinirliDataErisimi = 26,
+        CRM_FORM_NO_SISTEMDEN_VER = 27,
+        CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR = 28
     }
 }
