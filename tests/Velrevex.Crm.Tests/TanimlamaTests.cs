@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Forms;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model;
+using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
@@ -66,6 +69,54 @@ namespace Velrevex.Crm.Tests
 
         [Fact]
         public void BakimStokKartlari() => KayitDongusu<BakimStok>("Bakım Stok Tanımlama", "AdiTextEditAsya", x => x.Adi, "Jeneratör", "Jeneratör 2");
+
+        [Fact]
+        public void RezervasyonTuruUyarilari()
+        {
+            var context = new VelrevexContext();
+            var vipler = new[] { new Vip { Kodu = "V1", Adi = "VIP 1" }, new Vip { Kodu = "V2", Adi = "VIP 2" } };
+            context.Set<Vip>().AddRange(vipler);
+            context.SaveChanges();
+            KayitDongusu<CrmRezTipUyari>("Rezervasyon Türü Alacart Uyarı Tanımlama", "VipIdLookUpEditAsya", x => x.VipId, vipler[0].Id, vipler[1].Id);
+        }
+
+        /// <summary>A new permission takes its code and name from the chosen user's guest card.</summary>
+        [Fact]
+        public void OperasyonListeIzinleri()
+        {
+            var context = new VelrevexContext();
+            var kullanicilar = new[] { "Ayşe Kaya", "Ali Veli" }.Select(ad => new Kullanici { Kodu = ad.Substring(0, 3).ToUpper(), Adi = ad, Musteri = new Musteri { Adsoyad = ad } }).ToArray();
+            context.Set<Kullanici>().AddRange(kullanicilar);
+            context.SaveChanges();
+            KayitDongusu<ATkpListeIzin>("Operasyon Takip Liste Görüntüleme İzinleri", "KullaniciIdLookUpEditAsya", x => x.KullaniciId, kullanicilar[0].Id, kullanicilar[1].Id);
+            Assert.Contains(Interface.Data.ReadSrv<ATkpListeIzin>(), x => x.KullaniciId == kullanicilar[1].Id && x.Adi == "Ayşe Kaya");
+        }
+
+        /// <summary>A hierarchy screen: a root and a child under it are saved; deleting the root deletes the child too.</summary>
+        static void AgacDongusu<T>(string menu, Func<T, int?> ust) where T : EnBaseModel
+        {
+            var form = Ekran.MenuTikla(menu);
+            Ekran.Tikla(form, "KökEkle");
+            Ekran.Yaz(form, "Adi", "Kök " + typeof(T).Name);
+            Ekran.Tikla(form, "Kaydet");
+            var kok = Interface.Data.ReadSrv<T>(x => !x.Silinmis).Single(x => ((BaseModelTanim)(object)x).Adi == "Kök " + typeof(T).Name);
+            Ekran.Tikla(form, "AltEkle");
+            Ekran.Yaz(form, "Adi", "Alt " + typeof(T).Name);
+            Ekran.Tikla(form, "Kaydet");
+            var alt = Interface.Data.ReadSrv<T>(x => !x.Silinmis).Single(x => ((BaseModelTanim)(object)x).Adi == "Alt " + typeof(T).Name);
+            Assert.Equal(kok.Id, ust(alt));
+
+            Ekran.Ui(() => Ekran.Bul<TreeView>(form, "agac").SelectedNode = Ekran.Bul<TreeView>(form, "agac").Nodes.Cast<TreeNode>().First(n => ((EnBaseModel)n.Tag).Id == kok.Id));
+            Ekran.Tikla(form, "Sil");
+            Assert.All(Interface.Data.ReadSrv<T>(x => x.Id == kok.Id || x.Id == alt.Id), x => Assert.True(x.Silinmis));
+            Ekran.Kapat(form);
+        }
+
+        [Fact]
+        public void CrmDepartmanlari() => AgacDongusu<CrmDepartman>("Crm Departman Tanımlama", x => x.UstKirilimId);
+
+        [Fact]
+        public void RestoranBolumMasa() => AgacDongusu<RestoranBolumMasaTanim>("Restoran Bölüm Masa Tanımlama", x => x.UstKirilimId);
 
         [Fact]
         public void AlacarteDepozitoBaglantilari() => KayitDongusu<AlacarteDepBaglanti>("Alacarte Önbüro Departman Bağlantısı Tanımlama", "AdiTextEditAsya", x => x.Adi, "Balık", "Balık Restoran");
