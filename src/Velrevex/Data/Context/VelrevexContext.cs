@@ -147,8 +147,9 @@ namespace Velrevex.Data.Context
                     if (meta.IsView) continue;
                     foreach (var e in s.Rows.Cast<object>().Where(r => !inserted.Contains(r) && !s.Removed.Contains(r)))
                     {
+                        // A changed foreign key wins over the navigation read with the record, as EF's fix-up does.
                         foreach (var (nav, fk) in meta.Refs)
-                            if (nav.GetValue(e) is EnBaseModel target) fk.SetValue(e, EntityMeta.ToClr(target.Id, fk.PropertyType));
+                            if (nav.GetValue(e) is EnBaseModel target && !s.KolonDegisti(e, fk)) fk.SetValue(e, EntityMeta.ToClr(target.Id, fk.PropertyType));
                         foreach (var (coll, child, childFk) in meta.Colls)
                             foreach (var c in ((IEnumerable)coll.GetValue(e))?.Cast<object>() ?? Enumerable.Empty<object>())
                                 childFk.SetValue(c, EntityMeta.ToClr(((EnBaseModel)e).Id, childFk.PropertyType));

@@ -20,6 +20,7 @@ namespace Velrevex.Data.Context
         void Track(object entity);
         void Ekle(object entity);
         bool Changed(object entity);
+        bool KolonDegisti(object entity, System.Reflection.PropertyInfo kolon);
         void Saved();
     }
 
@@ -76,6 +77,10 @@ namespace Velrevex.Data.Context
 
         public bool Changed(object entity) =>
             !snapshots.TryGetValue(entity, out var old) || !old.SequenceEqual(Meta.Columns.Select(c => c.GetValue(entity)));
+
+        /// <summary>Whether that column differs from what was read (true for a record not read from the table).</summary>
+        public bool KolonDegisti(object entity, System.Reflection.PropertyInfo kolon) =>
+            !snapshots.TryGetValue(entity, out var old) || !Equals(old[Meta.Columns.IndexOf(kolon)], kolon.GetValue(entity));
 
         public void Saved()
         {
