@@ -119,7 +119,7 @@ namespace Velrevex.Base.Components
                 BaseEdit editor = tip == typeof(bool) ? new CheckEdit { Text = kolon } : (BaseEdit)new TextEdit();
                 editor.Name = kolon;
                 editor.Width = 250;
-                editor.DataBindings.Add(new Binding("EditValue", kayit, kolon, true, DataSourceUpdateMode.OnPropertyChanged) { DataSourceNullValue = null });
+                editor.DataBindings.Add(new Binding("EditValue", kayit, kolon, true));
                 if (!(editor is CheckEdit)) alanlar.Controls.Add(new LabelControl { Text = kolon });
                 alanlar.Controls.Add(editor);
             }
