@@ -1380,6 +1380,7 @@ namespace DevExpress.XtraEditors.Helpers
     {
         public static void AddCustomFormatAppearance(string name, string displayName, AppearanceDefault appearance) { }
         public static void AddCustomFormatAppearance(string name, AppearanceDefault appearance) { }
+        public static void AddCustomFormatAppearance(string name, string displayName, AppearanceDefault appearance, bool showInMenu) { }
     }
 }
 

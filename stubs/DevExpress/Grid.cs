@@ -60,7 +60,7 @@ namespace DevExpress.XtraGrid
         ControlNavigator navigator;
         object dataSource;
         string dataMember = "";
-        BaseView mainView;
+        BaseView mainView, defaultView;
         bool columnsDirty = true, syncing;
         readonly Dictionary<RepositoryItem, BaseEdit> inplaceEditors = new Dictionary<RepositoryItem, BaseEdit>();
 
@@ -113,19 +113,20 @@ namespace DevExpress.XtraGrid
             if (!IsInitializing) RefreshMainView();
             DataSourceChanged?.Invoke(this, EventArgs.Empty);
         }
-        void RefreshMainView() { if (MainView is ColumnView cv) cv.RefreshData(); }
+        void RefreshMainView() { if ((mainView ?? (dataSource != null ? MainView : null)) is ColumnView cv) cv.RefreshData(); }
 
         /// <summary>The view shown; a GridView is created when none was set.</summary>
         public virtual BaseView MainView
         {
             get
             {
-                if (mainView == null) { mainView = CreateDefaultView(); Views.Add(mainView); }
+                if (mainView == null) { mainView = defaultView = CreateDefaultView(); if (!Views.Contains(mainView)) Views.Add(mainView); }
                 return mainView;
             }
             set
             {
                 if (mainView == value) return;
+                if (mainView != null && mainView == defaultView && value != null) { Views.Remove(defaultView); defaultView.GridControl = null; }
                 mainView = value;
                 if (value != null) { if (!Views.Contains(value)) Views.Add(value); value.GridControl = this; }
                 columnsDirty = true;

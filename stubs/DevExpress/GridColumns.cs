@@ -316,7 +316,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly ColumnView view;
         public GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
-        public void AddRange(GridColumnSortInfo[] infos) => AddCore(infos, 0);
+        public void AddRange(GridColumnSortInfo[] infos) => AddCore(infos, view?.GroupCountRequest ?? 0);
         public void ClearAndAddRange(GridColumnSortInfo[] infos) => ClearAndAddRange(infos, 0);
         public void ClearAndAddRange(GridColumnSortInfo[] infos, int groupCount)
         {

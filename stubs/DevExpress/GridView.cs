@@ -290,8 +290,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndDataUpdate() { if (updateCount > 0) updateCount--; if (updateCount == 0) RefreshData(); }
         public void BeginSort() => BeginUpdate();
         public void EndSort() { if (updateCount > 0) updateCount--; if (updateCount == 0) RefreshData(); }
-        public void BeginGrouping() => BeginSort();
-        public void EndGrouping() => EndSort();
         public void CancelUpdate() { if (updateCount > 0) updateCount--; }
         public virtual void LayoutChanged() => OnLayoutChanged(true);
         protected internal virtual void OnLayoutChanged(bool columns) { }
@@ -542,12 +540,21 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal void OnColumnsChanged() { if (initCount == 0 && updateCount == 0) { GridControl?.OnViewLayoutChanged(this); } }
         internal void OnColumnChanged(GridColumn c) => OnColumnsChanged();
-        internal void OnColumnSortChanged(GridColumn c) { if (initCount == 0 && updateCount == 0) RefreshData(); }
+        internal void OnColumnSortChanged(GridColumn c)
+        {
+            if (initCount == 0 && updateCount == 0) { StartGrouping?.Invoke(this, EventArgs.Empty); RefreshData(); EndGrouping?.Invoke(this, EventArgs.Empty); }
+        }
 
         // ---- rows and handles ----
         public override int RowCount { get { EnsureData(); return order.Count; } }
         public int DataRowCount => RowCount;
-        public int GroupCount => Columns.Count(c => c.GroupIndex >= 0);
+        int groupCountRequest;
+        /// <summary>The number of grouped columns; set (as designers do) before SortInfo.AddRange, the first sorted columns become grouped.</summary>
+        public int GroupCount { get => Math.Max(groupCountRequest, Columns.Count(c => c.GroupIndex >= 0)); set => groupCountRequest = value; }
+        internal int GroupCountRequest => groupCountRequest;
+        /// <summary>Raised after the rows were regrouped (rows are shown flat, sorted by the grouped columns first).</summary>
+        public event EventHandler EndGrouping;
+        public event EventHandler StartGrouping;
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;

@@ -126,7 +126,7 @@ namespace DevExpress.XtraLayout
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public LayoutItemPrintOptions OptionsPrint { get; } = new LayoutItemPrintOptions();
         public LayoutGroup Parent { get; internal set; }
-        public LayoutControl Owner => Parent?.Owner ?? ownerRoot;
+        public LayoutControl Owner => (this is LayoutGroup g && g.tabOwner != null ? g.tabOwner.Owner : Parent?.Owner) ?? ownerRoot;
         internal LayoutControl ownerRoot;
         public bool IsHidden => Owner != null && Owner.HiddenItems.Contains(this);
         public bool IsGroup => this is LayoutGroup;
@@ -249,7 +249,7 @@ namespace DevExpress.XtraLayout
         readonly TabbedGroup owner;
         public TabbedGroupsCollection(TabbedGroup owner) { this.owner = owner; }
         public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages.OfType<LayoutGroup>()) if (!Contains(p)) Add(p); }
-        protected override void InsertItem(int index, LayoutGroup item) { base.InsertItem(index, item); item.Parent = owner.AsGroupParent; item.tabOwner = owner; owner.Owner?.OnItemChanged(owner); }
+        protected override void InsertItem(int index, LayoutGroup item) { base.InsertItem(index, item); item.Parent = null; item.tabOwner = owner; owner.Owner?.OnItemChanged(owner); }
         protected override void RemoveItem(int index) { this[index].tabOwner = null; base.RemoveItem(index); }
     }
     public partial class LayoutGroup { internal TabbedGroup tabOwner; public TabbedGroup ParentTabbedGroup => tabOwner; }
@@ -258,9 +258,7 @@ namespace DevExpress.XtraLayout
     public partial class TabbedGroup : BaseLayoutItem
     {
         int selectedIndex;
-        readonly LayoutGroup groupParent = new LayoutGroup();
         public TabbedGroup() { TabPages = new TabbedGroupsCollection(this); }
-        internal LayoutGroup AsGroupParent { get { groupParent.Parent = Parent; groupParent.ownerRoot = Owner; return groupParent; } }
         public TabbedGroupsCollection TabPages { get; }
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
         public event LayoutTabPageChangingEventHandler SelectedPageChanging;
