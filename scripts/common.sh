@@ -40,6 +40,15 @@ start_smtp() {
   fi
 }
 
+# start_takvim PORT: the stand-in for the holiday calendar web API (stubs/Takvim/takvim.py) on PORT.
+start_takvim() {
+  local port=$1
+  if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
+    nohup /usr/bin/python3 "$root/stubs/Takvim/takvim.py" "$port" >/dev/null 2>&1 &
+    for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
+  fi
+}
+
 build() {
   dotnet build "$root/Velrevex.Crm.slnx" -c Release -nologo -v q -clp:ErrorsOnly
 }

@@ -1,14 +1,18 @@
 #!/usr/bin/env bash
-# The test command: installs what is missing, starts PostgreSQL and the local SMTP server, builds, and runs the
-# tests on a fresh test database under Xvfb. VELREVEX_TEST_DB and VELREVEX_SMTP_PORT name another database and port.
+# The test command: installs what is missing, starts PostgreSQL, the local SMTP server and the holiday calendar
+# stand-in, builds, and runs the tests on a fresh test database under Xvfb. VELREVEX_TEST_DB and VELREVEX_SMTP_PORT
+# name another database and port (the calendar stand-in listens on that port + 1000).
 source "$(dirname "$0")/common.sh"
 db=${VELREVEX_TEST_DB:-velrevex_test}
 export VELREVEX_SMTP_PORT=${VELREVEX_SMTP_PORT:-2526}
 export VELREVEX_MAILDIR=${VELREVEX_MAILDIR:-/tmp/velrevex-mail-$VELREVEX_SMTP_PORT}
+takvim_port=$((VELREVEX_SMTP_PORT + 1000))
+export VELREVEX_GOOGLEAPI=http://127.0.0.1:$takvim_port
 install_missing
 su postgres -c "dropdb --if-exists $db" 2>/dev/null || true
 start_db "$db"
 start_smtp "$VELREVEX_SMTP_PORT" "$VELREVEX_MAILDIR"
+start_takvim "$takvim_port"
 build
 export VELREVEX_DB="Host=localhost;Port=5432;Database=$db;Username=velrevex;Password=velrevex"
 out=$(mktemp)

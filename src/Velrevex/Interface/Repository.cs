@@ -1,4 +1,7 @@
+using System;
 using System.Data.Entity;
+using System.Linq;
+using System.Linq.Expressions;
 using Velrevex.Data.Context;
 
 namespace Velrevex.Interface
@@ -16,7 +19,13 @@ namespace Velrevex.Interface
         DbContext _dbContext { get; }
     }
 
-    public interface IRepository<T> : IBaseRepository where T : class { }
+    public interface IRepository<T> : IBaseRepository where T : class
+    {
+        IQueryable<T> GetAll();
+        T Get(Expression<Func<T, bool>> filtre);
+        T Add(T entity);
+        int Save();
+    }
 
     /// <summary>One entity's set on a context (a new context when none is given).</summary>
     public class Repository<T> : IRepository<T> where T : class
@@ -25,6 +34,12 @@ namespace Velrevex.Interface
         public Repository(DbContext context) { _dbContext = context; }
 
         public DbContext _dbContext { get; }
+
+        public IQueryable<T> GetAll() => _dbContext.Set<T>();
+        public T Get(Expression<Func<T, bool>> filtre) => _dbContext.Set<T>().FirstOrDefault(filtre);
+        public T Add(T entity) => _dbContext.Set<T>().Add(entity);
+        /// <summary>Writes the context's changes; the count of rows written.</summary>
+        public int Save() => _dbContext.SaveChanges();
     }
 
     public static class datastatic

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
 using Velrevex.Crm.Tanimlamalar;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -12,6 +15,8 @@ namespace Velrevex.IoC
         public string Baslik;
         public Type Form;
         public Type Entity;
+        /// <summary>Run on the new form before it is shown.</summary>
+        public Action<Form> Acilis;
     }
 
     /// <summary>
@@ -35,12 +40,17 @@ namespace Velrevex.IoC
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
+            // Its two buttons are hidden in its Designer and shown by the code that opens it.
+            Ekran("FrmOzelGunOlusturucu", typeof(FrmOzelGunOlusturucu)).Acilis =
+                f => f.Controls.OfType<VelrevexSimpleButton>().ToList().ForEach(b => b.Visible = true);
         }
 
-        void Ekran(string baslik, Type form, Type entity = null)
+        MenuEkrani Ekran(string baslik, Type form, Type entity = null)
         {
-            Menu.Add(new MenuEkrani { Baslik = baslik, Form = form, Entity = entity });
+            var ekran = new MenuEkrani { Baslik = baslik, Form = form, Entity = entity };
+            Menu.Add(ekran);
             if (entity != null) Bind(entity, form);
+            return ekran;
         }
     }
 }

@@ -40,6 +40,7 @@ namespace Velrevex.Base.Forms
         public static Form MenuAc(MenuEkrani ekran)
         {
             var form = ekran.Entity != null ? new FrmKayitListesi(ekran) : (Form)Activator.CreateInstance(ekran.Form);
+            ekran.Acilis?.Invoke(form);
             form.Show();
             return form;
         }
