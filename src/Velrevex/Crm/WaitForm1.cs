@@ -1,18 +1,7 @@
-using System.Windows.Forms;
-using DevExpress.XtraWaitForm;
-
 namespace Velrevex.Crm
 {
-    /// <summary>The "please wait" form the screens' splash screen managers show while they read.</summary>
-    public class WaitForm1 : WaitForm
-    {
-        readonly ProgressPanel panel = new ProgressPanel { Dock = DockStyle.Fill, Caption = "Lütfen Bekleyin", Description = "Yükleniyor ..." };
-
-        public WaitForm1() { Controls.Add(panel); }
-
-        public override void SetCaption(string caption) => panel.Caption = caption;
-        public override void SetDescription(string description) => panel.Description = description;
-    }
+    /// <summary>The program's "please wait" form, shown by the screens' splash screen managers during long work.</summary>
+    public class WaitForm1 : DevExpress.XtraWaitForm.WaitForm { }
 }
 
 namespace Velrevex.Crm.MGB

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Velrevex.Base.Components;
 using Velrevex.Crm;
 using Velrevex.Crm.MGB;
 using Velrevex.Crm.Saglik;
@@ -15,6 +18,8 @@ namespace Velrevex.IoC
         public string Baslik;
         public Type Form;
         public Type Entity;
+        /// <summary>Run on the new form before it is shown.</summary>
+        public Action<Form> Acilis;
     }
 
     /// <summary>
@@ -38,6 +43,9 @@ namespace Velrevex.IoC
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
+            // Its two buttons are hidden in its Designer and shown by the code that opens it.
+            Ekran("FrmOzelGunOlusturucu", typeof(FrmOzelGunOlusturucu)).Acilis =
+                f => f.Controls.OfType<VelrevexSimpleButton>().ToList().ForEach(b => b.Visible = true);
             Ekran("Anket Giriş", typeof(AnketGirisForm), typeof(Anket));
             Ekran("Kat Karşılaştırmalı Anket İstatistik Raporu", typeof(FrmAnketIstatistikKatRaporu));
             Ekran("Reklamasyon Giriş", typeof(FrmReklamasyonGiris), typeof(Reklamasyon));
@@ -47,10 +55,12 @@ namespace Velrevex.IoC
             Ekran("Arrival - InHouse - Departure Listesi", typeof(FrmAID));
         }
 
-        void Ekran(string baslik, Type form, Type entity = null)
+        MenuEkrani Ekran(string baslik, Type form, Type entity = null)
         {
-            Menu.Add(new MenuEkrani { Baslik = baslik, Form = form, Entity = entity });
+            var ekran = new MenuEkrani { Baslik = baslik, Form = form, Entity = entity };
+            Menu.Add(ekran);
             if (entity != null) Bind(entity, form);
+            return ekran;
         }
     }
 }
