@@ -456,7 +456,9 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The values of the checked items, as a List&lt;object&gt;.</summary>
-        public object GetCheckedItems() => Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+        /// <summary>The checked values: as text (CSV, the default edit value type) or as a List&lt;object&gt; (List).</summary>
+        public object GetCheckedItems() => EditValueType == EditValueTypeCollection.List
+            ? Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList() : (object)GetCheckedValuesText();
         public CheckedListBoxItemCollection GetItems() => Items;
         /// <summary>The edit value for the checked items: their values joined by SeparatorChar and a space.</summary>
         public string GetCheckedValuesText() => string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));

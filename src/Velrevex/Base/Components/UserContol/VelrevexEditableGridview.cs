@@ -67,6 +67,17 @@ namespace Velrevex.Base.Components.UserContol
 
         public GridView GetView() => (MainView as GridView) ?? gvListe;
 
+        /// <summary>
+        /// Once the Designer has added its columns and its binding source is ready, the columns and lookups are built
+        /// (a screen may reach them before it shows).
+        /// </summary>
+        public override void EndInit()
+        {
+            base.EndInit();
+            if ((DataSource ?? DataBindings["DataSource"]?.DataSource) is ISupportInitializeNotification bs && !bs.IsInitialized) bs.Initialized += (s, e) => ForceInitialize();
+            else ForceInitialize();
+        }
+
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
@@ -144,7 +155,10 @@ namespace Velrevex.Base.Components.UserContol
             RefreshDataSource();
         }
 
-        Type SatirTipi() => DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
+        /// <summary>The rows' type: of the data source, or of the list the grid's DataSource is bound to while that binding waits.</summary>
+        Type SatirTipi() => DataSource != null ? ListBindingHelper.GetListItemType(DataSource, DataMember)
+            : DataBindings["DataSource"] is Binding b ? ListBindingHelper.GetListItemProperties(b.DataSource).Find(b.BindingMemberInfo.BindingMember, true)?.PropertyType
+                ?.GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0] : null;
 
         static object Kayitlar(Type tip) =>
             typeof(Velrevex.Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?))

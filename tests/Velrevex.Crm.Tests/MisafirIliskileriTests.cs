@@ -1,0 +1,220 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Velrevex.Base.Forms;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Crm;
+using Velrevex.Data.Model.Crm.Views;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Velrevex.Interface;
+using Xunit;
+
+namespace Velrevex.Crm.Tests
+{
+    /// <summary>The guest relations screens from the menu, on a front-office stay seeded as the front office would leave it.</summary>
+    [Collection("Program")]
+    public class MisafirIliskileriTests : IDisposable
+    {
+        /// <summary>Each test closes the windows it opened.</summary>
+        public void Dispose() => Ekran.Ui(() => Application.OpenForms.Cast<Form>().Where(f => !(f is BaseAnaForm)).ToList().ForEach(f => f.Close()));
+
+        /// <summary>A guest staying in a new room since yesterday (the stay's summary night and one guest).</summary>
+        static (Oda Oda, Musteri Musteri, Rez Rez) Konaklama(string adsoyad, string oda)
+        {
+            var c = new VelrevexContext();
+            var m = new Musteri { Ad = adsoyad.Split(' ')[0], Soyadi = adsoyad.Split(' ')[1], Adsoyad = adsoyad };
+            var o = new Oda { Kodu = oda, Adi = oda, Kat = new Kat { Kodu = "K" + oda, Adi = "Kat " + oda } };
+            var r = new Rez { CinTarih = DateTime.Today.AddDays(-1), CoutTarih = DateTime.Today.AddDays(3), Status = RezDurum.Girildi, Tipi = RezTipleri.Normal, Turu = RezTurleri.Normal };
+            c.Set<GecelemeMusteri>().Add(new GecelemeMusteri { Musteri = m, Geceleme = new Geceleme { Gun = GenelStaticler.NullDay, Rez = r, Oda = o, Acenta = new Acenta { Adi = "Acenta " + oda } } });
+            c.SaveChanges();
+            return (o, m, r);
+        }
+
+        /// <summary>A parameter's value (the parameters have no screen here).</summary>
+        static void Parametre(CrmParamTip tip, string deger)
+        {
+            var c = new VelrevexContext();
+            var p = c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip, SirketId = 1 });
+            p.Deger = deger;
+            c.SaveChanges();
+        }
+
+        static void SirketEpostasi()
+        {
+            var c = new VelrevexContext();
+            c.Set<Sirket>().First(x => x.Id == 1).Eposta = "misafir@otel.local";
+            c.SaveChanges();
+        }
+
+        static T Alan<T>(Form f, string ad) => (T)f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(f);
+
+        /// <summary>Clicks a button that opens a dialog and returns the dialog once it shows.</summary>
+        static Form Diyalog(Form form, string buton, string diyalog)
+        {
+            var once = Application.OpenForms.Cast<Form>().ToList();
+            Ekran.Ui(() => form.BeginInvoke(new MethodInvoker(() => Ekran.Bul<Button>(form, buton).PerformClick())));
+            return UiThread.Bekle(() => Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).FirstOrDefault(f => (diyalog == null || f.Name == diyalog) && f.Visible)));
+        }
+
+        /// <summary>The guest search: the name part typed, the guest's row chosen; the dialog closes.</summary>
+        static void MisafirAra(Form form, string buton, string aranan)
+        {
+            var ara = Diyalog(form, buton, "MusteriAra");
+            Ekran.Yaz(ara, "txtAra", aranan);
+            Ekran.Tikla(ara, "btnAra");
+            HucreTikla(Ekran.Bul<GridControl>(ara, "gridControl1"), 0, "Secim");
+            UiThread.Bekle(() => Ekran.Ui(() => ara.Visible ? null : ""));
+        }
+
+        /// <summary>A click on a grid row's cell.</summary>
+        static void HucreTikla(GridControl grid, int satir, string alan) => Ekran.Ui(() =>
+        {
+            ((DevExpress.XtraGrid.Views.Base.ColumnView)grid.MainView).FocusedRowHandle = satir;
+            var kolon = grid.DataGridView.Columns.Cast<DataGridViewColumn>().First(k => (k.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == alan);
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid.DataGridView, new object[] { new DataGridViewCellMouseEventArgs(kolon.Index, satir, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+        });
+
+        /// <summary>Chooses the lookup's row that <paramref name="satir"/> picks, as a click in its popup does.</summary>
+        static void Sec(LookUpEditBase edit, Func<object, bool> satir) => Ekran.Ui(() =>
+        {
+            edit.ShowPopup();
+            var row = edit.Properties.GetRows().Cast<object>().First(satir);
+            typeof(LookUpEditBase).GetMethod("Choose", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new[] { row });
+        });
+
+        /// <summary>A key typed into the grid's cell editor.</summary>
+        static void Tus(GridControl grid, char tus) => Ekran.Ui(() =>
+            typeof(GridControl).GetMethod("OnEditorKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { grid, new KeyPressEventArgs(tus) }));
+
+        static AnketTema tema;
+
+        /// <summary>
+        /// A theme with one department and its question, answered from a two-choice set, in the survey language (no screen
+        /// here defines them). The statistics mark floor rows with answer type 1, so the survey's set is not the first one (a
+        /// deleted set takes that id).
+        /// </summary>
+        static AnketTema AnketTanimi()
+        {
+            if (tema != null) return tema;
+            var c = new VelrevexContext();
+            var dil = c.Set<Dil>().Add(new Dil { Kodu = "AN", Adi = "Anket Dili" });
+            c.Set<Cevap>().Add(new Cevap { Kodu = "PUAN", Adi = "Puan", Silinmis = true });
+            c.SaveChanges();
+            var cevap = new Cevap { Kodu = "MEM", Adi = "Memnuniyet" };
+            c.Set<CevapIcerik>().AddRange(new[] { new CevapIcerik { Cevap = cevap, Adi = "İyi", Sira = 1 }, new CevapIcerik { Cevap = cevap, Adi = "Kötü", Sira = 2 } });
+            var departman = new AnketSoru { Adi = "Restoran", Sira = 1, Anketsorutipi = Anketsorutipi.AnaSoru, DilId = dil.Id };
+            c.Set<AnketSoru>().Add(new AnketSoru { Adi = "Yemek lezzeti", Sira = 1, Anketsorutipi = Anketsorutipi.AnketSoru, UstAnketSoru = departman, Cevap = cevap, DilId = dil.Id });
+            var yeni = new AnketTema { Kodu = "ALR", Adi = "Alerjen" };
+            c.Set<AnketTemaDepartmanlar>().Add(new AnketTemaDepartmanlar { AnketTema = yeni, AnketSoru = departman });
+            c.SaveChanges();
+            Parametre(CrmParamTip.AnketVarsayilanDil, "AN");
+            return tema = yeni;
+        }
+
+        /// <summary>The guest chosen through the guest search and the room's guest list, for a new survey of the theme.</summary>
+        static void AnketMisafiri(Form form, AnketTema tema, string aranan, Musteri musteri)
+        {
+            Ekran.Yaz(form, "AnketTemaIdLookUpEditAsya", tema.Id);
+            MisafirAra(form, "btnAra", aranan);
+            Sec(Alan<LookUpEdit>(form, "misafirlookbatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+        }
+
+        static GridControl AnketSatirlari(Form form) => Alan<GridControl>(form, "AnketSiralarVelrevexEditableGridviewInheritance");
+
+        /// <summary>A survey from the menu, answered by a digit key and saved; returns the screen that opens for the next one.</summary>
+        static Form AnketGir(AnketTema tema, string aranan, Musteri musteri, char tus)
+        {
+            var form = Ekran.Tikla(Ekran.MenuTikla("Anket Giriş"), "Yeni");
+            AnketMisafiri(form, tema, aranan, musteri);
+            Ekran.Tikla(form, "btnAnketBasla");
+            Tus(AnketSatirlari(form), tus);
+            return Ekran.Tikla(form, "Kaydet");
+        }
+
+        /// <summary>
+        /// A survey from the menu: the guest found by name, the survey started from its theme and answered by a digit key,
+        /// saved with the allergen mail; the next survey opens, and the same stay's guest is told of the earlier one.
+        /// </summary>
+        [Fact]
+        public void AnketGirisi_RakamlaCevaplanir_KaydedilirVeAlerjenPostasiGider()
+        {
+            var (oda, musteri, rez) = Konaklama("ZEYNEP ANKETCI", "A101");
+            var tema = AnketTanimi();
+            Parametre(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId, tema.Id.ToString());
+            Parametre(CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR, "true");
+            SirketEpostasi();
+
+            var sonraki = AnketGir(tema, "anketci", musteri, '1');
+            var anket = Interface.Data.ReadSrv<Anket>(x => x.RezId == rez.Id).Single();
+            Assert.Equal((musteri.Id, oda.Id, tema.Id), (anket.MusteriId.Value, anket.OdaId.Value, anket.AnketTemaId.Value));
+            Assert.Equal("İyi", Interface.Data.ReadRam<CevapIcerik>(anket.AnketSiralar.Single().CevapIcerikId).Adi);
+            Assert.Contains("Alerjen anketi", Posta.Bekle("ZEYNEP ANKETCI"));
+
+            Assert.IsType<AnketGirisForm>(sonraki);
+            AnketMisafiri(sonraki, tema, "anketci", musteri);
+            Assert.Contains("ZEYNEP ANKETCI \n\nMisafirler için daha önce anket girilmiş.", XtraMessageBox.ShownTexts);
+        }
+
+        /// <summary>The floor statistics of a survey entered on the floor, and their export to the file the user names.</summary>
+        [Fact]
+        public void AnketIstatistigi_KatBazindaListelenirVeDisaAktarilir()
+        {
+            var (oda, musteri, rez) = Konaklama("ISIL ISTATISTIK", "A104");
+            var tema = AnketTanimi();
+            AnketGir(tema, "istatistik", musteri, '2');
+
+            var rapor = Ekran.MenuTikla("Kat Karşılaştırmalı Anket İstatistik Raporu");
+            Ekran.Yaz(rapor, "lkpAnketTema", tema.Id);
+            Ekran.Tikla(rapor, "btnAra");
+            var grid = Ekran.Bul<GridControl>(rapor, "gridControl1");
+            // floor, department, question, surveys, answers, last period's surveys and answers, then the count of each choice
+            Assert.Contains(Ekran.Ui(() => ((System.Data.DataTable)grid.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray))),
+                r => r.StartsWith("KA104 / Kat A104|Restoran|Yemek lezzeti|1|1|0|0|0|1|"));
+
+            var dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"istatistik-{Guid.NewGuid():N}.xlsx");
+            var kaydet = Diyalog(rapor, "btnKaydet", null);
+            Ekran.Ui(() =>
+            {
+                // Mono's save dialog: the file name box (the editable combo) and its Save button
+                kaydet.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = dosya;
+                kaydet.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            });
+            UiThread.Bekle(() => System.IO.File.Exists(dosya) ? "" : null);
+            Assert.Contains("KA104 / Kat A104,Restoran,Yemek lezzeti", System.IO.File.ReadAllText(dosya));
+            System.IO.File.Delete(dosya);
+        }
+
+        /// <summary>Embedded by another screen ("Context"), the survey goes into the guest's list and is written with the guest.</summary>
+        [Fact]
+        public void AnketBaglamda_MisafirleBirlikteYazilir()
+        {
+            var (oda, musteri, rez) = Konaklama("CAN BAGLAM", "A103");
+            var tema = AnketTanimi();
+            var context = new VelrevexContext();
+            var mus = context.Set<Musteri>().First(x => x.Id == musteri.Id);
+            var p = new BasitParams();
+            p.PutParam("Context", context);
+            p.PutParam("Mus", mus);
+            p.PutParam("Mod", new Anket { AnketTemaId = tema.Id, GirisTarihi = DateTime.Today });
+            p.PutParam("Rezid", rez.Id);
+            p.PutParam("Odaid", oda.Id);
+            p.PutParam("Musid", musteri.Id);
+
+            var form = Ekran.Ui(() => FormAcici.DuzenlemeAc(typeof(Anket), 0, p));
+            Tus(AnketSatirlari(form), '2');
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Empty(Interface.Data.ReadSrv<Anket>(x => x.RezId == rez.Id));
+
+            context.SaveChanges();
+            var anket = Interface.Data.ReadSrv<Anket>(x => x.RezId == rez.Id).Single();
+            Assert.Equal(musteri.Id, anket.MusteriId);
+            Assert.Equal("Kötü", Interface.Data.ReadRam<CevapIcerik>(anket.AnketSiralar.Single().CevapIcerikId).Adi);
+        }
+    }
+}
