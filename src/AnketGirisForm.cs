@@ -332,7 +332,7 @@ namespace Velrevex.Crm
             if (checkEditAsya1.Checked)
             {
                 var sendercntrl = sender as DevExpress.XtraEditors.LookUpEdit;
-                var seciliMusteri = sendercntrl.GetSelectedDataRow() as CrmOda;
+                var seciliMusteri = Velrevex.Interface.Data.ReadRam<CrmOda>(e.Value as int?);
                 if (seciliMusteri != null)
                 {
                     e.DisplayText = e.DisplayText + " - " + seciliMusteri.MisafirAdSoyad;

@@ -245,7 +245,7 @@ namespace Velrevex.Crm.MGB
             if (checkEditAsya1.Checked)
             {
                 var le = sender as LookUpEditAsya;
-                CrmOda SeciliData = le.GetSelectedDataRow() as CrmOda;
+                CrmOda SeciliData = Velrevex.Interface.Data.ReadRam<CrmOda>(e.Value as int?);
                 if (SeciliData != null)
                 {
                     e.DisplayText = e.DisplayText + " - " + SeciliData.MisafirAdSoyad;

@@ -216,5 +216,98 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(musteri.Id, anket.MusteriId);
             Assert.Equal("Kötü", Interface.Data.ReadRam<CevapIcerik>(anket.AnketSiralar.Single().CevapIcerikId).Adi);
         }
+
+        static string Metin(Form f, string editor) => Ekran.Ui(() => Ekran.Bul<BaseEdit>(f, editor).Text);
+
+        /// <summary>A complaint from the menu for a checked-in guest found by name, saved with its mail; the next one opens.</summary>
+        [Fact]
+        public void Reklamasyon_MisafirAramasiylaGirilir_KaydedilirVePostasiGider()
+        {
+            var (oda, musteri, rez) = Konaklama("ALI SIKAYET", "A105");
+            SirketEpostasi();
+
+            var form = Ekran.Tikla(Ekran.MenuTikla("Reklamasyon Giriş"), "Yeni");
+            MisafirAra(form, "btnAra", "sikayet");
+            Assert.Equal(("A105", "ALI SIKAYET", "Acenta A105"), (Metin(form, "txtOda"), Metin(form, "txtAdSoyad"), Metin(form, "txtAcenta")));
+            Ekran.Yaz(form, "AciklamaMemoEditAsya", "Klima çalışmıyor");
+            Ekran.Yaz(form, "ReklamasyonTutarTextEdit", 150m);
+            var sonraki = Ekran.Tikla(form, "Kaydet");
+
+            var r = Interface.Data.ReadSrv<Reklamasyon>(x => x.RezId == rez.Id).Single();
+            Assert.Equal((musteri.Id, oda.Id, "Klima çalışmıyor", 150m), (r.MusteriId.Value, r.OdaId.Value, r.Aciklama, r.ReklamasyonTutar.Value));
+            Posta.Bekle("Reklamasyon: ALI SIKAYET");
+            Assert.IsType<FrmReklamasyonGiris>(sonraki);
+        }
+
+        /// <summary>Adds a line to the MGB record on screen: its notice and the department it goes to.</summary>
+        static void MgbSatiri(Form form, string aciklama, int? departmanId)
+        {
+            var uc = Alan<Velrevex.Base.Components.UserContol.OSBGirisUC>(form, "CrmYorumSiralarOSBGirisUC");
+            Ekran.Tikla(form, "btnSatırEkle");
+            Ekran.Ui(() =>
+            {
+                var v = uc.grdSiralar.GetView();
+                v.SetRowCellValue(v.FocusedRowHandle, "Aciklama", aciklama);
+                v.SetRowCellValue(v.FocusedRowHandle, "CrmDepartmanId", departmanId);
+            });
+        }
+
+        /// <summary>
+        /// A guest comment from the menu for a guest found by name: the guest's earlier survey shows on its tab, the line
+        /// is saved with the record and mailed to its department; the next record opens.
+        /// </summary>
+        [Fact]
+        public void Mgb_GercekOdaMisafirineSatirlariylaKaydedilirVeDepartmanaPostalanir()
+        {
+            var (oda, musteri, rez) = Konaklama("DENIZ YORUM", "A106");
+            AnketGir(AnketTanimi(), "yorum", musteri, '1');
+            var c = new VelrevexContext();
+            var departman = c.Set<CrmDepartman>().Add(new CrmDepartman { Adi = "Kat Hizmetleri", Eposta = "kat@otel.local" });
+            c.SaveChanges();
+
+            var form = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
+            MisafirAra(form, "btnAra", "yorum");
+            Sec(Alan<LookUpEdit>(form, "lookUpEditBatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Ekran.Ui(() => Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 1);
+            Assert.Equal(rez.Id, Ekran.Ui(() => ((Anket)Alan<GridControl>(form, "grdAnket").MainView.GetRow(0)).RezId));
+            Ekran.Ui(() => Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 0);
+            MgbSatiri(form, "Havlu eksik", departman.Id);
+            var sonraki = Ekran.Tikla(form, "Kaydet");
+
+            var mgb = Interface.Data.ReadSrv<CrmYorumAna>(x => x.RezId == rez.Id).Single();
+            Assert.Equal((musteri.Id, oda.Id, (int?)null), (mgb.MusteriId.Value, mgb.OdaId.Value, mgb.CrmOdaId));
+            Assert.Equal(("Havlu eksik", departman.Id), (mgb.CrmYorumSiralar.Single().Aciklama, mgb.CrmYorumSiralar.Single().CrmDepartmanId.Value));
+            Posta.Bekle("MGB bildirimi: DENIZ YORUM");
+            Assert.IsType<Velrevex.Crm.MGB.FrmOSBGiris>(sonraki);
+        }
+
+        /// <summary>
+        /// A guest comment on a virtual (CRM) room entered in its definition screen keeps only that room; the staff member
+        /// of the signed-in user's code is taken as the one who took it.
+        /// </summary>
+        [Fact]
+        public void Mgb_SanalOdaya_YalnizcaSanalOdaylaKaydedilir()
+        {
+            var tanim = Ekran.Tikla(Ekran.MenuTikla("Crm Oda Tanımlama"), "Yeni");
+            Ekran.Yaz(tanim, "AdiTextEdit", "H201");
+            Ekran.Yaz(tanim, "MisafirAdSoyadTextEdit", "Gün Ziyaretçisi");
+            Ekran.Tikla(tanim, "Kaydet");
+            var crmOda = Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H201").Single();
+            var c = new VelrevexContext();
+            var personel = c.Set<CrmPersonel>().Add(new CrmPersonel { Kodu = OnburoParams.LoginUser.Kodu, Adi = "Misafir İlişkileri" });
+            c.SaveChanges();
+
+            var form = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
+            Ekran.Yaz(form, "checkEditAsya1", true);
+            var odaSecimi = Alan<LookUpEdit>(form, "lkpEditOda");
+            Sec(odaSecimi, r => (int)r.GetType().GetProperty("Id").GetValue(r) == crmOda.Id);
+            Assert.Equal("H201 - Gün Ziyaretçisi", Ekran.Ui(() => odaSecimi.Text));
+            MgbSatiri(form, "Lobi gürültülü", null);
+            Ekran.Tikla(form, "Kaydet");
+
+            var mgb = Interface.Data.ReadSrv<CrmYorumAna>(x => x.CrmOdaId == crmOda.Id).Single();
+            Assert.Equal((null, null, null, personel.Id), (mgb.OdaId, mgb.MusteriId, mgb.RezId, mgb.CrmPersonelId));
+            Assert.Equal("Lobi gürültülü", mgb.CrmYorumSiralar.Single().Aciklama);
+        }
     }
 }

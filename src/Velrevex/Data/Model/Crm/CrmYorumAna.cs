@@ -16,7 +16,7 @@ namespace Velrevex.Data.Model.Crm
         public int? CrmOdaId { get; set; }
         public int? CrmPersonelId { get; set; }
         public CrmPersonel CrmPersonel { get; set; }
-        public int? KullaniciId { get; set; }
+        public int? KullaniciId { get; set; } = Interface.OnburoParams.LoginUser?.Id;  // kaydı giren kullanıcı
         public ICollection<CrmYorumSira> CrmYorumSiralar { get; set; } = new List<CrmYorumSira>();
     }
 }
