@@ -219,6 +219,16 @@ namespace Velrevex.Crm.Tests
 
         static string Metin(Form f, string editor) => Ekran.Ui(() => Ekran.Bul<BaseEdit>(f, editor).Text);
 
+        /// <summary>A complaint from the menu for the guest found by name; returns the screen that opens for the next one.</summary>
+        static Form ReklamasyonGir(string aranan, string aciklama)
+        {
+            var form = Ekran.Tikla(Ekran.MenuTikla("Reklamasyon Giriş"), "Yeni");
+            MisafirAra(form, "btnAra", aranan);
+            Ekran.Yaz(form, "AciklamaMemoEditAsya", aciklama);
+            Ekran.Yaz(form, "ReklamasyonTutarTextEdit", 150m);
+            return Ekran.Tikla(form, "Kaydet");
+        }
+
         /// <summary>A complaint from the menu for a checked-in guest found by name, saved with its mail; the next one opens.</summary>
         [Fact]
         public void Reklamasyon_MisafirAramasiylaGirilir_KaydedilirVePostasiGider()
@@ -226,17 +236,69 @@ namespace Velrevex.Crm.Tests
             var (oda, musteri, rez) = Konaklama("ALI SIKAYET", "A105");
             SirketEpostasi();
 
-            var form = Ekran.Tikla(Ekran.MenuTikla("Reklamasyon Giriş"), "Yeni");
-            MisafirAra(form, "btnAra", "sikayet");
-            Assert.Equal(("A105", "ALI SIKAYET", "Acenta A105"), (Metin(form, "txtOda"), Metin(form, "txtAdSoyad"), Metin(form, "txtAcenta")));
-            Ekran.Yaz(form, "AciklamaMemoEditAsya", "Klima çalışmıyor");
-            Ekran.Yaz(form, "ReklamasyonTutarTextEdit", 150m);
-            var sonraki = Ekran.Tikla(form, "Kaydet");
-
+            var sonraki = ReklamasyonGir("sikayet", "Klima çalışmıyor");
             var r = Interface.Data.ReadSrv<Reklamasyon>(x => x.RezId == rez.Id).Single();
             Assert.Equal((musteri.Id, oda.Id, "Klima çalışmıyor", 150m), (r.MusteriId.Value, r.OdaId.Value, r.Aciklama, r.ReklamasyonTutar.Value));
             Posta.Bekle("Reklamasyon: ALI SIKAYET");
             Assert.IsType<FrmReklamasyonGiris>(sonraki);
+            MisafirAra(sonraki, "btnAra", "sikayet");
+            Assert.Equal(("A105", "ALI SIKAYET", "Acenta A105"), (Metin(sonraki, "txtOda"), Metin(sonraki, "txtAdSoyad"), Metin(sonraki, "txtAcenta")));
+        }
+
+        static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;
+
+        static int Satir(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger) =>
+            Enumerable.Range(0, v.RowCount).Where(i => Equals(v.GetRowCellValue(i, kolon), deger)).DefaultIfEmpty(-1).First();
+
+        /// <summary>A double click on the list's row whose column holds the value; returns the one screen it opened.</summary>
+        static Form CiftTikla(Form liste, string grid, string kolon, object deger)
+        {
+            var v = Liste(liste, grid);
+            var once = Application.OpenForms.Cast<Form>().ToList();
+            Ekran.Ui(() =>
+            {
+                v.FocusedRowHandle = Satir(v, kolon, deger);
+                typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v, new object[] { EventArgs.Empty });
+            });
+            return Assert.Single(Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).ToList()));
+        }
+
+        /// <summary>
+        /// The activity list from the menu: its five lists over the month, a complaint opened by a double click and
+        /// printed, and once deleted, listed only among the deleted ones.
+        /// </summary>
+        [Fact]
+        public void CrmHareketleri_ListelenirCiftTiklamaylaAcilirYazdirilirVeSilinmisleriAyirir()
+        {
+            var (oda, musteri, rez) = Konaklama("BURAK HAREKET", "A108");
+            ReklamasyonGir("hareket", "Havuz soğuk");
+            var r = Interface.Data.ReadSrv<Reklamasyon>(x => x.Aciklama == "Havuz soğuk").Single();
+            var mgbFormu = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
+            MisafirAra(mgbFormu, "btnAra", "hareket");
+            Sec(Alan<LookUpEdit>(mgbFormu, "lookUpEditBatu"), x => ((HistoryMusteriView)x).MusteriId == musteri.Id);
+            MgbSatiri(mgbFormu, "Oda kokuyor", null);
+            Ekran.Tikla(mgbFormu, "Kaydet");
+            var mgb = Interface.Data.ReadSrv<CrmYorumAna>(x => x.RezId == rez.Id).Single();
+
+            var liste = Ekran.MenuTikla("Crm Hareketleri Listesi");
+            Assert.All(new[] { "grdAnket", "grdSaglik", "grdAlacarte", "grdMgb", "grdReklamasyon" },
+                g => Assert.IsType<System.Data.DataTable>(Ekran.Ui(() => Alan<GridControl>(liste, g).DataSource)));
+            Assert.Equal(mgb.Id, ((BaseTanimFormOzel)CiftTikla(liste, "grdMgb", "bilacik", "Oda kokuyor")).AnaModel.Id);
+            var kayit = (FrmReklamasyonGiris)CiftTikla(liste, "grdReklamasyon", "mad", "BURAK HAREKET");
+            Assert.Equal(r.Id, kayit.AnaModel.Id);
+
+            Ekran.Ui(() => Alan<DevExpress.XtraBars.Navigation.TabPane>(liste, "tabBtns").SelectedPage = Alan<DevExpress.XtraBars.Navigation.TabNavigationPage>(liste, "tabReklamasyon"));
+            Ekran.Tikla(liste, "btnReklamasyonYazdir");
+            var cikti = System.IO.File.ReadAllText(DevExpress.XtraPrinting.TextExport.LastPrintFile);
+            Assert.Contains("BURAK HAREKET", cikti);
+            Assert.Contains("Havuz soğuk", cikti);
+
+            Ekran.Tikla(kayit, "Sil");
+            Ekran.Tikla(liste, "btnAra");
+            Assert.Equal(-1, Ekran.Ui(() => Satir(Liste(liste, "grdReklamasyon"), "mad", "BURAK HAREKET")));
+            Ekran.Yaz(liste, "lkpKayitTuru", 2);
+            Ekran.Tikla(liste, "btnAra");
+            Assert.NotEqual(-1, Ekran.Ui(() => Satir(Liste(liste, "grdReklamasyon"), "mad", "BURAK HAREKET")));
         }
 
         /// <summary>Adds a line to the MGB record on screen: its notice and the department it goes to.</summary>
@@ -308,6 +370,44 @@ namespace Velrevex.Crm.Tests
             var mgb = Interface.Data.ReadSrv<CrmYorumAna>(x => x.CrmOdaId == crmOda.Id).Single();
             Assert.Equal((null, null, null, personel.Id), (mgb.OdaId, mgb.MusteriId, mgb.RezId, mgb.CrmPersonelId));
             Assert.Equal("Lobi gürültülü", mgb.CrmYorumSiralar.Single().Aciklama);
+        }
+
+        /// <summary>The body (decoded) of a mail the local SMTP server kept that holds <paramref name="icerik"/>.</summary>
+        static string PostaMetni(string icerik) => UiThread.Bekle(() =>
+            System.IO.Directory.GetFiles(System.IO.Path.Combine(Environment.GetEnvironmentVariable("VELREVEX_MAILDIR"), "new")).Select(dosya =>
+            {
+                var metin = System.IO.File.ReadAllText(dosya).Replace("\r\n", "\n");
+                var govde = metin.Substring(metin.IndexOf("\n\n")).Trim();
+                return metin.Contains("Content-Transfer-Encoding: base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(govde)) : govde;
+            }).FirstOrDefault(m => m.Contains(icerik)), 20);
+
+        /// <summary>
+        /// A health record from the menu for a guest found by name, with the guest's card, saved with its mail; the next
+        /// record for the same guest lists the saved one in the guest's history.
+        /// </summary>
+        [Fact]
+        public void SaglikKaydi_MisafirKartiylaGirilir_PostalanirVeGecmisteGorunur()
+        {
+            var (oda, musteri, rez) = Konaklama("SELIN SAGLIK", "A107");
+            SirketEpostasi();
+
+            var form = Ekran.Tikla(Ekran.MenuTikla("Sağlık Kaydı Giriş"), "Yeni");
+            MisafirAra(form, "btnAra", "saglik");
+            Sec(Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Assert.StartsWith("SELIN SAGLIK", Ekran.Ui(() => Ekran.Bul<LabelControl>(form, "lblDetay").Text));
+            Ekran.Yaz(form, "KayitTarihDateEditAsya", DateTime.Today);
+            Ekran.Yaz(form, "KarantinaCheckEditAsya", true);
+            Ekran.Yaz(form, "AciklamaMemoEditAsya", "Ateş 38.5");
+            var sonraki = Ekran.Tikla(form, "Kaydet");
+
+            var kayit = Interface.Data.ReadSrv<CrmSaglik>(x => x.RezId == rez.Id).Single();
+            Assert.Equal((musteri.Id, oda.Id, true, "Ateş 38.5"), (kayit.MusteriId.Value, kayit.OdaId.Value, kayit.Karantina, kayit.Aciklama));
+            Assert.Contains("Karantina: Evet", PostaMetni("Misafir: SELIN SAGLIK"));
+
+            MisafirAra(sonraki, "btnAra", "saglik");
+            Sec(Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            var kartlar = Ekran.Ui(() => Alan<FlowLayoutPanel>(sonraki, "saglikPanel").Controls.Cast<Control>().Select(k => Ekran.Bul<LabelControl>(k, "lblKayit").Text).ToList());
+            Assert.Contains("Ateş 38.5", Assert.Single(kartlar));
         }
     }
 }

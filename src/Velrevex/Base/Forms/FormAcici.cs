@@ -22,18 +22,14 @@ namespace Velrevex.Base.Forms
             return form;
         }
 
-        /// <summary>A grid row's action: IEdit opens the row's record in its edit screen.</summary>
+        /// <summary>
+        /// A grid row's action: IEdit opens the row's record in its edit screen. Rows of an SQL list (DataRowView) are
+        /// opened by their screens' own double-click handlers.
+        /// </summary>
         public static Form Calistir(DIsl islem, object satir)
         {
-            if (islem?.Islem != typeof(IEdit) || satir == null) return null;
-            if (satir is EnBaseModel model)
-                return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
-            if (satir is DataRowView drv && islem.Model != null)
-            {
-                var kolon = drv.Row.Table.Columns.Contains("Id") ? "Id" : "id";
-                return DuzenlemeAc(islem.Model, Convert.ToInt32(drv[kolon]), islem.Parametreler);
-            }
-            return null;
+            if (islem?.Islem != typeof(IEdit) || !(satir is EnBaseModel model)) return null;
+            return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
         }
 
         /// <summary>A menu screen: an edit screen opens on the list of its entity's records, any other screen as it is.</summary>
