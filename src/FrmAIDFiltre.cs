@@ -19,10 +19,10 @@ namespace Velrevex.Crm
     {
         readonly GridControl grid;
         readonly string tip;
-        readonly DateEdit dtGun = new DateEdit { Width = 110 };
-        readonly LookUpEdit lkpVip = new LookUpEdit { Width = 160 };
-        readonly TextEdit txtAd = new TextEdit { Width = 180 };
-        readonly SimpleButton btnListele = new SimpleButton { Text = "Listele", Width = 80, Height = 23 };
+        readonly DateEdit dtGun = new DateEdit { Name = "dtGun", Width = 110 };
+        readonly LookUpEdit lkpVip = new LookUpEdit { Name = "lkpVip", Width = 160 };
+        readonly TextEdit txtAd = new TextEdit { Name = "txtAd", Width = 180 };
+        readonly SimpleButton btnListele = new SimpleButton { Name = "btnListele", Text = "Listele", Width = 80, Height = 23 };
 
         public FrmAIDFiltre(GridControl grid, string tip)
         {

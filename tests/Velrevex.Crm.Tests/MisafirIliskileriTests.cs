@@ -22,13 +22,13 @@ namespace Velrevex.Crm.Tests
         /// <summary>Each test closes the windows it opened.</summary>
         public void Dispose() => Ekran.Ui(() => Application.OpenForms.Cast<Form>().Where(f => !(f is BaseAnaForm)).ToList().ForEach(f => f.Close()));
 
-        /// <summary>A guest staying in a new room since yesterday (the stay's summary night and one guest).</summary>
-        static (Oda Oda, Musteri Musteri, Rez Rez) Konaklama(string adsoyad, string oda)
+        /// <summary>A guest staying in a new room, by default since yesterday for four nights (the stay's summary night and one guest).</summary>
+        static (Oda Oda, Musteri Musteri, Rez Rez) Konaklama(string adsoyad, string oda, int giris = -1, int cikis = 3)
         {
             var c = new VelrevexContext();
             var m = new Musteri { Ad = adsoyad.Split(' ')[0], Soyadi = adsoyad.Split(' ')[1], Adsoyad = adsoyad };
             var o = new Oda { Kodu = oda, Adi = oda, Kat = new Kat { Kodu = "K" + oda, Adi = "Kat " + oda } };
-            var r = new Rez { CinTarih = DateTime.Today.AddDays(-1), CoutTarih = DateTime.Today.AddDays(3), Status = RezDurum.Girildi, Tipi = RezTipleri.Normal, Turu = RezTurleri.Normal };
+            var r = new Rez { CinTarih = DateTime.Today.AddDays(giris), CoutTarih = DateTime.Today.AddDays(cikis), Status = RezDurum.Girildi, Tipi = RezTipleri.Normal, Turu = RezTurleri.Normal };
             c.Set<GecelemeMusteri>().Add(new GecelemeMusteri { Musteri = m, Geceleme = new Geceleme { Gun = GenelStaticler.NullDay, Rez = r, Oda = o, Acenta = new Acenta { Adi = "Acenta " + oda } } });
             c.SaveChanges();
             return (o, m, r);
@@ -408,6 +408,51 @@ namespace Velrevex.Crm.Tests
             Sec(Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
             var kartlar = Ekran.Ui(() => Alan<FlowLayoutPanel>(sonraki, "saglikPanel").Controls.Cast<Control>().Select(k => Ekran.Bul<LabelControl>(k, "lblKayit").Text).ToList());
             Assert.Contains("Ateş 38.5", Assert.Single(kartlar));
+        }
+
+        /// <summary>
+        /// The arrival, in-house and departure lists from the menu for the front-office day, the in-house list narrowed
+        /// to a VIP code; a guest's row shows the stay in the detail panel, whose button opens a complaint for that guest
+        /// and lists it once saved.
+        /// </summary>
+        [Fact]
+        public void GelisKonaklamaAyrilis_GununMisafirleriListelenirVeDetaydanKayitAcilir()
+        {
+            var gelen = Konaklama("GUL GELEN", "B101", 0, 2).Musteri;
+            var (oda, kalan, rez) = Konaklama("KAAN KALAN", "B102");
+            var giden = Konaklama("GONUL GIDEN", "B103", -3, 0).Musteri;
+            var c = new VelrevexContext();
+            var vip = c.Set<Vip>().Add(new Vip { Kodu = "VV", Adi = "Çok Önemli" });
+            c.SaveChanges();
+            c.Set<RezDetayEk>().Add(new RezDetayEk { Id = rez.Id, VipId = vip.Id });
+            c.SaveChanges();
+
+            var aid = Ekran.MenuTikla("Arrival - InHouse - Departure Listesi");
+            string[] Adlar(string grid) => Ekran.Ui(() => Enumerable.Range(0, Alan<GridControl>(aid, grid).MainView.RowCount)
+                .Select(i => ((Velrevex.Data.Model.Onburo.Views.AIDMusteriView)Alan<GridControl>(aid, grid).MainView.GetRow(i)).Adsoyad).ToArray());
+            Assert.Contains("GUL GELEN", Adlar("grdArrival"));
+            Assert.Contains("GONUL GIDEN", Adlar("grdDeparture"));
+            Assert.DoesNotContain("GONUL GIDEN", Adlar("grdArrival"));
+            var konaklayan = Ekran.Ui(() => Alan<Control>(aid, "tbIn").Controls.OfType<FrmAIDFiltre>().Single());
+            Ekran.Ui(() =>
+            {
+                Ekran.Bul<LookUpEdit>(konaklayan, "lkpVip").EditValue = vip.Id;
+                Ekran.Bul<SimpleButton>(konaklayan, "btnListele").PerformClick();
+            });
+            Assert.Equal(new[] { "KAAN KALAN" }, Adlar("grdInhouse"));
+
+            HucreTikla(Alan<GridControl>(aid, "grdInhouse"), 0, "Adsoyad");
+            var detay = Ekran.Ui(() => Alan<Control>(aid, "tabInhouse").Controls.OfType<Velrevex.Base.Components.AIDWrapper>().Single());
+            Assert.Contains("VIP: Çok Önemli", Ekran.Ui(() => detay.Controls.OfType<LabelControl>().Single().Text));
+            var once = Application.OpenForms.Cast<Form>().ToList();
+            Ekran.Ui(() => detay.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().First(b => b.Text == "Yeni Reklamasyon").PerformClick());
+            var form = Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).OfType<FrmReklamasyonGiris>().Single());
+            Assert.Equal(("B102", "KAAN KALAN"), (Metin(form, "txtOda"), Metin(form, "txtAdSoyad")));
+            Ekran.Yaz(form, "AciklamaMemoEditAsya", "Geç check-in");
+            Ekran.Tikla(form, "Kaydet");
+            Ekran.Kapat(form);
+            var kayitlar = Ekran.Ui(() => detay.Controls.OfType<GridControl>().Single().DataSource as System.Collections.Generic.List<Velrevex.Base.Components.AIDWrapper.AIDKayit>);
+            Assert.Equal("Geç check-in", Assert.Single(kayitlar, k => k.Tur == "Reklamasyon").Bilgi);
         }
     }
 }
