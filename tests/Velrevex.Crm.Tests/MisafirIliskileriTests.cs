@@ -245,6 +245,27 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(("A105", "ALI SIKAYET", "Acenta A105"), (Metin(sonraki, "txtOda"), Metin(sonraki, "txtAdSoyad"), Metin(sonraki, "txtAcenta")));
         }
 
+        /// <summary>The complaint's guest search finds checked-in stays only; the other screens' search also finds the selected ones.</summary>
+        [Fact]
+        public void MisafirArama_ReklamasyondaYalnizcaGirisiYapilmisKonaklamalar()
+        {
+            var rez = Konaklama("ERTAN BEKLEYEN", "A109").Rez;
+            var c = new VelrevexContext();
+            c.Set<Rez>().First(x => x.Id == rez.Id).Status = RezDurum.SecilenFisKaydedildi;
+            c.SaveChanges();
+            int Bulunan(string menu)
+            {
+                var ara = Diyalog(Ekran.Tikla(Ekran.MenuTikla(menu), "Yeni"), "btnAra", "MusteriAra");
+                Ekran.Yaz(ara, "txtAra", "bekleyen");
+                Ekran.Tikla(ara, "btnAra");
+                var sayi = Ekran.Ui(() => Ekran.Bul<GridControl>(ara, "gridControl1").MainView.RowCount);
+                Ekran.Kapat(ara);
+                return sayi;
+            }
+            Assert.Equal(0, Bulunan("Reklamasyon Giriş"));
+            Assert.Equal(1, Bulunan("MGB Giriş"));
+        }
+
         static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;
 
         static int Satir(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger) =>
