@@ -13,21 +13,12 @@ using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.EntityFramework;
 using Velrevex.Data.Model;
-using Velrevex.Base.Report;
-using Velrevex.Data.Model.ENUM;
 using Velrevex.Data.Model.Personel;
-using Velrevex.Data.Model.Personel.Views;
 using Velrevex.Data.Model.Services;
 using Velrevex.Data.Model.Services.CrmServices;
-using Velrevex.Data.Model.Services.PersonelServices;
-using Velrevex.IoC.Samples;
 using Velrevex.Data.Model.Onburo;
-using Velrevex.Data.Model.Personel.Enums;
 using DevExpress.XtraEditors.ViewInfo;
-using Ninject;
-using Ninject.Activation.Strategies;
 
 
 

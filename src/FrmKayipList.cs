@@ -5,16 +5,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.DevTools;
-using Velrevex.Base.DevTools.AsyaGraph;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Enu;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Model.OzelRaporlar;
 using Velrevex.DesktopUtil;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Report;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Filtering;
@@ -388,7 +384,7 @@ namespace Velrevex.Crm
         /// </summary>
         public DataTable GetDataTable()
         {
-            DataSet ds = Data.Context.baglanti.staticbag.DataSetAl(@"select s.id as Id, s.no as ""No"", s.fistarih as ""FisTarih"", _fistip.adi as ""FisTip.Adi"", case when s.belgetipi = 1 then 'Fatura' when s.belgetipi = 2 then 'Irsaliye' when s.belgetipi = 3 then 'Müstahsil Makbuzu' when s.belgetipi = 4 then 'Gider Pusulası' when s.belgetipi = 5 then 'Tevkifatlı Fatura' when s.belgetipi = 6 then 'Rüsumlu Fatura' when s.belgetipi = 7 then 'Ödenmez' when s.belgetipi = 8 then 'İkram' when s.belgetipi = 9 then 'Müşteri' end, s.belgetipi as ""BelgeTipi"", s.evraktarih as ""EvrakTarih"", s.evrakno as ""EvrakNo"", s.maliyetsabit as ""MaliyetSabit"", _hesap.kodu as ""Hesap.Kodu"", _hesap.adi as ""Hesap.Adi"", _stkhrkrap.miktar as ""Miktar"", _stkhrkrap .matrah as ""FisMatrah"", _stkhrkrap.kdvtutar as ""FisKdv"", _stkhrkrap.kdvdahil as ""FisToplam"", _stkhrkrap .iskmatrah as ""FisIskontoluMatrah"", s.aciklama as ""Aciklama"" from stokhrkana s left join fistip _fistip on _fistip.id = s.fistipid left join hesap _hesap on _hesap.id = s.hesapid left join ( select s3.stokhrkana_id, sum(s3.iskontolu_matrah) as iskmatrah, sum(s3.stokhrkdetay_matrah) as matrah, sum(s3.stokhrkdetay_miktar) as miktar, sum(s3.""Kdv"") as kdvtutar, sum(s3.""Kdv Dahil"") as kdvdahil from stkhrkrap s3 group by 1) _stkhrkrap on _stkhrkrap.stokhrkana_id = s.id where s.silinmis = false");
+            DataSet ds = Velrevex.Data.Context.baglanti.staticbag.DataSetAl(@"select s.id as Id, s.no as ""No"", s.fistarih as ""FisTarih"", _fistip.adi as ""FisTip.Adi"", case when s.belgetipi = 1 then 'Fatura' when s.belgetipi = 2 then 'Irsaliye' when s.belgetipi = 3 then 'Müstahsil Makbuzu' when s.belgetipi = 4 then 'Gider Pusulası' when s.belgetipi = 5 then 'Tevkifatlı Fatura' when s.belgetipi = 6 then 'Rüsumlu Fatura' when s.belgetipi = 7 then 'Ödenmez' when s.belgetipi = 8 then 'İkram' when s.belgetipi = 9 then 'Müşteri' end, s.belgetipi as ""BelgeTipi"", s.evraktarih as ""EvrakTarih"", s.evrakno as ""EvrakNo"", s.maliyetsabit as ""MaliyetSabit"", _hesap.kodu as ""Hesap.Kodu"", _hesap.adi as ""Hesap.Adi"", _stkhrkrap.miktar as ""Miktar"", _stkhrkrap .matrah as ""FisMatrah"", _stkhrkrap.kdvtutar as ""FisKdv"", _stkhrkrap.kdvdahil as ""FisToplam"", _stkhrkrap .iskmatrah as ""FisIskontoluMatrah"", s.aciklama as ""Aciklama"" from stokhrkana s left join fistip _fistip on _fistip.id = s.fistipid left join hesap _hesap on _hesap.id = s.hesapid left join ( select s3.stokhrkana_id, sum(s3.iskontolu_matrah) as iskmatrah, sum(s3.stokhrkdetay_matrah) as matrah, sum(s3.stokhrkdetay_miktar) as miktar, sum(s3.""Kdv"") as kdvtutar, sum(s3.""Kdv Dahil"") as kdvdahil from stkhrkrap s3 group by 1) _stkhrkrap on _stkhrkrap.stokhrkana_id = s.id where s.silinmis = false");
             return ds.Tables[0];
         }
 

@@ -455,8 +455,8 @@ namespace DevExpress.XtraEditors.Repository
             }
         }
 
-        /// <summary>The values of the checked items, as a List&lt;object&gt;.</summary>
-        public object GetCheckedItems() => Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value).ToList();
+        /// <summary>The values of the checked items, as a List&lt;object&gt; whose text is their CSV form.</summary>
+        public object GetCheckedItems() => new CheckedItemValues(Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value), GetCheckedValuesText());
         public CheckedListBoxItemCollection GetItems() => Items;
         /// <summary>The edit value for the checked items: their values joined by SeparatorChar and a space.</summary>
         public string GetCheckedValuesText() => string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));

@@ -66,6 +66,15 @@ namespace Velrevex.Interface
         public string mergefield { get; set; }
         public LinkVeriTipi VeriTip { get; set; }
         public string CiktiTaslakKodu { get; set; }
+        public bool CiftClickGizle { get; set; }
+        public List<CikmayacakListe> cikmayacakListe { get; set; }
+    }
+
+    /// <summary>A screen interface or model that a list's row menu leaves out.</summary>
+    public class CikmayacakListe
+    {
+        public Type CikmayacakInterface { get; set; }
+        public Type CikmayacakModel { get; set; }
     }
 
     /// <summary>One record's change as a listening screen hears it: its copy before (null when new) and after.</summary>
@@ -87,4 +96,6 @@ namespace Velrevex.Interface
     public interface IEkle { }
     public interface IAsyaListForm { }
     public interface IEditForm { }
+    /// <summary>A screen kind, named by the screens that are of it.</summary>
+    public interface IControlAsya { }
 }

@@ -13,7 +13,7 @@ namespace Velrevex.Base.Components
     public class VelrevexDateEdit : DateEdit { }
     public class CheckEditAsya : CheckEdit { }
     public class ComboBoxEditAsya : ComboBoxEdit { }
-    public class LookUpEditAsya : LookUpEdit { }
+    public partial class LookUpEditAsya : LookUpEdit { }
     public class CheckedComboBoxEditAsya : CheckedComboBoxEdit { }
     public class VelrevexLabel : LabelControl { }
 

@@ -43,6 +43,9 @@ namespace Velrevex.Base.Components
 
         void Doldur() => DataSource = glink?.DataSource is IAsyaPredicate pre ? pre.Oku() : glink?.DataSource;
 
+        /// <summary>The rows' menu of links to other screens.</summary>
+        public DevExpress.XtraBars.PopupMenu puMenuGridControl { get; } = new DevExpress.XtraBars.PopupMenu();
+        public SplitterItem splitterItem1 { get; set; }
         public Action DblClickAction { get; set; }
         public LayoutControl AnaGridLayoutControl { get; set; }
         public IAsyaListForm AsyaListForm { get; set; }

@@ -22,10 +22,11 @@ namespace Velrevex.Base.Forms
             return form;
         }
 
-        /// <summary>A grid row's action: IEdit opens the row's record in its edit screen.</summary>
+        /// <summary>A grid row's action: IEdit opens the row's record in its edit screen (nothing when no screen edits that model).</summary>
         public static Form Calistir(DIsl islem, object satir)
         {
             if (islem?.Islem != typeof(IEdit) || satir == null) return null;
+            if (islem.Model != null && CompositionRoot.Get(islem.Model) == null) return null;
             if (satir is EnBaseModel model)
                 return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
             if (satir is DataRowView drv && islem.Model != null)

@@ -33,7 +33,7 @@ namespace Velrevex.Base.Components.UserContol
     {
         readonly Dictionary<string, string> donusumler = new Dictionary<string, string>();
         readonly List<string> gizliKolonlar = new List<string>();
-        bool yuklendi;
+        bool yuklendi, showDeletedRows = true;
 
         public VelrevexEditableGridviewInheritance()
         {
@@ -53,7 +53,8 @@ namespace Velrevex.Base.Components.UserContol
         public Dictionary<string, RepositoryItemLookUpEdit> LookupCollection { get; } = new Dictionary<string, RepositoryItemLookUpEdit>();
 
         public object DataSourceAsya { get => DataSource; set => DataSource = value; }
-        public bool ShowDeletedRows { get; set; } = true;
+        /// <summary>false: the rows marked deleted are not shown (set at any time).</summary>
+        public bool ShowDeletedRows { get => showDeletedRows; set { showDeletedRows = value; SilinmisleriGizle(); } }
         public bool CanBeEditable { get => gvListe.OptionsBehavior.Editable; set => GetView().OptionsBehavior.Editable = value; }
         public bool PreventDefaultValidateRow { get; set; }
         public object Repository { get; set; }
@@ -118,7 +119,12 @@ namespace Velrevex.Base.Components.UserContol
                 lookup.DataSource = Kayitlar(hedef);
                 kolon.ColumnEdit = lookup;
             }
-            if (!ShowDeletedRows && tip.GetProperty("Silinmis") != null) view.ActiveFilterString = "[Silinmis] = False";
+            SilinmisleriGizle();
+        }
+
+        void SilinmisleriGizle()
+        {
+            if (!showDeletedRows && SatirTipi()?.GetProperty("Silinmis") != null) GetView().ActiveFilterString = "[Silinmis] = False";
         }
 
         /// <summary>The lookup of <paramref name="kolon"/> lists the records of the navigation it stands for.</summary>

@@ -6,7 +6,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // kayıp eşya kaydı
-    public class Kayip : EnBaseModel
+    public partial class Kayip : EnBaseModel
     {
         public string FormNo { get; set; }
         public int? No { get; set; }

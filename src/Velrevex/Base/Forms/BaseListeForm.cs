@@ -1,0 +1,7 @@
+using Velrevex.Interface;
+
+namespace Velrevex.Base.Forms
+{
+    /// <summary>Base of the list screens that fill their grid themselves (their own SQL, their own filters).</summary>
+    public class BaseListeForm : BaseForm, IAsyaListForm { }
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Velrevex.Base.Components;
+using Velrevex.Base.Components.UserContol;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Crm;
+using Velrevex.Data.Model.Onburo;
+using Velrevex.Data.Model.Ortak;
+using Xunit;
+
+namespace Velrevex.Crm.Tests
+{
+    /// <summary>Lost and found: the list (FrmKayipList) and the card with its movements (FrmKayip), from the menu.</summary>
+    [Collection("Program")]
+    public class KayipTests
+    {
+        static readonly DateTime Bugun = DateTime.Today;
+
+        /// <summary>The rooms, item kinds and departments that no screen of the program enters.</summary>
+        static (Oda, Esya, Departman) Tanimlar(string ek)
+        {
+            var c = new VelrevexContext();
+            var oda = new Oda { Kodu = "K" + ek, Adi = "Oda " + ek };
+            var esya = new Esya { Kodu = "E" + ek, Adi = "Cüzdan " + ek };
+            var dep = new Departman { Kodu = "D" + ek, Adi = "Kat Hizmetleri " + ek };
+            c.Set<Oda>().Add(oda);
+            c.Set<Esya>().Add(esya);
+            c.Set<Departman>().Add(dep);
+            c.SaveChanges();
+            return (oda, esya, dep);
+        }
+
+        static GridView Hareketler(Form kart) => Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid").GetView();
+
+        /// <summary>Enters a movement in the grid's new row; false when the row was not accepted.</summary>
+        static bool HareketGir(Form kart, KayipHrkTip tip, DateTime tarih, string yapan) => Ekran.Ui(() =>
+        {
+            var v = Hareketler(kart);
+            v.AddNewRow();
+            v.SetFocusedRowCellValue("Tip", tip);
+            v.SetFocusedRowCellValue("Tarih", tarih);
+            v.SetFocusedRowCellValue("KayipZaman", new TimeSpan(10, 30, 0));
+            v.SetFocusedRowCellValue("IslemiYapan", yapan);
+            return v.UpdateCurrentRow();
+        });
+
+        /// <summary>A click on the cell of the grid column whose editor is <paramref name="editor"/>.</summary>
+        static void HucreTikla(GridControl gc, RepositoryItem editor, int satir)
+        {
+            var dgv = gc.DataGridView;
+            var kolon = dgv.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.ColumnEdit == editor).Index;
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(kolon, satir) });
+        }
+
+        static void CiftTikla(GridControl gc) =>
+            typeof(DataGridView).GetMethod("OnMouseDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(gc.DataGridView, new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
+
+        static DataRowView[] Liste(Form liste, object formNo = null, object silinmis = null, DateTime? bas = null, params int[] tipler) => Ekran.Ui(() =>
+        {
+            Ekran.Bul<VelrevexDateEdit>(liste, "startDateEdit").EditValue = bas ?? Bugun.AddDays(-150);
+            Ekran.Bul<TextEditAsya>(liste, "textEditAsya1").EditValue = formNo;
+            Ekran.Bul<ComboBoxEditAsya>(liste, "cmbSilinmis").EditValue = silinmis ?? "Hariç";
+            foreach (var i in Ekran.Bul<CheckedComboBoxEditAsya>(liste, "cmbFisTip").Properties.Items)
+                i.Checked = tipler.Contains((int)i.Value);
+            Ekran.Tikla(liste, "listOrRefreshBtn");
+            var gv = Ekran.Bul<VelrevexGridControl>(liste, "velrevexGridControl1").gvListe;
+            return Enumerable.Range(0, gv.DataRowCount).Select(i => (DataRowView)gv.GetRow(i)).ToArray();
+        });
+
+        /// <summary>Lists the items and opens the card of <paramref name="id"/> by a double click on its row.</summary>
+        static Form Ac(Form liste, int id)
+        {
+            Liste(liste);
+            return Ekran.Ui(() =>
+            {
+                var gc = Ekran.Bul<VelrevexGridControl>(liste, "velrevexGridControl1");
+                gc.gvListe.FocusedRowHandle = Enumerable.Range(0, gc.gvListe.DataRowCount).First(i => (int)((DataRowView)gc.gvListe.GetRow(i))["id"] == id);
+                var once = Application.OpenForms.Cast<Form>().ToList();
+                CiftTikla(gc);
+                return Application.OpenForms.Cast<Form>().Except(once).Single();
+            });
+        }
+
+        static string SonMesaj() { lock (XtraMessageBox.ShownTexts) return XtraMessageBox.ShownTexts.Last(); }
+
+        [Fact]
+        public void KayipEsya_GirilirListelenirFiltrelenirAcilirDegistirilirYazdirilir()
+        {
+            var (oda, esya, dep) = Tanimlar("1");
+            var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-100");
+            Ekran.Yaz(kart, "AdiTextEditAsya", "Ayşe Kaya");
+            Ekran.Yaz(kart, "AciklamaTextEditAsya", "Kahverengi cüzdan");
+            Ekran.Yaz(kart, "OdaIdTextEdit", oda.Id);
+            Ekran.Yaz(kart, "EsyaIdLookUpEditAsya", esya.Id);
+            Ekran.Yaz(kart, "DepartmanIdTextEdit", dep.Id);
+            Assert.Equal((esya.Adi, dep.Adi), Ekran.Ui(() => (Ekran.Bul<LookUpEditAsya>(kart, "EsyaIdLookUpEditAsya").Text, Ekran.Bul<LookUpEditAsya>(kart, "DepartmanIdTextEdit").Text)));
+
+            Ekran.Tikla(kart, "Kaydet");
+            Assert.Equal("Kayıp Hareketleri Olmayan Kayit İşlenemez", SonMesaj());
+            Assert.DoesNotContain(Interface.Data.ReadSrv<Kayip>(), k => k.FormNo == "KF-100");
+
+            Assert.True(HareketGir(kart, KayipHrkTip.Bulundu, Bugun.AddDays(-2), "Mehmet"));
+            Assert.True(HareketGir(kart, KayipHrkTip.Teslim, Bugun.AddDays(-1), "Resepsiyon"));
+            Assert.Equal(new[] { 1, 2 }, Ekran.Ui(() => Enumerable.Range(0, 2).Select(i => ((Kayiphrk)Hareketler(kart).GetRow(i)).SiraNo).ToArray()));
+            Ekran.Tikla(kart, "Kaydet");
+            Ekran.Kapat(kart);
+            var kayit = Interface.Data.ReadSrv<Kayip>(k => k.FormNo == "KF-100").Single();
+            Assert.Equal(2, Interface.Data.ReadSrv<Kayiphrk>(h => h.KayipId == kayit.Id && !h.Silinmis).Count);
+
+            var satir = Assert.Single(Liste(liste, "KF-1"), r => (int)r["id"] == kayit.Id);
+            Assert.Equal(("Teslim Edilenler", oda.Kodu, esya.Adi, dep.Adi, "Mehmet"),
+                ((string)satir["durum"], (string)satir["oda_kodu"], (string)satir["esya_adi"], (string)satir["departman_adi"], (string)satir["kayiphrk_islemiyapan"]));
+            Assert.DoesNotContain(Liste(liste, "KF-2"), r => (int)r["id"] == kayit.Id);
+            Assert.Contains(Liste(liste, null, null, null, (int)KayipHrkTip.Teslim), r => (int)r["id"] == kayit.Id);
+            Assert.DoesNotContain(Liste(liste, null, null, null, (int)KayipHrkTip.Kayip, (int)KayipHrkTip.Bulundu), r => (int)r["id"] == kayit.Id);
+            Assert.DoesNotContain(Liste(liste, null, "Sadece Silinenler"), r => (int)r["id"] == kayit.Id);
+            Assert.DoesNotContain(Liste(liste, null, null, Bugun.AddDays(-1)), r => (int)r["id"] == kayit.Id);
+            Ekran.Tikla(liste, "clearFiltersBtn");
+            Ekran.Tikla(liste, "listOrRefreshBtn");
+            Assert.Contains(Ekran.Ui(() => ((DataTable)Ekran.Bul<VelrevexGridControl>(liste, "velrevexGridControl1").DataSource).Rows.Cast<DataRow>()), r => (int)r["id"] == kayit.Id);
+
+            kart = Ac(liste, kayit.Id);
+            Assert.Equal("Kahverengi cüzdan", Ekran.Ui(() => Ekran.Bul<BaseEdit>(kart, "AciklamaTextEditAsya").EditValue));
+            Ekran.Yaz(kart, "AciklamaTextEditAsya", "Siyah cüzdan");
+            Ekran.Tikla(kart, "Kaydet");
+            Assert.Equal("Siyah cüzdan", Interface.Data.ReadSrv<Kayip>(k => k.Id == kayit.Id).Single().Aciklama);
+
+            Ekran.Ui(() => Hareketler(kart).ClearSelection());
+            Ekran.Tikla(kart, "btnYazdir");
+            Assert.Equal("Lütfen Önce Yazdırmak İstediğiniz Satırları Seçin", SonMesaj());
+            Ekran.Ui(() => { Hareketler(kart).SelectRow(0); Hareketler(kart).SelectRow(1); });
+            Ekran.Tikla(kart, "btnYazdir");
+            var dosya = SonMesaj().Split('\n').Last();
+            var metin = File.ReadAllText(dosya);
+            Assert.Contains("KF-100", metin);
+            Assert.Contains("1. Bulundu", metin);
+            Assert.Contains("2. Teslim", metin);
+            Ekran.Kapat(kart);
+            Ekran.Kapat(liste);
+        }
+
+        [Fact]
+        public void Hareket_IleriTarihliVeKapanmisEsyayaGirilemez()
+        {
+            var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Assert.True(HareketGir(kart, KayipHrkTip.Bulundu, Bugun.AddDays(-3), "Ali"));
+            Assert.False(HareketGir(kart, KayipHrkTip.Teslim, Bugun.AddDays(1), "Ali"));
+            Assert.Contains("Hareket tarihi ileri bir tarih olamaz.", SonMesaj());
+            Assert.True(Ekran.Ui(() => { var v = Hareketler(kart); v.SetFocusedRowCellValue("Tarih", Bugun.AddDays(-1)); return v.UpdateCurrentRow(); }));
+            Assert.False(HareketGir(kart, KayipHrkTip.HKDepoGiris, Bugun, "Ali"));
+            Assert.Contains("Teslim olarak kapanmış", SonMesaj());
+            Ekran.Kapat(kart);
+            Ekran.Kapat(liste);
+        }
+
+        [Fact]
+        public void Hareket_YalnizSonuSilinir_CanliHareketiKalmayanKartKaydedilmez()
+        {
+            var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-300");
+            HareketGir(kart, KayipHrkTip.Kayip, Bugun.AddDays(-2), "Ali");
+            HareketGir(kart, KayipHrkTip.Bulundu, Bugun.AddDays(-1), "Ali");
+            Ekran.Tikla(kart, "Kaydet");
+            Ekran.Kapat(kart);
+            var id = Interface.Data.ReadSrv<Kayip>(k => k.FormNo == "KF-300").Single().Id;
+
+            kart = Ac(liste, id);
+            var grid = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid");
+            var sil = grid.GetView().Columns.Select(c => c.ColumnEdit).OfType<RepositoryItemButtonEdit>().First(b => b.Buttons[0].Caption == "Sil");
+            Ekran.Ui(() => HucreTikla(grid, sil, 0));
+            Assert.StartsWith("Yalnız son hareket silinebilir", SonMesaj());
+            Ekran.Ui(() => HucreTikla(grid, sil, 1));
+            Assert.Equal("Kayıt Silindi. İşlem Başarılı", SonMesaj());
+            Assert.Equal(1, Ekran.Ui(() => grid.GetView().DataRowCount));
+            Ekran.Tikla(kart, "Kaydet");
+            Assert.Equal(new[] { false, true }, Interface.Data.ReadSrv<Kayiphrk>(h => h.KayipId == id).OrderBy(h => h.SiraNo).Select(h => h.Silinmis));
+
+            Ekran.Ui(() => HucreTikla(grid, sil, 0));
+            Ekran.Tikla(kart, "Kaydet");
+            Assert.Equal("Kayıp Hareketleri Olmayan Kayit İşlenemez", SonMesaj());
+            Assert.Single(Interface.Data.ReadSrv<Kayiphrk>(h => h.KayipId == id && !h.Silinmis));
+            Ekran.Kapat(kart);
+            Ekran.Kapat(liste);
+        }
+    }
+}
