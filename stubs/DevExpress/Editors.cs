@@ -1368,7 +1368,7 @@ namespace DevExpress.XtraEditors
     public partial class FormatConditionRuleExpression
     {
         public string Expression { get; set; } = "";
-        public string PredefinedName { get; set; } = "";
+        public string PredefinedName { get => predefinedName; set { predefinedName = value ?? ""; DevExpress.XtraEditors.Helpers.FormatPredefinedAppearances.Uygula(value, Appearance); } }
         public DefaultBoolean AllowAnimation { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }

@@ -86,5 +86,6 @@ namespace Velrevex.Interface
     public interface IEdit { }
     public interface IEkle { }
     public interface IAsyaListForm { }
-    public interface IEditForm { }
+    /// <summary>An edit screen, which can hear saves as an <see cref="IDataUpdateAlici"/> (BaseTanimFormOzel's own handlers do nothing).</summary>
+    public interface IEditForm : IDataUpdateAlici { }
 }

@@ -27,6 +27,13 @@ namespace Velrevex.Interface
         public DbContext _dbContext { get; }
     }
 
+    /// <summary>A repository's unit of work as BakimMakinaTanimForm uses it: add records of any type, then save them at once.</summary>
+    public static class BaseRepositoryIslemleri
+    {
+        public static void Add(this IBaseRepository rep, object kayit) => ((VelrevexContext)rep._dbContext).SetOf(kayit.GetType()).Ekle(kayit);
+        public static int Save(this IBaseRepository rep) => rep._dbContext.SaveChanges();
+    }
+
     public static class datastatic
     {
         /// <summary>A new context on each read.</summary>

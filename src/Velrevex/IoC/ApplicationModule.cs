@@ -32,6 +32,8 @@ namespace Velrevex.IoC
             Ekran("Arıza Takip Şablonu", typeof(FrmATakipSablon), typeof(ArizaTakipSablon));
             Ekran("Operasyon Takip Liste Görüntüleme İzinleri", typeof(FrmATakipIzin), typeof(ATkpListeIzin));
             Ekran("Bakım Stok Tanımlama", typeof(FrmBakimStok), typeof(BakimStok));
+            Ekran("BakimMakinaListeForm", typeof(Velrevex.Crm.BakimMakinaListeForm));
+            Bind(typeof(BakimMakina), typeof(Velrevex.Crm.BakimMakinaTanimForm));
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));

@@ -9,11 +9,14 @@ namespace Velrevex.Base.Components
 {
     /// <summary>
     /// A list grid with its view <see cref="gvListe"/>. <see cref="Glink"/> says what it shows (a predefined query,
-    /// a table or a list) and what a double click on a row does (by default the row's edit screen).
+    /// a table or a list) and what a double click on a row does (by default the row's edit screen). A grid on a predefined
+    /// query hears saves of the types the query names and reads the query again after each.
     /// </summary>
-    public class VelrevexGridControl : GridControl
+    public class VelrevexGridControl : GridControl, IDataUpdateAlici
     {
         LinkIlist glink;
+        Type[] dinlenen = new Type[0];
+        bool kirli;
 
         public VelrevexGridControl()
         {
@@ -28,10 +31,18 @@ namespace Velrevex.Base.Components
 
         public GridView gvListe { get; }
 
+        /// <summary>Setting a link fills the grid from it (a Designer's null link keeps the grid's data source).</summary>
         public LinkIlist Glink
         {
             get => glink;
-            set { glink = value; Doldur(); }
+            set
+            {
+                Dinleme("UnSetAction");
+                glink = value;
+                dinlenen = (value?.DataSource as IAsyaPredicate)?.GetDinlenecekTipler() ?? new Type[0];
+                Dinleme("SetAction");
+                if (value != null) Doldur();
+            }
         }
 
         /// <summary>Reads the grid's rows again from what <see cref="Glink"/> names.</summary>
@@ -41,7 +52,30 @@ namespace Velrevex.Base.Components
             else base.RefreshDataSource();
         }
 
-        void Doldur() => DataSource = glink?.DataSource is IAsyaPredicate pre ? pre.Oku() : glink?.DataSource;
+        void Doldur()
+        {
+            kirli = false;
+            DataSource = glink?.DataSource is IAsyaPredicate pre ? pre.Oku() : glink?.DataSource;
+        }
+
+        void Dinleme(string yontem)
+        {
+            foreach (var tip in dinlenen)
+                typeof(GenelStaticler.AsyaData).GetMethod(yontem).MakeGenericMethod(tip).Invoke(null, new object[] { this });
+        }
+
+        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel => kirli = true;
+
+        public void RamTopluUpdateEt()
+        {
+            if (kirli && IsHandleCreated) BeginInvoke(new Action(() => { if (kirli) Doldur(); }));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Dinleme("UnSetAction");
+            base.Dispose(disposing);
+        }
 
         public Action DblClickAction { get; set; }
         public LayoutControl AnaGridLayoutControl { get; set; }
@@ -52,5 +86,6 @@ namespace Velrevex.Base.Components
         public object RSource { get; set; }
         public Action RefFiltreAct { get; set; }
         public int filtilkref { get; set; }
+        public SplitterItem splitterItem1 { get; set; }
     }
 }

@@ -29,6 +29,12 @@ namespace Velrevex.Base.Forms
         /// <summary>Actions (IEkle ...) whose buttons this screen does not show.</summary>
         public List<Type> CikmayacakMetodlar { get; } = new List<Type>();
 
+        /// <summary>The entity this list adds: set, the strip offers "Yeni", which opens its edit screen on a new record.</summary>
+        public Type EklenecekTip { get; set; }
+
+        /// <summary>The export buttons of the screen's list grid.</summary>
+        public Velrevex.DesktopUtil.AsyaGridExportService AsyaGridExportService { get; set; }
+
         /// <summary>Raised when the screen loads: screens attach their save listeners here.</summary>
         public event Action UpdateEklemeler;
         /// <summary>Raised when the screen closes: screens detach their save listeners here.</summary>
@@ -59,6 +65,7 @@ namespace Velrevex.Base.Forms
         protected internal virtual IEnumerable<(string Baslik, Type Islem, EventHandler Calistir)> Islemler()
         {
             yield return ("Kapat", null, OnKapat);
+            if (EklenecekTip != null) yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(EklenecekTip, 0, null));
         }
 
         public virtual void OnKapat(object sender, EventArgs e) => Close();

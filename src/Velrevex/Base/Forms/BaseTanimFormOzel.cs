@@ -16,7 +16,7 @@ namespace Velrevex.Base.Forms
     /// into <see cref="baseentity"/>/<see cref="AnaModel"/>, copied to <see cref="ViewModel"/> by <see cref="BasedenView"/>
     /// and bound by <see cref="DataSourceAt"/>. Save writes the record to the database, delete marks it deleted.
     /// </summary>
-    public partial class BaseTanimFormOzel : BaseForm, IHataAlici
+    public partial class BaseTanimFormOzel : BaseForm, IHataAlici, IDataUpdateAlici
     {
         protected LinkIViewModel entity;
         public EnBaseModel baseentity;
@@ -76,10 +76,37 @@ namespace Velrevex.Base.Forms
             okuma = null;
             BasedenView();
             DataSourceAt();
+            if (!IsDisposed) IcBaglamalariYenile();
             EkraniDoldur(baseentity);
         }
 
+        /// <summary>
+        /// Mono leaves a nested binding ("BakimMakinaAna.Aciklama") on the record its binding source held when the binding
+        /// was made: each such binding's inner binding source is pointed at its member again, outer ones first (its bindings
+        /// suspended meanwhile, as the source briefly lists the outer record).
+        /// </summary>
+        void IcBaglamalariYenile()
+        {
+            var yenilenen = new HashSet<BindingSource>();
+            void Yenile(BindingSource ic)
+            {
+                if (!yenilenen.Add(ic)) return;
+                if (ic.DataSource is BindingSource dis && dis.DataMember != "") Yenile(dis);
+                var uye = ic.DataMember;
+                ic.CurrencyManager.SuspendBinding();
+                ic.DataMember = "";
+                ic.DataMember = uye;
+                ic.CurrencyManager.ResumeBinding();
+            }
+            IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
+            foreach (var b in Alt(this).SelectMany(c => c.DataBindings.Cast<Binding>()).ToList())
+                if (b.BindingMemberInfo.BindingPath != "" && (b.BindingManagerBase as CurrencyManager)?.List is BindingSource ic) Yenile(ic);
+        }
+
         protected virtual void OkumadanSonra() { }
+
+        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel { }
+        public void RamTopluUpdateEt() { }
 
         public virtual void BasedenView() => ViewModel = AnaModel;
 

@@ -14,7 +14,8 @@ namespace Velrevex.Data.Model.Crm
         public int? BakimMakinaAnaId { get; set; }
         public BakimMakinaAna BakimMakinaAna { get; set; }
         public int? BakimMakinaEkId { get; set; }
-        public BakimMakinaEk BakimMakinaEk { get; set; }
+        BakimMakinaEk ek;
+        public BakimMakinaEk BakimMakinaEk { get => ek; set { ek = value; if (value != null) value.BakimMakina = this; } }
         public int? BakimStokId { get; set; }
         public BakimStok BakimStok { get; set; }
         public string GecmisTamamlanan { get; set; }

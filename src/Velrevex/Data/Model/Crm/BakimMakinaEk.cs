@@ -1,11 +1,10 @@
 using System;
-using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
 {
     // bakım kaydının durumu
-    public class BakimMakinaEk : EnBaseModel
+    public partial class BakimMakinaEk : EnBaseModel
     {
         public bool okundu { get; set; }
         public DateTime? okundutarih { get; set; }
@@ -20,6 +19,5 @@ namespace Velrevex.Data.Model.Crm
         public TimeSpan? iptalzaman { get; set; }
         public int? iptalArizaGorevliId { get; set; }
         public string iptalaciklama { get; set; }
-        [NotMapped] public string DurumText => iptal ? "İPTAL" : tamamlandi ? "TAMAMLANDI" : okundu ? "İŞLEMDE" : "YENİ";
     }
 }
