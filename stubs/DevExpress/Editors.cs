@@ -1368,7 +1368,7 @@ namespace DevExpress.XtraEditors
     public partial class FormatConditionRuleExpression
     {
         public string Expression { get; set; } = "";
-        public string PredefinedName { get; set; } = "";
+        public string PredefinedName { get => predefinedName; set { predefinedName = value ?? ""; DevExpress.XtraEditors.Helpers.FormatPredefinedAppearances.Uygula(value, Appearance); } }
         public DefaultBoolean AllowAnimation { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -1380,7 +1380,6 @@ namespace DevExpress.XtraEditors.Helpers
     {
         public static void AddCustomFormatAppearance(string name, string displayName, AppearanceDefault appearance) { }
         public static void AddCustomFormatAppearance(string name, AppearanceDefault appearance) { }
-        public static void AddCustomFormatAppearance(string name, string displayName, AppearanceDefault appearance, bool showInMenu) { }
     }
 }
 

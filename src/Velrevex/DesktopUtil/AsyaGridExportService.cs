@@ -1,21 +1,21 @@
-using Velrevex.Base.Components;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
 using Velrevex.Base.Components.UserContol;
-using Velrevex.Base.Forms;
 
 namespace Velrevex.DesktopUtil
 {
-    /// <summary>The list buttons of a screen's grid.</summary>
+    /// <summary>Gives a screen's list grid its export buttons (<see cref="RapButon"/>), which name their files after the screen.</summary>
     public class AsyaGridExportService
     {
-        readonly BaseForm form;
+        readonly Form form;
 
-        public AsyaGridExportService(BaseForm form) { this.form = form; }
+        public AsyaGridExportService(Form form) { this.form = form; }
 
-        /// <summary>Ties the button strip to the grid and the screen, and returns it for the screen to place.</summary>
-        public object ListeButtonAc(VelrevexGridControl grid, RapButon buton)
+        /// <summary>Ties the buttons to the grid; the screen places the returned control.</summary>
+        public object ListeButtonAc(GridControl grid, RapButon buton)
         {
             buton.dataGrid = grid;
-            buton.Form = form;
+            buton.Baslik = form.Text;
             return buton;
         }
     }
