@@ -30,7 +30,12 @@ namespace Velrevex.Base.Forms
         public List<Type> CikmayacakMetodlar { get; } = new List<Type>();
 
         /// <summary>The entity this list adds: set, the strip offers "Yeni", which opens its edit screen on a new record.</summary>
-        public Type EklenecekTip { get; set; }
+        public Type EklenecekTip
+        {
+            get => eklenecekTip;
+            set { eklenecekTip = value; if (funcButon1.IsHandleCreated) funcButon1.Kur(); }
+        }
+        Type eklenecekTip;
 
         /// <summary>The export buttons of the screen's list grid.</summary>
         public Velrevex.DesktopUtil.AsyaGridExportService AsyaGridExportService { get; set; }
