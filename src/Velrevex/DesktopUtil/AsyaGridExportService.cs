@@ -16,6 +16,7 @@ namespace Velrevex.DesktopUtil
         {
             buton.dataGrid = grid;
             buton.Baslik = form.Text;
+            buton.Form = form as Velrevex.Base.Forms.BaseForm;
             return buton;
         }
     }

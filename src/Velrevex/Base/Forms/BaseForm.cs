@@ -29,13 +29,8 @@ namespace Velrevex.Base.Forms
         /// <summary>Actions (IEkle ...) whose buttons this screen does not show.</summary>
         public List<Type> CikmayacakMetodlar { get; } = new List<Type>();
 
-        /// <summary>The entity this list adds: set, the strip offers "Yeni", which opens its edit screen on a new record.</summary>
-        public Type EklenecekTip
-        {
-            get => eklenecekTip;
-            set { eklenecekTip = value; if (funcButon1.IsHandleCreated) funcButon1.Kur(); }
-        }
-        Type eklenecekTip;
+        /// <summary>The entity this list adds: its list buttons' "Yeni" opens that entity's edit screen on a new record.</summary>
+        public Type EklenecekTip { get; set; }
 
         /// <summary>The export buttons of the screen's list grid.</summary>
         public Velrevex.DesktopUtil.AsyaGridExportService AsyaGridExportService { get; set; }
@@ -70,7 +65,6 @@ namespace Velrevex.Base.Forms
         protected internal virtual IEnumerable<(string Baslik, Type Islem, EventHandler Calistir)> Islemler()
         {
             yield return ("Kapat", null, OnKapat);
-            if (EklenecekTip != null) yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(EklenecekTip, 0, null));
         }
 
         public virtual void OnKapat(object sender, EventArgs e) => Close();

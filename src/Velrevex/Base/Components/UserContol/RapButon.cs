@@ -3,18 +3,21 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
+using Velrevex.Base.Forms;
 using Velrevex.Interface;
 
 namespace Velrevex.Base.Components.UserContol
 {
     /// <summary>
-    /// A list grid's export buttons: Excel and PDF write <see cref="dataGrid"/>'s rows to a new file under
-    /// Path.GetTempPath()/velrevex-print/, named after the screen, and tell the user its path.
+    /// A list grid's buttons: "Yeni" opens the edit screen of the screen's <see cref="BaseForm.EklenecekTip"/> on a new
+    /// record; Excel and PDF write <see cref="dataGrid"/>'s rows to a new file under Path.GetTempPath()/velrevex-print/,
+    /// named after the screen, and tell the user its path.
     /// </summary>
     public class RapButon : UserControl
     {
         public GridControl dataGrid;
         public string Baslik { get; set; }
+        public BaseForm Form { get; set; }
 
         public RapButon()
         {
@@ -22,6 +25,9 @@ namespace Velrevex.Base.Components.UserContol
             Dock = DockStyle.Top;
             Height = 30;
             var seritler = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            var yeni = new Button { Name = "btnYeni", Text = "Yeni", Height = 24 };
+            yeni.Click += (s, e) => { if (Form?.EklenecekTip != null) FormAcici.DuzenlemeAc(Form.EklenecekTip, 0, null); };
+            seritler.Controls.Add(yeni);
             foreach (var (ad, uzanti) in new[] { ("Excel", "xlsx"), ("Pdf", "pdf") })
             {
                 var b = new Button { Name = "btn" + ad, Text = ad, Height = 24 };
