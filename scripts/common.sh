@@ -33,7 +33,7 @@ start_db() {
 # Maildir DIR; it is the server the program's e-mail goes to.
 start_smtp() {
   local port=$1 dir=$2
-  mkdir -p "$dir"
+  mkdir -p "$dir/new" "$dir/cur" "$dir/tmp"  # a Maildir: aiosmtpd makes its folders only when it makes the directory
   if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
     nohup /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$port" -c aiosmtpd.handlers.Mailbox "$dir" >/dev/null 2>&1 &
     for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done

@@ -1148,7 +1148,7 @@ namespace Velrevex.Crm
             return image;
         }
 
-        public static void LookUpKolonGizle(LookUpEdit lookUpEdit, string[] kolonAdlari)
+        public static void LookUpKolonGizle(LookUpEdit lookUpEdit, params string[] kolonAdlari)
         {
             // The columns are built from the data source before they are hidden. Without this,
             // Columns could still be empty.
@@ -1186,7 +1186,7 @@ namespace Velrevex.Crm
             return crmGenelInfo;
         }
 
-        public static void GridKolonGizle(GridView gv, string[] kolonAdlari)
+        public static void GridKolonGizle(GridView gv, params string[] kolonAdlari)
         {
             foreach (GridColumn col in gv.Columns)
             {

@@ -4,11 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
-using Velrevex.Base.DevTools.LayoutCiktiManager;
 using Velrevex.Base.DevTools.SqlFilterManagerFolder;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Helpers;
-using Velrevex.Base.Profile;
 
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -25,7 +22,6 @@ using Velrevex.Base.Components.UserContol;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlClient;
-using Ninject;
 using Velrevex.IoC;
 using Newtonsoft.Json;
 

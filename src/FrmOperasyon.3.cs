@@ -4,8 +4,6 @@ using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
 using Velrevex.Data;
 using Velrevex.DesktopUtil;
-using Velrevex.DesktopUtil.Chart;
-using Velrevex.DesktopUtil.Forms;
 using Velrevex.Extensions;
 using Velrevex.Interface;
 using DevExpress.Utils;

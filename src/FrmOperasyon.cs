@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.NesneTipi;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;

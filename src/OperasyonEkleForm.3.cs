@@ -2,8 +2,6 @@ using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Data.Model.Services.CrmServices;
-using Velrevex.Data.Model.Services.StokServices;
-using Velrevex.Data.Model.Tanimlamalar;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;

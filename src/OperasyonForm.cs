@@ -18,7 +18,6 @@ using Velrevex.Base.DevTools;
 using Velrevex.Data.Model.Crm;
 using NpgsqlTypes;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Components.Menu;
 using System.Linq.Expressions;
 using Velrevex.DesktopUtil;
 using DevExpress.XtraTreeList.Nodes.Operations;

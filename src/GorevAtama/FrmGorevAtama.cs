@@ -78,7 +78,7 @@ namespace Velrevex.Crm.GorevAtama
         /// </summary>
         void Grid_InitNewRow(object sender, InitNewRowEventArgs e)
         {
-            (CrmGorevAtamaSiralarVelrevexEditableGridviewInheritance.GetView().GetRow(e.RowHandle) as BaseModel)
+            (CrmGorevAtamaSiralarVelrevexEditableGridviewInheritance.GetView().GetRow(e.RowHandle) as EnBaseModel)
                 .SetHataAlici((IHataAlici) AnaModel);
         }
 

@@ -85,6 +85,11 @@ namespace Velrevex.Interface
     /// <summary>Screen actions, named by the interface a screen or action button stands for.</summary>
     public interface IEdit { }
     public interface IEkle { }
-    public interface IAsyaListForm { }
+    /// <summary>A list screen; the menu may hand it a type and a parameter.</summary>
+    public interface IAsyaListForm
+    {
+        string Gelentip { get; set; }
+        string Gelenparam { get; set; }
+    }
     public interface IEditForm { }
 }

@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Data.Entity;
+using System.Linq;
+using System.Linq.Expressions;
 using Velrevex.Data.Context;
 
 namespace Velrevex.Interface
@@ -25,6 +29,25 @@ namespace Velrevex.Interface
         public Repository(DbContext context) { _dbContext = context; }
 
         public DbContext _dbContext { get; }
+    }
+
+    /// <summary>What the screens do through a repository: add to its context, save it, and read its entity.</summary>
+    public static class RepositoryIslemleri
+    {
+        /// <summary>Adds a new record to the repository's context (written by <see cref="Save"/>).</summary>
+        public static void Add(this IBaseRepository repository, object kayit) =>
+            ((VelrevexContext)repository._dbContext).SetOf(kayit.GetType()).Ekle(kayit);
+
+        /// <summary>Writes what the repository's context holds; the count of rows written.</summary>
+        public static int Save(this IBaseRepository repository) => repository._dbContext.SaveChanges();
+
+        /// <summary>The records the filter keeps, fresh from the database (not held by the repository's context).</summary>
+        public static List<T> GetAll<T>(this IRepository<T> repository, Expression<Func<T, bool>> filtre = null) where T : class =>
+            Data.ReadSrv(filtre);
+
+        /// <summary>The records the filter keeps, in the repository's context (changes to them are saved by <see cref="Save"/>).</summary>
+        public static List<T> GetAllAttachli<T>(this IRepository<T> repository, Expression<Func<T, bool>> filtre) where T : class =>
+            repository._dbContext.Set<T>().Where(filtre).ToList();
     }
 
     public static class datastatic

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Velrevex.Crm;
 using Velrevex.Crm.Tanimlamalar;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -35,6 +36,12 @@ namespace Velrevex.IoC
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
+            Ekran("Operasyonlar", typeof(FrmOperasyon));
+            Ekran("OperasyonForm", typeof(OperasyonForm));
+            Ekran("Operasyon", typeof(OperasyonEkleForm), typeof(Operasyon));
+            Ekran("FrmArizaTakipIzin", typeof(FrmArizaTakipIzin));
+            Ekran("FrmArizaTakipGrupIzin", typeof(FrmArizaTakipGrupIzin));
+            Ekran("Görev Atama", typeof(Velrevex.Crm.GorevAtama.FrmGorevAtama), typeof(CrmGorevAtamaAna));
         }
 
         void Ekran(string baslik, Type form, Type entity = null)

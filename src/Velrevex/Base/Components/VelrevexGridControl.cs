@@ -9,11 +9,13 @@ namespace Velrevex.Base.Components
 {
     /// <summary>
     /// A list grid with its view <see cref="gvListe"/>. <see cref="Glink"/> says what it shows (a predefined query,
-    /// a table or a list) and what a double click on a row does (by default the row's edit screen).
+    /// a table or a list) and what a double click on a row does (by default the row's edit screen). A predefined query's
+    /// rows are read again when a record of the types it names (<see cref="IAsyaPredicate.GetDinlenecekTipler"/>) is saved.
     /// </summary>
-    public class VelrevexGridControl : GridControl
+    public class VelrevexGridControl : GridControl, IDataUpdateAlici
     {
         LinkIlist glink;
+        bool yenilenecek;
 
         public VelrevexGridControl()
         {
@@ -22,7 +24,7 @@ namespace Velrevex.Base.Components
             gvListe.DoubleClick += (s, e) =>
             {
                 if (DblClickAction != null) DblClickAction();
-                else FormAcici.Calistir(glink?.defaultislem, gvListe.GetFocusedRow());
+                else FormAcici.Calistir(glink?.defaultislem, gvListe.GetFocusedRow(), (FindForm() as BaseForm)?.EklenecekTip);
             };
         }
 
@@ -31,7 +33,30 @@ namespace Velrevex.Base.Components
         public LinkIlist Glink
         {
             get => glink;
-            set { glink = value; Doldur(); }
+            set { Dinle("UnSetAction"); glink = value; Doldur(); Dinle("SetAction"); }
+        }
+
+        void Dinle(string yontem)
+        {
+            if (glink?.DataSource is IAsyaPredicate pre)
+                foreach (var tip in pre.GetDinlenecekTipler())
+                    typeof(GenelStaticler.AsyaData).GetMethod(yontem).MakeGenericMethod(tip).Invoke(null, new object[] { this });
+        }
+
+        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel => yenilenecek = true;
+
+        public void RamTopluUpdateEt()
+        {
+            if (!yenilenecek || IsDisposed) return;
+            yenilenecek = false;
+            if (!InvokeRequired) RefreshDataSource();
+            else if (IsHandleCreated) BeginInvoke(new System.Windows.Forms.MethodInvoker(RefreshDataSource));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) Dinle("UnSetAction");
+            base.Dispose(disposing);
         }
 
         /// <summary>Reads the grid's rows again from what <see cref="Glink"/> names.</summary>
@@ -52,5 +77,6 @@ namespace Velrevex.Base.Components
         public object RSource { get; set; }
         public Action RefFiltreAct { get; set; }
         public int filtilkref { get; set; }
+        public DevExpress.XtraLayout.SplitterItem splitterItem1 { get; set; }
     }
 }

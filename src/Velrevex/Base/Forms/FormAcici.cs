@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Interface;
 using Velrevex.IoC;
@@ -22,16 +23,20 @@ namespace Velrevex.Base.Forms
             return form;
         }
 
-        /// <summary>A grid row's action: IEdit opens the row's record in its edit screen.</summary>
-        public static Form Calistir(DIsl islem, object satir)
+        /// <summary>
+        /// A grid row's action: IEdit opens the row's record in its edit screen. A table row is of the action's model
+        /// (else <paramref name="tip"/>, the screen's row type) and names its record by "id" or "&lt;type&gt;_id".
+        /// </summary>
+        public static Form Calistir(DIsl islem, object satir, Type tip = null)
         {
             if (islem?.Islem != typeof(IEdit) || satir == null) return null;
             if (satir is EnBaseModel model)
                 return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
-            if (satir is DataRowView drv && islem.Model != null)
+            tip = islem.Model ?? tip;
+            if (satir is DataRowView drv && tip != null)
             {
-                var kolon = drv.Row.Table.Columns.Contains("Id") ? "Id" : "id";
-                return DuzenlemeAc(islem.Model, Convert.ToInt32(drv[kolon]), islem.Parametreler);
+                var kolon = new[] { "Id", "id", tip.Name.ToLowerInvariant() + "_id" }.FirstOrDefault(drv.Row.Table.Columns.Contains);
+                return kolon == null ? null : DuzenlemeAc(tip, Convert.ToInt32(drv[kolon]), islem.Parametreler);
             }
             return null;
         }

@@ -17,6 +17,8 @@ namespace Velrevex.Base.Forms
         readonly MenuEkrani ekran;
         public readonly VelrevexGridControl velrevexGridControl1 = new VelrevexGridControl { Name = "velrevexGridControl1", Dock = DockStyle.Fill };
         bool yenilenecek;
+        public string Gelentip { get; set; }
+        public string Gelenparam { get; set; }
 
         public FrmKayitListesi(MenuEkrani ekran)
         {

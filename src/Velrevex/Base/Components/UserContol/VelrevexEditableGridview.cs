@@ -144,7 +144,8 @@ namespace Velrevex.Base.Components.UserContol
             RefreshDataSource();
         }
 
-        Type SatirTipi() => DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
+        Type SatirTipi() => DataSource is BindingSource bs ? ListBindingHelper.GetListItemType(bs.DataSource, bs.DataMember)
+            : DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
 
         static object Kayitlar(Type tip) =>
             typeof(Velrevex.Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?))

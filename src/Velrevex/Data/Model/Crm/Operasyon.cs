@@ -4,7 +4,7 @@ using Velrevex.Interface;
 namespace Velrevex.Data.Model.Crm
 {
     // arıza / talep kaydı
-    public class Operasyon : EnBaseModel
+    public partial class Operasyon : EnBaseModel
     {
         public int? No { get; set; }
         public int GunlukNo { get; set; }

@@ -1,8 +1,14 @@
 namespace Velrevex.Data.Model.Crm
 {
-    // OperasyonTarih.DurumText değerleri
-    public static class OperasyonDurumu
+    // OperasyonTarih.DurumText değerleri (listelerin renk kuralları bu sayılarla karşılaştırır)
+    public enum OperasyonDurumu
     {
-        public const string Okunmamis = "Okunmamış";
+        Tamamlandi = 1,
+        Islemde = 2,
+        Okunmamis = 3,
+        Geciken = 4,
+        Iptal = 6,
+        GecikerekTamamlandi = 7,
+        ErkenTamamlandi = 8
     }
 }

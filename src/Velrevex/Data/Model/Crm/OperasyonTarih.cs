@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations.Schema;
 using Velrevex.Interface;
 
 namespace Velrevex.Data.Model.Crm
@@ -19,6 +18,5 @@ namespace Velrevex.Data.Model.Crm
         public DateTime? TamamlamaTarihi { get; set; }
         public TimeSpan? TamamlamaZamani { get; set; }
         public bool Iptal { get; set; }
-        [NotMapped] public string DurumText => Iptal ? "İptal" : Tamamlandi ? "Tamamlandı" : Planlandi ? "Planlandı" : Okundu ? "Okundu" : OperasyonDurumu.Okunmamis;
     }
 }
