@@ -114,6 +114,20 @@ namespace Velrevex.Crm.Tests
         }
 
         [Fact]
+        public void OperasyonEkle_SiparisDepartmani_GunlukNoVerirVeFisYazdirir()
+        {
+            var t = Tanimlar("Siparis");
+            var c = new VelrevexContext();
+            c.Set<Departman>().Find(t.Departman.Id).SipMenuAcilsin = true;
+            c.SaveChanges();
+            var bas = DateTime.Now.AddSeconds(-1);
+            var op = Gir(t, "İki çay");
+            Assert.True(op.GunlukNo > 0);
+            var fis = System.IO.Directory.GetFiles(DevExpress.XtraPrinting.TextExport.PrintFolder, $"operasyon-fis-{op.No}-*.txt").Single(f => System.IO.File.GetLastWriteTime(f) >= bas);
+            Assert.Contains($"Günlük No: {op.GunlukNo}", System.IO.File.ReadAllText(fis));
+        }
+
+        [Fact]
         public void OperasyonEkle_YerSecilmedenKaydetmez()
         {
             int once = Interface.Data.ReadSrv<Operasyon>().Count;
