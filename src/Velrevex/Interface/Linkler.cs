@@ -94,7 +94,12 @@ namespace Velrevex.Interface
     /// <summary>Screen actions, named by the interface a screen or action button stands for.</summary>
     public interface IEdit { }
     public interface IEkle { }
-    public interface IAsyaListForm { }
+    /// <summary>A list screen; the menu may hand it a type and a parameter.</summary>
+    public interface IAsyaListForm
+    {
+        string Gelentip { get; set; }
+        string Gelenparam { get; set; }
+    }
     /// <summary>An edit screen, which can hear saves as an <see cref="IDataUpdateAlici"/> (BaseTanimFormOzel's own handlers do nothing).</summary>
     public interface IEditForm : IDataUpdateAlici { }
     /// <summary>A screen kind, named by the screens that are of it.</summary>

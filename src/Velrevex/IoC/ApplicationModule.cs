@@ -48,6 +48,12 @@ namespace Velrevex.IoC
                 f => f.Controls.OfType<VelrevexSimpleButton>().ToList().ForEach(b => b.Visible = true);
             Ekran("Kayıp Eşya Listesi", typeof(FrmKayipList));
             Bind(typeof(Kayip), typeof(FrmKayip));
+            Ekran("Operasyonlar", typeof(FrmOperasyon));
+            Ekran("OperasyonForm", typeof(OperasyonForm));
+            Ekran("Operasyon", typeof(OperasyonEkleForm), typeof(Operasyon));
+            Ekran("FrmArizaTakipIzin", typeof(FrmArizaTakipIzin));
+            Ekran("FrmArizaTakipGrupIzin", typeof(FrmArizaTakipGrupIzin));
+            Ekran("Görev Atama", typeof(Velrevex.Crm.GorevAtama.FrmGorevAtama), typeof(CrmGorevAtamaAna));
         }
 
         MenuEkrani Ekran(string baslik, Type form, Type entity = null)

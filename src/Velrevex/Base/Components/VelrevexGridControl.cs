@@ -25,7 +25,7 @@ namespace Velrevex.Base.Components
             gvListe.DoubleClick += (s, e) =>
             {
                 if (DblClickAction != null) DblClickAction();
-                else FormAcici.Calistir(glink?.defaultislem, gvListe.GetFocusedRow());
+                else FormAcici.Calistir(glink?.defaultislem, gvListe.GetFocusedRow(), (FindForm() as BaseForm)?.EklenecekTip);
             };
         }
 
@@ -68,7 +68,9 @@ namespace Velrevex.Base.Components
 
         public void RamTopluUpdateEt()
         {
-            if (kirli && IsHandleCreated) BeginInvoke(new Action(() => { if (kirli) Doldur(); }));
+            if (!kirli || IsDisposed) return;
+            if (!InvokeRequired) Doldur();
+            else if (IsHandleCreated) BeginInvoke(new Action(() => { if (kirli) Doldur(); }));
         }
 
         protected override void Dispose(bool disposing)

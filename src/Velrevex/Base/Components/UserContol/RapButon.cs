@@ -10,7 +10,7 @@ namespace Velrevex.Base.Components.UserContol
 {
     /// <summary>
     /// A list grid's buttons: "Yeni" opens the edit screen of the screen's <see cref="BaseForm.EklenecekTip"/> on a new
-    /// record; Excel and PDF write <see cref="dataGrid"/>'s rows to a new file under Path.GetTempPath()/velrevex-print/,
+    /// record; "Yazdır" prints the grid (to the print stand-in's file); Excel and PDF write <see cref="dataGrid"/>'s rows to a new file under Path.GetTempPath()/velrevex-print/,
     /// named after the screen, and tell the user its path.
     /// </summary>
     public class RapButon : UserControl
@@ -28,6 +28,9 @@ namespace Velrevex.Base.Components.UserContol
             var yeni = new Button { Name = "btnYeni", Text = "Yeni", Height = 24 };
             yeni.Click += (s, e) => { if (Form?.EklenecekTip != null) FormAcici.DuzenlemeAc(Form.EklenecekTip, 0, null); };
             seritler.Controls.Add(yeni);
+            var yazdir = new Button { Name = "btnYazdir", Text = "Yazdır", Height = 24 };
+            yazdir.Click += (s, e) => dataGrid?.MainView.Print();
+            seritler.Controls.Add(yazdir);
             foreach (var (ad, uzanti) in new[] { ("Excel", "xlsx"), ("Pdf", "pdf") })
             {
                 var b = new Button { Name = "btn" + ad, Text = ad, Height = 24 };

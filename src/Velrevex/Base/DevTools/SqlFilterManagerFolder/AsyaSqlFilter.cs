@@ -1,21 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
+using System.Linq;
 using Npgsql;
 using Velrevex.Data.Context;
 
 namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
 {
-    /// <summary>How a condition compares its column with its value.</summary>
-    public enum ConditionType { Equal, BeginLike }
+    /// <summary>How a condition compares: Equal/EqualTo by value, PlainText as text (the column read as text), BeginLike by prefix.</summary>
+    public enum ConditionType { PlainText, EqualTo, Equal, BeginLike }
 
-    /// <summary>How a condition joins the ones before it.</summary>
-    public enum ConditionLogic { And, Or }
+    /// <summary>How a condition joins the ones before it: And or Or; AndILike joins with And and compares with a case-insensitive ILIKE.</summary>
+    public enum ConditionLogic { And, AndILike, Or }
 
     /// <summary>
     /// A screen's SQL text with the conditions of its filter editors added as a WHERE clause, the values passed as
-    /// parameters. <see cref="getSqlQuery"/> takes the conditions added since the last query, so a screen adds the
-    /// conditions of its editors again at each refresh.
+    /// parameters; an empty value (null or "") adds nothing. <see cref="getSqlQuery"/> takes the conditions added since
+    /// the last query, so a screen adds the conditions of its editors again at each refresh; <see cref="ExecuteQuery"/>
+    /// runs the text with those values.
     /// </summary>
     public class AsyaSqlFilter
     {
@@ -35,8 +38,18 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
 
         public void SingleConditionAdd(string alan, object deger, ConditionType tip, ConditionLogic mantik)
         {
+            if (Bos(deger)) return;
+            var karsilastir = mantik == ConditionLogic.AndILike ? "ilike" : "=";
             if (tip == ConditionType.BeginLike) Ekle(mantik, $"{alan} like {Deger(Convert.ToString(deger) + "%")}");
-            else Ekle(mantik, $"{alan} = {Deger(deger)}");
+            else if (tip == ConditionType.PlainText) Ekle(mantik, $"{alan}::text {karsilastir} {Deger(Convert.ToString(deger, CultureInfo.InvariantCulture))}");
+            else Ekle(mantik, $"{alan} {karsilastir} {Deger(deger)}");
+        }
+
+        /// <summary>The column equals one of the values (read as text); empty values are left out, none adds nothing.</summary>
+        public void AnyArrayConditionAdd(string alan, string[] degerler)
+        {
+            var dolu = (degerler ?? new string[0]).Select(x => x?.Trim()).Where(x => !string.IsNullOrEmpty(x)).ToArray();
+            if (dolu.Length > 0) Ekle(ConditionLogic.And, $"{alan}::text = any({Deger(dolu)})");
         }
 
         /// <summary>The SQL text with the conditions added since the last query.</summary>
@@ -71,6 +84,8 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
             degerler[ad] = deger ?? DBNull.Value;
             return "@" + ad;
         }
+
+        static bool Bos(object deger) => deger == null || deger is DBNull || deger as string == "";
 
         static DateTime? Tarih(object deger) =>
             deger is DateTime d ? d.Date : DateTime.TryParse(Convert.ToString(deger), out var t) ? t.Date : (DateTime?)null;
