@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Base.Components;
 using Velrevex.Interface;
@@ -10,13 +9,12 @@ namespace Velrevex.Base.Forms
 {
     /// <summary>
     /// The records of an edit screen's entity, from the menu: a new record or the chosen one opens in the edit
-    /// screen, and the list reads itself again when a record of its entity is saved.
+    /// screen; its grid reads the list again when a record of the entity is saved.
     /// </summary>
-    public class FrmKayitListesi : BaseForm, IAsyaListForm, IDataUpdateAlici
+    public class FrmKayitListesi : BaseForm, IAsyaListForm
     {
         readonly MenuEkrani ekran;
         public readonly VelrevexGridControl velrevexGridControl1 = new VelrevexGridControl { Name = "velrevexGridControl1", Dock = DockStyle.Fill };
-        bool yenilenecek;
         public string Gelentip { get; set; }
         public string Gelenparam { get; set; }
 
@@ -29,31 +27,16 @@ namespace Velrevex.Base.Forms
             velrevexGridControl1.BringToFront();
             var pre = (IAsyaPredicate)GetType().GetMethod(nameof(Silinmemisler)).MakeGenericMethod(ekran.Entity).Invoke(null, null);
             velrevexGridControl1.Glink = new LinkIlist { DataSource = pre, defaultislem = new DIsl(typeof(IEdit), ekran.Entity, null), VeriTip = LinkVeriTipi.Liste };
-            UpdateEklemeler += () => Dinleme("SetAction");
-            UpdateCıkarmalar += () => Dinleme("UnSetAction");
         }
 
         /// <summary>The records of the entity that are not deleted.</summary>
         public static IAsyaPredicate Silinmemisler<T>() where T : EnBaseModel => new AsyaPre<T>(() => x => !x.Silinmis);
-
-        void Dinleme(string yontem) =>
-            typeof(GenelStaticler.AsyaData).GetMethod(yontem).MakeGenericMethod(ekran.Entity).Invoke(null, new object[] { this });
 
         protected internal override IEnumerable<(string Baslik, Type Islem, EventHandler Calistir)> Islemler()
         {
             yield return ("Kapat", null, OnKapat);
             yield return ("Aç", null, (s, e) => FormAcici.Calistir(velrevexGridControl1.Glink.defaultislem, velrevexGridControl1.gvListe.GetFocusedRow()));
             yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(ekran.Entity, 0, null));
-        }
-
-        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel => yenilenecek = true;
-
-        public void RamTopluUpdateEt()
-        {
-            if (!yenilenecek) return;
-            yenilenecek = false;
-            if (InvokeRequired) BeginInvoke(new MethodInvoker(velrevexGridControl1.RefreshDataSource));
-            else velrevexGridControl1.RefreshDataSource();
         }
     }
 }
