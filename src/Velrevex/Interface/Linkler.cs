@@ -66,6 +66,15 @@ namespace Velrevex.Interface
         public string mergefield { get; set; }
         public LinkVeriTipi VeriTip { get; set; }
         public string CiktiTaslakKodu { get; set; }
+        public bool CiftClickGizle { get; set; }
+        public List<CikmayacakListe> cikmayacakListe { get; set; }
+    }
+
+    /// <summary>A screen interface or model that a list's row menu leaves out.</summary>
+    public class CikmayacakListe
+    {
+        public Type CikmayacakInterface { get; set; }
+        public Type CikmayacakModel { get; set; }
     }
 
     /// <summary>One record's change as a listening screen hears it: its copy before (null when new) and after.</summary>
@@ -85,12 +94,15 @@ namespace Velrevex.Interface
     /// <summary>Screen actions, named by the interface a screen or action button stands for.</summary>
     public interface IEdit { }
     public interface IEkle { }
-    /// <summary>A list screen: what it was opened for (kept by the screen) and its showing.</summary>
+    /// <summary>A list screen; the menu may hand it a type and a parameter.</summary>
     public interface IAsyaListForm
     {
         string Gelentip { get; set; }
         string Gelenparam { get; set; }
         void Show();
     }
-    public interface IEditForm { }
+    /// <summary>An edit screen, which can hear saves as an <see cref="IDataUpdateAlici"/> (BaseTanimFormOzel's own handlers do nothing).</summary>
+    public interface IEditForm : IDataUpdateAlici { }
+    /// <summary>A screen kind, named by the screens that are of it.</summary>
+    public interface IControlAsya { }
 }

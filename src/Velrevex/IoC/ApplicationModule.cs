@@ -40,6 +40,8 @@ namespace Velrevex.IoC
             Ekran("Arıza Takip Şablonu", typeof(FrmATakipSablon), typeof(ArizaTakipSablon));
             Ekran("Operasyon Takip Liste Görüntüleme İzinleri", typeof(FrmATakipIzin), typeof(ATkpListeIzin));
             Ekran("Bakım Stok Tanımlama", typeof(FrmBakimStok), typeof(BakimStok));
+            Ekran("BakimMakinaListeForm", typeof(Velrevex.Crm.BakimMakinaListeForm));
+            Bind(typeof(BakimMakina), typeof(Velrevex.Crm.BakimMakinaTanimForm));
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
@@ -53,6 +55,14 @@ namespace Velrevex.IoC
             Ekran("Sağlık Kaydı Giriş", typeof(FrmCrmSaglik), typeof(CrmSaglik));
             Ekran("Crm Hareketleri Listesi", typeof(FrmCrmHrk));
             Ekran("Arrival - InHouse - Departure Listesi", typeof(FrmAID));
+            Ekran("Kayıp Eşya Listesi", typeof(FrmKayipList));
+            Bind(typeof(Kayip), typeof(FrmKayip));
+            Ekran("Operasyonlar", typeof(FrmOperasyon));
+            Ekran("OperasyonForm", typeof(OperasyonForm));
+            Ekran("Operasyon", typeof(OperasyonEkleForm), typeof(Operasyon));
+            Ekran("FrmArizaTakipIzin", typeof(FrmArizaTakipIzin));
+            Ekran("FrmArizaTakipGrupIzin", typeof(FrmArizaTakipGrupIzin));
+            Ekran("Görev Atama", typeof(Velrevex.Crm.GorevAtama.FrmGorevAtama), typeof(CrmGorevAtamaAna));
         }
 
         MenuEkrani Ekran(string baslik, Type form, Type entity = null)

@@ -29,6 +29,12 @@ namespace Velrevex.Base.Forms
         /// <summary>Actions (IEkle ...) whose buttons this screen does not show.</summary>
         public List<Type> CikmayacakMetodlar { get; } = new List<Type>();
 
+        /// <summary>The entity this list adds: its list buttons' "Yeni" opens that entity's edit screen on a new record.</summary>
+        public Type EklenecekTip { get; set; }
+
+        /// <summary>The export buttons of the screen's list grid.</summary>
+        public Velrevex.DesktopUtil.AsyaGridExportService AsyaGridExportService { get; set; }
+
         /// <summary>Raised when the screen loads: screens attach their save listeners here.</summary>
         public event Action UpdateEklemeler;
         /// <summary>Raised when the screen closes: screens detach their save listeners here.</summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Interface;
 using Velrevex.IoC;
@@ -23,13 +24,22 @@ namespace Velrevex.Base.Forms
         }
 
         /// <summary>
-        /// A grid row's action: IEdit opens the row's record in its edit screen. Rows of an SQL list (DataRowView) are
-        /// opened by their screens' own double-click handlers.
+        /// A grid row's action: IEdit opens the row's record in its edit screen (nothing when no screen edits that model). A table row is of
+        /// <paramref name="tip"/>, the screen's row type, and names its record by "id" or "&lt;type&gt;_id"; a table whose action names a model
+        /// (FrmCrmHrk's lists) opens its rows through the screen's own double-click handlers.
         /// </summary>
-        public static Form Calistir(DIsl islem, object satir)
+        public static Form Calistir(DIsl islem, object satir, Type tip = null)
         {
-            if (islem?.Islem != typeof(IEdit) || !(satir is EnBaseModel model)) return null;
-            return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
+            if (islem?.Islem != typeof(IEdit) || satir == null) return null;
+            if (islem.Model != null && CompositionRoot.Get(islem.Model) == null) return null;
+            if (satir is EnBaseModel model)
+                return DuzenlemeAc(islem.Model ?? model.GetType(), model.Id, islem.Parametreler);
+            if (satir is DataRowView drv && islem.Model == null && tip != null)
+            {
+                var kolon = new[] { "Id", "id", tip.Name.ToLowerInvariant() + "_id" }.FirstOrDefault(drv.Row.Table.Columns.Contains);
+                return kolon == null ? null : DuzenlemeAc(tip, Convert.ToInt32(drv[kolon]), islem.Parametreler);
+            }
+            return null;
         }
 
         /// <summary>A menu screen: an edit screen opens on the list of its entity's records, any other screen as it is.</summary>

@@ -33,7 +33,7 @@ namespace Velrevex.Base.Components.UserContol
     {
         readonly Dictionary<string, string> donusumler = new Dictionary<string, string>();
         readonly List<string> gizliKolonlar = new List<string>();
-        bool yuklendi;
+        bool yuklendi, showDeletedRows = true;
 
         public VelrevexEditableGridviewInheritance()
         {
@@ -53,7 +53,8 @@ namespace Velrevex.Base.Components.UserContol
         public Dictionary<string, RepositoryItemLookUpEdit> LookupCollection { get; } = new Dictionary<string, RepositoryItemLookUpEdit>();
 
         public object DataSourceAsya { get => DataSource; set => DataSource = value; }
-        public bool ShowDeletedRows { get; set; } = true;
+        /// <summary>false: the rows marked deleted are not shown (set at any time).</summary>
+        public bool ShowDeletedRows { get => showDeletedRows; set { showDeletedRows = value; SilinmisleriGizle(); } }
         public bool CanBeEditable { get => gvListe.OptionsBehavior.Editable; set => GetView().OptionsBehavior.Editable = value; }
         public bool PreventDefaultValidateRow { get; set; }
         public object Repository { get; set; }
@@ -74,7 +75,7 @@ namespace Velrevex.Base.Components.UserContol
         public override void EndInit()
         {
             base.EndInit();
-            if ((DataSource ?? DataBindings["DataSource"]?.DataSource) is ISupportInitializeNotification bs && !bs.IsInitialized) bs.Initialized += (s, e) => ForceInitialize();
+            if (DataSource is ISupportInitializeNotification bs && !bs.IsInitialized) bs.Initialized += (s, e) => ForceInitialize();
             else ForceInitialize();
         }
 
@@ -129,7 +130,12 @@ namespace Velrevex.Base.Components.UserContol
                 lookup.DataSource = Kayitlar(hedef);
                 kolon.ColumnEdit = lookup;
             }
-            if (!ShowDeletedRows && tip.GetProperty("Silinmis") != null) view.ActiveFilterString = "[Silinmis] = False";
+            SilinmisleriGizle();
+        }
+
+        void SilinmisleriGizle()
+        {
+            if (!showDeletedRows && SatirTipi()?.GetProperty("Silinmis") != null) GetView().ActiveFilterString = "[Silinmis] = False";
         }
 
         /// <summary>The lookup of <paramref name="kolon"/> lists the records of the navigation it stands for.</summary>
@@ -155,10 +161,9 @@ namespace Velrevex.Base.Components.UserContol
             RefreshDataSource();
         }
 
-        /// <summary>The rows' type: of the data source, or of the list the grid's DataSource is bound to while that binding waits.</summary>
-        Type SatirTipi() => DataSource != null ? ListBindingHelper.GetListItemType(DataSource, DataMember)
-            : DataBindings["DataSource"] is Binding b ? ListBindingHelper.GetListItemProperties(b.DataSource).Find(b.BindingMemberInfo.BindingMember, true)?.PropertyType
-                ?.GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))?.GetGenericArguments()[0] : null;
+        /// <summary>The rows' type (a Designer's binding source holds the type itself).</summary>
+        Type SatirTipi() => DataSource is BindingSource bs ? bs.DataSource as Type ?? ListBindingHelper.GetListItemType(bs.DataSource, bs.DataMember)
+            : DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
 
         static object Kayitlar(Type tip) =>
             typeof(Velrevex.Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?))
