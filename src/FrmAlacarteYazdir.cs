@@ -1,11 +1,8 @@
-using Velrevex.Base.Core.Desktop.Forms;
 using Velrevex.Data.Model;
-using Velrevex.Data.Model.Base;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Services.CrmServices;
 using Velrevex.Interface;
-using Velrevex.Report.Kit.Crm;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;

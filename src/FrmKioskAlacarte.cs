@@ -2,22 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Velrevex.Base.Forms;
-using Velrevex.Crm.Services;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Ortak;
 using System.Windows.Forms;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Services.CrmServices;
-using Velrevex.Data.Model.Services.HizliRaporServices;
-using Velrevex.Data.Model.Services.OrtakServices;
-using Velrevex.Data.Model.Services.OrtakServices.Rezervasyon;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Interface.Services;
 using Newtonsoft.Json;
-using Velrevex.Data.Model.Crm.Views.CasiNo;
-using Velrevex.Interface.Constants;
 
 namespace Velrevex.Crm
 {

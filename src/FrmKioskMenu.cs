@@ -19,6 +19,10 @@ namespace Velrevex.Crm
             WindowState = FormWindowState.Maximized;
             FormBorderStyle = FormBorderStyle.None;
             var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, Padding = new Padding(40) };
+            // à la carte booking for the signed-in room
+            var alacarte = new VelrevexSimpleButton { Name = "btnAlacarte", Text = "A La Carte", Size = new Size(200, 160) };
+            alacarte.Click += (s, e) => { using (var f = new FrmKioskAlacarte(login)) f.ShowDialog(); };
+            panel.Controls.Add(alacarte);
             var cikis = new VelrevexSimpleButton { Name = "btnCikis", Text = "X", Size = new Size(200, 160) };
             cikis.ImageOptions.Image = Interface.GenelStaticler.ExitImg;
             cikis.Click += (s, e) => Close();

@@ -113,10 +113,10 @@ namespace Velrevex.Crm
             if (!string.IsNullOrEmpty(aranacakAd))
             {
                 var min = OnburoParams.OnburoTarihi.AddDays(OnburoParams.KacGunGeri);
-                var gclmlr = Data.Context.VelrevexDbManager.Instance.GetTableList<Geceleme>();
-                var gclmMstrler = Data.Context.VelrevexDbManager.Instance.GetTableList<GecelemeMusteri>();
-                var mstrler = Data.Context.VelrevexDbManager.Instance.GetTableList<Musteri>();
-                var odalar = Data.Context.VelrevexDbManager.Instance.GetTableList<Oda>();
+                var gclmlr = VelrevexDbManager.Instance.GetTableList<Geceleme>();
+                var gclmMstrler = VelrevexDbManager.Instance.GetTableList<GecelemeMusteri>();
+                var mstrler = VelrevexDbManager.Instance.GetTableList<Musteri>();
+                var odalar = VelrevexDbManager.Instance.GetTableList<Oda>();
                 var rzrvlar = RezVer();
 
                 // Only geceleme rows whose Gun equals NullDay take part, and inner joins drop any

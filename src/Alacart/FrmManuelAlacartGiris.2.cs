@@ -1,15 +1,12 @@
 using Velrevex.Base;
-using Velrevex.Base.BindingObjects;
 using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
-using Velrevex.Data.Model.Gecelik.Views;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
-using Velrevex.Interface.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

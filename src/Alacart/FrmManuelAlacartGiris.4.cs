@@ -1,16 +1,11 @@
 using Velrevex.Base;
-using Velrevex.Base.Announce;
 using Velrevex.Base.Components.Common.CrmOzel;
 using Velrevex.Base.Components.UserContol;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Crm.Alacart;
-using Velrevex.Data.Model.Crm.DTO;
 using Velrevex.Data.Model.Crm.Views;
-using Velrevex.Data.Model.Genel;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Repo;
 using Velrevex.Interface;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors.Controls;
@@ -38,9 +33,10 @@ namespace Velrevex.Crm.Alacart
         private void CheckedComboBoxEditAsya1_EditValueChanged(object sender, EventArgs e)
         {
             (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonListesiAdli.Clear();
-            // A checked-out stay leaves its guest links unchanged, but the named list has already
+            // A saved booking of a checked-out stay leaves its guest links unchanged (a new booking,
+            // which also starts as CheckOut, takes its guests), but the named list has already
             // been cleared above.
-            if (RezStatus == TipRezStatus.CheckOut)
+            if (RezStatus == TipRezStatus.CheckOut && AnaModel.Id != 0)
                 return;
 
             if (AnaModel.Id != 0)
@@ -262,7 +258,7 @@ namespace Velrevex.Crm.Alacart
                         Yas = x.Musteri.yas,
                         YetPax = x.Geceleme.Pax,
                         YetChild = x.Geceleme.Chi,
-                        Id = x.MusteriId,
+                        MusteriId = x.MusteriId,
                         Silinmis = x.Silinmis,
                     }).Distinct().ToList();
 

@@ -5,7 +5,6 @@ using Velrevex.Base.Forms;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;
-using Velrevex.Data.Model.DesktopUtilities;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using DevExpress.XtraEditors;

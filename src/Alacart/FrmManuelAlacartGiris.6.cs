@@ -1,5 +1,4 @@
 using Velrevex.Base.Forms;
-using Velrevex.Base.Helper;
 using Velrevex.Data.Model;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Crm.Views;

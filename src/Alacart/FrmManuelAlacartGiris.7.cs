@@ -1,21 +1,12 @@
-using Velrevex.Base.Controls;
 using Velrevex.Base.Forms;
-using Velrevex.Base.Helpers;
-using Velrevex.Crm.Tahakkuk;
 using Velrevex.Crm.Tanimlamalar;
 using Velrevex.Data;
-using Velrevex.Data.Enums;
 using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Crm.Lookups;
 using Velrevex.Data.Model.Crm.Views;
 using Velrevex.Data.Model.Onburo;
 using Velrevex.Data.Model.Ortak;
-using Velrevex.Data.Repository;
-using Velrevex.Data.Services.Crm;
-using Velrevex.Data.Services.Ortak;
 using Velrevex.Extensions;
 using Velrevex.Interface;
-using Velrevex.Types;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -26,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
-using Ninject;
 
 namespace Velrevex.Crm.Alacart
 {

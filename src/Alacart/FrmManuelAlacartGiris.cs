@@ -51,17 +51,17 @@ namespace Velrevex.Crm.Alacart
             Init();
             // Wired before BasedenView and DataSourceAt, so any edit value change during that
             // setup already reaches the handler.
-            checkedComboBoxEditRenvivel1.EditValueChanged += CheckedComboBoxEditRenvivel1_EditValueChanged;
+            checkedComboBoxEditAsya1.EditValueChanged += CheckedComboBoxEditAsya1_EditValueChanged;
 
             parameters = entity.parametreler;
 
             Rezervasyon rez = null;
 
-            // parameters must be a BasitParams. Any other IRenvivelParam makes this cast null and
+            // parameters must be a BasitParams. Any other IAsyaParam makes this cast null and
             // the call throws.
             if ((parameters as BasitParams).CheckParamsIfExist("Context"))
             {
-                IRenvivelDBContext context = entity.parametreler.GetParam("Context") as IRenvivelDBContext;
+                IAsyaDBContext context = entity.parametreler.GetParam("Context") as IAsyaDBContext;
                 rez = entity.parametreler.GetParam("Mod") as Rezervasyon;
                 if (rez != null) // Alacarttan geliyorsa Mod olarak Rezervasyon model'i geliyor. Buradan da Rezervasyonlar rez dükümandan geliyor.
                 {
@@ -74,7 +74,7 @@ namespace Velrevex.Crm.Alacart
                 {
                     // Only the first entry of entity.idler is used as the reservation id.
                     this.baseentity =
-                        (Rezervasyon)GenelStaticler.RenvivelData.CreateModel(typeof(Rezervasyon),
+                        (Rezervasyon)GenelStaticler.AsyaData.CreateModel(typeof(Rezervasyon),
                             entity.idler.FirstOrDefault().Value, context);
                 }
 
@@ -84,7 +84,7 @@ namespace Velrevex.Crm.Alacart
             }
             else
             {
-                this.baseentity = (Rezervasyon)GenelStaticler.RenvivelData.CreateModel(entity.ViewType, entity);
+                this.baseentity = (Rezervasyon)GenelStaticler.AsyaData.CreateModel(entity.ViewType, entity);
             }
 
 
@@ -101,27 +101,27 @@ namespace Velrevex.Crm.Alacart
             BasedenView();
             DataSourceAt();
 
-            RezervasyonTarihDateEditRenvivel.EditValueChanged  += RezervasyonTarihDateEditRenvivel_EditValueChanged;
+            RezervasyonTarihDateEditAsya.EditValueChanged  += RezervasyonTarihDateEditAsya_EditValueChanged;
             lookupbatu.QueryPopUp += LkpEditRezAd_QueryPopUp;
-            checkedComboBoxEditRenvivel1.Properties.DisplayMember = "Adsoyad";
-            checkedComboBoxEditRenvivel1.Properties.ValueMember = "Id";
+            checkedComboBoxEditAsya1.Properties.DisplayMember = "Adsoyad";
+            checkedComboBoxEditAsya1.Properties.ValueMember = "Id";
 
             lkpEditOdaNo.Properties.DisplayMember = "Adi";
             lkpEditOdaNo.Properties.ValueMember = "Id";
             lkpEditOdaNo.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
 
             lookupbatu.Properties.DisplayMember = "Adsoyad";
-            // lookupbatu returns MusteriId, not the row Id, while checkedComboBoxEditRenvivel1
+            // lookupbatu returns MusteriId, not the row Id, while checkedComboBoxEditAsya1
             // returns Id.
             lookupbatu.Properties.ValueMember = "MusteriId";
            
             pnlRez.Visible = false;
-            RezervasyonAdTextEditRenvivel.ReadOnly = true;
-            RezervasyonSoyadTextEditRenvivel.ReadOnly = true;
-            _HakSayisiTextEditRenvivel.ReadOnly = true;
-            RezervasyonPaxTextEditRenvivel.EditValueChanged += RezervasyonPaxTextEditRenvivel_EditValueChanged;
+            RezervasyonAdTextEditAsya.ReadOnly = true;
+            RezervasyonSoyadTextEditAsya.ReadOnly = true;
+            _HakSayisiTextEditAsya.ReadOnly = true;
+            RezervasyonPaxTextEditAsya.EditValueChanged += RezervasyonPaxTextEditAsya_EditValueChanged;
 
-            RezervasyonChildTextEditRenvivel.EditValueChanged += RezervasyonChildTextEditRenvivel_EditValueChanged;
+            RezervasyonChildTextEditAsya.EditValueChanged += RezervasyonChildTextEditAsya_EditValueChanged;
             gridView1.CustomColumnDisplayText += GridView1_CustomColumnDisplayText;
             gridView1.RowStyle += GridView1_RowStyle;
             gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -134,7 +134,7 @@ namespace Velrevex.Crm.Alacart
             gridView1.Columns["RestoranId"].Visible = false;
             gridView1.Columns["RestoranAdi"].Visible = false;
             gridView1.Columns["BolumAdi"].Visible = false;
-            checkedComboBoxEditRenvivel1.QueryPopUp += CheckedComboBoxEditRenvivel1_QueryPopUp;
+            checkedComboBoxEditAsya1.QueryPopUp += CheckedComboBoxEditAsya1_QueryPopUp;
             // The guard keeps the Detay column from being added twice if the grid already has a
             // column with that name.
             if (!gridView1.Columns.Any(x => x.Name == "Detay"))
@@ -192,8 +192,8 @@ namespace Velrevex.Crm.Alacart
             {
 
                 // This is set before CheckedChanged is wired further down, so the initial tick
-                // does not run HayaliOdaCheckEditRenvivel_CheckedChanged.
-                HayaliOdaCheckEditRenvivel.Checked = true;
+                // does not run HayaliOdaCheckEditAsya_CheckedChanged.
+                HayaliOdaCheckEditAsya.Checked = true;
             }
 
             ((DevExpress.XtraGrid.Views.Base.ColumnViewOptionsBehavior)this.gridView2.OptionsBehavior).Editable = false;
@@ -222,7 +222,7 @@ namespace Velrevex.Crm.Alacart
 
             // These three handlers are attached only after the initial values are in place, so
             // loading an existing booking does not trigger them.
-            HayaliOdaCheckEditRenvivel.CheckedChanged += HayaliOdaCheckEditRenvivel_CheckedChanged;
+            HayaliOdaCheckEditAsya.CheckedChanged += HayaliOdaCheckEditAsya_CheckedChanged;
             lkpEditOdaNo.CloseUp += LkpEditOdaNo_CloseUp;
             lookupbatu.CloseUp += LkpEditRezAd_CloseUp;
 
@@ -238,7 +238,7 @@ namespace Velrevex.Crm.Alacart
             // already on it, ignoring rows marked Silinmis, are pre-checked.
             if (rez != null)
             {
-                var items = checkedComboBoxEditRenvivel1.Properties.Items.ToList();
+                var items = checkedComboBoxEditAsya1.Properties.Items.ToList();
                 foreach (var item in items)
                 {
                     // Every item value must be a Musteri. Otherwise mus is null and the lambda
@@ -272,7 +272,7 @@ namespace Velrevex.Crm.Alacart
                 }
             }
 
-            checkedComboBoxEditRenvivel1.CustomDisplayText += CheckedComboBoxEditRenvivel1_CustomDisplayText;
+            checkedComboBoxEditAsya1.CustomDisplayText += CheckedComboBoxEditAsya1_CustomDisplayText;
             pivotGridControl1.CustomAppearance += PivotGridControl1_CustomAppearance;
 
             tabbedControlGroup2.SelectedPageChanged += TabbedControlGroup2_SelectedPageChanged;
@@ -280,7 +280,7 @@ namespace Velrevex.Crm.Alacart
             pivotGridControl1.OptionsView.ShowColumnGrandTotals = false;
             // An existing booking can no longer change its paid flag.
             if ((this).AnaModel.Id != 0)
-                UcretliCheckEditRenvivel.Enabled = false;
+                UcretliCheckEditAsya.Enabled = false;
         }
 
 
@@ -291,7 +291,7 @@ namespace Velrevex.Crm.Alacart
         /// <summary>
         /// This is set only by the LinkIViewModel constructor.
         /// </summary>
-        IRenvivelParam parameters;
+        IAsyaParam parameters;
 
 
 
@@ -299,34 +299,34 @@ namespace Velrevex.Crm.Alacart
         private LayoutControlGroup layoutControlGroup2;
         private LayoutControlGroup layoutControlGroup3;
         private LayoutControlItem layoutControlItem1;
-        private DateEditRenvivel RezervasyonTarihDateEditRenvivel;
-        private TextEditRenvivel RezervasyonAdTextEditRenvivel;
-        private TextEditRenvivel RezervasyonSoyadTextEditRenvivel;
+        private DateEditAsya RezervasyonTarihDateEditAsya;
+        private TextEditAsya RezervasyonAdTextEditAsya;
+        private TextEditAsya RezervasyonSoyadTextEditAsya;
         private LayoutControlItem ItemForRezervasyonSoyad;
         private LayoutControlItem ItemForRezervasyonDetayAciklama;
-        private TextEditRenvivel RezervasyonPaxTextEditRenvivel;
-        private TextEditRenvivel RezervasyonChildTextEditRenvivel;
+        private TextEditAsya RezervasyonPaxTextEditAsya;
+        private TextEditAsya RezervasyonChildTextEditAsya;
         private LayoutControlItem ItemForRezervasyonPax;
         private LayoutControlItem ItemForRezervasyonChild;
-        private LookUpEditRenvivel lkpEditOdaNo;
+        private LookUpEditAsya lkpEditOdaNo;
         private LayoutControlGroup layoutControlGroup7;
         private FlowLayoutPanel pnlRez;
         private LayoutControlItem layoutControlItem6;
         private BindingSource restoranBolumMasaTanimBindingSource;
         private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn1;
         private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumn2;
-        private TextEditRenvivel RezervasyonFreeTextEditRenvivel;
-        private TextEditRenvivel RezervasyonBebTextEditRenvivel;
+        private TextEditAsya RezervasyonFreeTextEditAsya;
+        private TextEditAsya RezervasyonBebTextEditAsya;
         private LayoutControlItem ItemForRezervasyonFree;
         private LayoutControlItem ItemForRezervasyonBeb;
-        private PopupContainerEditRenvivel GelecekKisilerPopupContainerEditRenvivel;
+        private PopupContainerEditAsya GelecekKisilerPopupContainerEditAsya;
         private LayoutControlItem ItemForGelecekKisiler;
-        private ComboBoxEditRenvivel comboBoxEditRenvivel1;
-        private CheckedComboBoxEditRenvivel checkedComboBoxEditRenvivel1;
+        private ComboBoxEditAsya comboBoxEditAsya1;
+        private CheckedComboBoxEditAsya checkedComboBoxEditAsya1;
         private LayoutControlItem layoutControlItem4;
-        private TextEditRenvivel rezMusteriIdleriTextEditRenvivel;
+        private TextEditAsya rezMusteriIdleriTextEditAsya;
         private LayoutControlItem ItemForrezMusteriIdleri;
-        private TextEditRenvivel _HakSayisiTextEditRenvivel;
+        private TextEditAsya _HakSayisiTextEditAsya;
         private LayoutControlItem ItemFor_HakSayisi;
       
         private BindingSource viewRestoranDolulukBindingSource;
@@ -340,7 +340,7 @@ namespace Velrevex.Crm.Alacart
         private DevExpress.XtraGrid.Columns.GridColumn colMasaPax;
         private DevExpress.XtraGrid.Columns.GridColumn colMasaChild;
         private DevExpress.XtraGrid.Columns.GridColumn colMasaFark;
-        private CheckEditRenvivel HayaliOdaCheckEditRenvivel;
+        private CheckEditAsya HayaliOdaCheckEditAsya;
         private LayoutControlItem ItemForHayaliOda;
         private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
 
@@ -383,13 +383,13 @@ namespace Velrevex.Crm.Alacart
         private DevExpress.XtraGrid.Columns.GridColumn colRestoranId;
         private DevExpress.XtraGrid.Columns.GridColumn colBolumId;
         private DevExpress.XtraGrid.Columns.GridColumn colRestorantGrupId;
-        private TextEditRenvivel txtKullanilanHak;
+        private TextEditAsya txtKullanilanHak;
         private LayoutControlItem layoutControlItem14;
      private DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1;
-        private TextEditRenvivel txtRestoranBilgileri;
+        private TextEditAsya txtRestoranBilgileri;
         private LayoutControlItem layoutControlItem15;
       
-        private MemoEditRenvivel RezervasyonDetayAciklamaMemoEditRenvivel;
+        private MemoEditAsya RezervasyonDetayAciklamaMemoEditAsya;
         private VelrevexSimpleButton btnAra;
         private LayoutControlItem layoutControlItem16;
       
@@ -448,7 +448,7 @@ namespace Velrevex.Crm.Alacart
         private DevExpress.XtraEditors.LookUpEdit lookupbatu;
         private LayoutControlItem layoutControlItem24;
         private SimpleLabelItem rezTipiLabel;
-        private CheckEditRenvivel UcretliCheckEditRenvivel;
+        private CheckEditAsya UcretliCheckEditAsya;
         private LayoutControlItem ItemForUcretli;
         private System.ComponentModel.IContainer components = null;
       

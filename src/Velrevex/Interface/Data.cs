@@ -19,7 +19,7 @@ namespace Velrevex.Interface
             return new DataRw<T> { Context = context, DataList = Filtrele(context.Set<T>(), filtre) };
         }
 
-        public static List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, string[] includes = null) where T : class =>
+        public static List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, params string[] hiddenRelationProps) where T : class =>
             Filtrele(new VelrevexContext().Set<T>(), filtre);
 
         public static List<T> ReadRam<T>(Expression<Func<T, bool>> filtre = null) where T : class

@@ -23,6 +23,9 @@ namespace Velrevex.Interface
         }
 
         public void SetContext(DbContext context) => this.context = context;
+
+        /// <summary>Asks the user before the record is deleted; a record that needs more (a reason) asks its own way.</summary>
+        public virtual bool SilmeOnayi() => GenelStaticler.UserMessages.SoruSor("Kayıt silinsin mi?", "Sil");
     }
 
     public interface IViewModel { }
@@ -31,6 +34,7 @@ namespace Velrevex.Interface
     {
         int Id { get; set; }
         bool Silinmis { get; set; }
+        System.DateTime? GuncellemeTarihi { get; set; }
         IBaseRepository GetRep(bool yeni = false);
     }
 }

@@ -30,9 +30,9 @@ namespace Velrevex.Interface
         public static class UserMessages
         {
             public static DialogResultAsya MesajVer(string mesaj, AsyaMessageBoxButtons butonlar = AsyaMessageBoxButtons.OK,
-                AsyaMessageBoxIcon ikon = AsyaMessageBoxIcon.Information, string baslik = "Velrevex")
+                AsyaMessageBoxIcon icon = AsyaMessageBoxIcon.Information, string baslik = "Velrevex")
             {
-                var sonuc = DevExpress.XtraEditors.XtraMessageBox.Show(mesaj, baslik, Butonlar(butonlar), Ikon(ikon));
+                var sonuc = DevExpress.XtraEditors.XtraMessageBox.Show(mesaj, baslik, Butonlar(butonlar), Ikon(icon));
                 switch (sonuc)
                 {
                     case System.Windows.Forms.DialogResult.Yes: return DialogResultAsya.Yes;

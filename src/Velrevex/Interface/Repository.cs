@@ -16,7 +16,11 @@ namespace Velrevex.Interface
         DbContext _dbContext { get; }
     }
 
-    public interface IRepository<T> : IBaseRepository where T : class { }
+    public interface IRepository<T> : IBaseRepository where T : class
+    {
+        /// <summary>Writes what the context holds; the rows written.</summary>
+        int Save();
+    }
 
     /// <summary>One entity's set on a context (a new context when none is given).</summary>
     public class Repository<T> : IRepository<T> where T : class
@@ -25,6 +29,8 @@ namespace Velrevex.Interface
         public Repository(DbContext context) { _dbContext = context; }
 
         public DbContext _dbContext { get; }
+
+        public int Save() => _dbContext.SaveChanges();
     }
 
     public static class datastatic

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using Velrevex.Crm;
+using Velrevex.Crm.Alacart;
 using Velrevex.Crm.Tanimlamalar;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -35,6 +37,9 @@ namespace Velrevex.IoC
             Ekran("Restoran Bölüm Masa Tanımlama", typeof(FrmRestoranBolumMasa));
             Ekran("Menü Tanımlama", typeof(FrmCrmMenuTanim), typeof(CrmMenuTanim));
             Ekran("Alacarte Önbüro Departman Bağlantısı Tanımlama", typeof(FrmAlacarteDepBaglanti), typeof(AlacarteDepBaglanti));
+            Ekran("Manuel Alacart Giriş", typeof(FrmManuelAlacartGiris), typeof(Rezervasyon));
+            Ekran("Kiosk Ayarları", typeof(FrmCrmKioskAyar));
+            Ekran("FrmCrmWebAyar", typeof(FrmCrmWebAyar));
         }
 
         void Ekran(string baslik, Type form, Type entity = null)

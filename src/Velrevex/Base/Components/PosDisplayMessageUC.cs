@@ -26,6 +26,8 @@ namespace Velrevex.Base.Components
     {
         public static DialogResult ShowForm(Form owner, FlyoutAction action, Control icerik)
         {
+            // with VELREVEX_NONINTERACTIVE=1 nothing is shown: the text is kept as a message box's and the answer is OK
+            if (XtraMessageBox.NonInteractive) { lock (XtraMessageBox.ShownTexts) XtraMessageBox.ShownTexts.Add(icerik.Controls["lblMesaj"]?.Text ?? ""); return DialogResult.OK; }
             using (var form = new XtraForm { Text = action?.Caption ?? owner?.Text, FormBorderStyle = FormBorderStyle.FixedDialog,
                 StartPosition = FormStartPosition.CenterParent, ClientSize = icerik.Size, MinimizeBox = false, MaximizeBox = false })
             {

@@ -119,7 +119,7 @@ namespace Velrevex.Base.Components
                 BaseEdit editor = tip == typeof(bool) ? new CheckEdit { Text = kolon } : (BaseEdit)new TextEdit();
                 editor.Name = kolon;
                 editor.Width = 250;
-                editor.DataBindings.Add(new Binding("EditValue", kayit, kolon, true, DataSourceUpdateMode.OnPropertyChanged));
+                editor.DataBindings.Add(new Binding("EditValue", kayit, kolon, true));
                 if (!(editor is CheckEdit)) alanlar.Controls.Add(new LabelControl { Text = kolon });
                 alanlar.Controls.Add(editor);
             }
@@ -130,7 +130,7 @@ namespace Velrevex.Base.Components
             if (ust != null && ust.Id == 0) Kaydet();
             var yeni = new T { SirketId = OnburoParams.Sid };
             var seviye = ust == null ? altSeviye.Keys.DefaultIfEmpty(0).Min() : altSeviye.TryGetValue(Seviye(ust), out var s) ? s : Seviye(ust);
-            Ozellik(EnumTypeAsString).SetValue(yeni, Enum.ToObject(EnumType, seviye));
+            Ozellik(EnumTypeAsString).SetValue(yeni, Enum.ToObject(Ozellik(EnumTypeAsString).PropertyType, seviye));
             if (ust != null) Ozellik(ParentField).SetValue(yeni, ust.Id);
             if (yeni is Velrevex.Data.Model.BaseModelTanim tanim) tanim.Adi = "Yeni";
             context.Set<T>().Add(yeni);

@@ -68,7 +68,7 @@ namespace Velrevex.Base.Forms
         {
             public IDataRw<T> ReadWrite<T>(Expression<Func<T, bool>> filtre, params string[] includes) where T : class =>
                 Velrevex.Interface.Data.ReadWrite(filtre, includes);
-            public List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, string[] includes = null) where T : class =>
+            public List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, params string[] includes) where T : class =>
                 Velrevex.Interface.Data.ReadSrv(filtre, includes);
             public List<T> ReadRam<T>(Expression<Func<T, bool>> filtre = null) where T : class =>
                 Velrevex.Interface.Data.ReadRam(filtre);

@@ -116,7 +116,7 @@ namespace Velrevex.Base.Forms
         {
             var model = (EnBaseModel)AnaModel;
             if (model == null || model.Id == 0) { Close(); return; }
-            if (!GenelStaticler.UserMessages.SoruSor("Kayıt silinsin mi?", "Sil")) return;
+            if (!model.SilmeOnayi()) return;
             model.Silinmis = true;
             model.GuncellemeTarihi = DateTime.Now;
             if (!kaydetsiz) model.GetRep()._dbContext.SaveChanges();

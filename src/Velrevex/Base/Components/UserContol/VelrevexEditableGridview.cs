@@ -144,7 +144,9 @@ namespace Velrevex.Base.Components.UserContol
             RefreshDataSource();
         }
 
-        Type SatirTipi() => DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
+        // a binding source is looked through (Mono gives object as a binding source's item type)
+        Type SatirTipi() => DataSource is BindingSource bs ? bs.DataSource as Type ?? ListBindingHelper.GetListItemType(bs.DataSource, bs.DataMember)
+            : DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
 
         static object Kayitlar(Type tip) =>
             typeof(Velrevex.Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?))

@@ -18,5 +18,17 @@ namespace Velrevex.Data.Model.Crm
         public string GirisEkraniPaxKontrolUyarisi { get; set; }
         public string LutfenGRIleIletisimeGecin { get; set; }
         public string LutfenOdaNumarasiniGirin { get; set; }
+        public string LutfenKisiSayisiniBelirleyin { get; set; }
+        public string UcretsizHakkiBittiUyarisi { get; set; }
+        public string RezervasyonGununuSecin { get; set; }
+        public string LutfenRestoranSecin { get; set; }
+        public string RestoranBulunamadi { get; set; }
+        public string LutfenRezervasyonSaatiSecin { get; set; }
+        public string RezervasyonSaatiBulunamadi { get; set; }
+        public string LutfenMasaSecin { get; set; }
+        public string MasaBulunamadi { get; set; }
+        public string UygunDegil { get; set; }
+        public string RezervasyonIptal { get; set; }
+        public string RezervasyonBasarili { get; set; }
     }
 }

@@ -271,6 +271,9 @@ namespace Velrevex.Data.Model.Crm
             return (gece + 6) / 7;
         }
 
+        /// <summary>The free rights a guest of the reservation's stay has (the booking screen shows it).</summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped] public int _HakSayisi => HakSayisi(RezId);
+
         /// <summary>True when every guest of this reservation still has a free right left in the stay (or the reservation uses none).</summary>
         public bool CheckGuestUsingRights()
         {
