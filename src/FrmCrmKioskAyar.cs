@@ -41,8 +41,9 @@ namespace Velrevex.Crm
             }
             else
             {
-                pcBG.Image = CrmFormMethotlari.Base64ToImage(kayt.ArkaPlan);
-                pcLogo.Image = CrmFormMethotlari.Base64ToImage(kayt.Logo);
+                // A row saved without a picture shows none (as the kiosk login reads them).
+                if (!string.IsNullOrEmpty(kayt.ArkaPlan)) pcBG.Image = CrmFormMethotlari.Base64ToImage(kayt.ArkaPlan);
+                if (!string.IsNullOrEmpty(kayt.Logo)) pcLogo.Image = CrmFormMethotlari.Base64ToImage(kayt.Logo);
                 // Binding happens only for a loaded row; a new record is filled solely by the save
                 // handler.
                 FillData();

@@ -1,14 +1,21 @@
 // Part of the DevExpress stand-in: the kiosk's tile views and page frame, and the checked combo's refresh.
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid.Views.Tile
 {
-    /// <summary>Rows shown as tiles (here: the grid's rows); a tile is checked by selecting its row, several at once.</summary>
+    /// <summary>Rows shown as tiles (here: the grid's rows); a click on a tile checks or unchecks it, several at once.</summary>
     public partial class TileView : GridView
     {
-        public TileView() { OptionsSelection.MultiSelect = true; }
-        public int[] GetCheckedRows() => GetSelectedRows();
+        readonly HashSet<object> isaretli = new HashSet<object>();
+        public TileView() { RowClick += (s, e) => { if (!isaretli.Remove(GetRow(e.RowHandle))) SelectRow(e.RowHandle); }; }
+        public int[] GetCheckedRows() => Enumerable.Range(0, RowCount).Where(h => isaretli.Contains(GetRow(h))).ToArray();
+        /// <summary>Checks the tile.</summary>
+        public new void SelectRow(int rowHandle) { if (GetRow(rowHandle) is object r) isaretli.Add(r); }
+        /// <summary>Unchecks every tile.</summary>
+        public new void ClearSelection() => isaretli.Clear();
     }
 }
 

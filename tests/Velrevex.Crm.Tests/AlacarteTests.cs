@@ -28,7 +28,7 @@ namespace Velrevex.Crm.Tests
         {
             var no = Interlocked.Increment(ref sayac);
             var c = new VelrevexContext();
-            var oda = new Oda { Kodu = "A" + no, Adi = "A" + no };
+            var oda = new Oda { Kodu = "A" + no, Adi = (100 + no).ToString() };
             var rez = new Rez { CinTarih = DateTime.Today, CoutTarih = DateTime.Today.AddDays(5), Status = RezDurum.Girildi, Tipi = RezTipleri.Normal, Turu = RezTurleri.Normal };
             var gece = new Geceleme { Gun = GenelStaticler.NullDay, Rez = rez, Oda = oda, Pax = pax };
             c.Set<Geceleme>().Add(gece);
@@ -114,6 +114,158 @@ namespace Velrevex.Crm.Tests
             Assert.Equal((masa.Id, k.Oda.Id, k.Misafirler[0].Id, DateTime.Today.AddDays(1)), (r.RestoranBolumMasaTanimId, r.RezervasyonOdaId.Value, r.MusteriId.Value, r.RezervasyonTarih.Date));
             Assert.Equal(k.Misafirler.Select(m => m.Id), Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId).OrderBy(x => x));
             Assert.Equal(2, r.RezervasyonPax);
+        }
+
+        /// <summary>Clicks the button without waiting for it (it opens a modal window) and returns the window it opened.</summary>
+        static Form Modal(Form form, string buton, string acilan)
+        {
+            form.BeginInvoke(new Action(() => (Ekran.Bul<Button>(form, "btn" + buton) ?? Ekran.Bul<Button>(form, buton)).PerformClick()));
+            return UiThread.AcikForm(acilan);
+        }
+
+        [Fact]
+        public void RezervasyonSilinirken_SebepSorulur()
+        {
+            var c = new VelrevexContext();
+            var sebep = c.Set<CrmRezSilSeb>().Add(new CrmRezSilSeb { Kodu = "MV", Adi = "Misafir vazgeçti" });
+            c.SaveChanges();
+            var r = ElIleRezervasyon(Konaklama(1));
+            var liste = (FrmKayitListesi)Ekran.MenuTikla("Manuel Alacart Giriş");
+            Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
+            var form = Ekran.Tikla(liste, "Aç");
+            var sor = Modal(form, "Sil", "FrmRezervasyonSil");
+            Ekran.Yaz(sor, "lookUpEditAsya1", sebep.Id);
+            Ekran.Yaz(sor, "textEditAsya1", "Uçuşu değişti");
+            Ekran.Ui(() => Ekran.Bul<Button>(sor, "btniptal").PerformClick());
+            r = UiThread.Bekle(() => Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id && x.Silinmis).SingleOrDefault());
+            Assert.Equal((sebep.Id, "Uçuşu değişti"), (r.CrmRezSilSebId.Value, r.RezSilSebepAciklama));
+            Ekran.Kapat(liste);
+        }
+        [Fact]
+        public void GunlukRapor_YazdirilirVeRestoranaPostalanir()
+        {
+            var k = Konaklama(1);
+            ElIleRezervasyon(k);
+            var eposta = $"balikevi{DateTime.Now.Ticks}@otel.local";
+            var c = new VelrevexContext();
+            c.Set<RestoranBolumMasaTanim>().Single(x => x.Id == restoran.Id).Eposta = eposta;   // no screen enters it
+            c.SaveChanges();
+            var once = DateTime.Now;
+            var form = Ekran.Ui(() =>
+            {
+                IAsyaParam p = new BasitParams();
+                new Rezervasyon().ShowFilterScreen(ref p);
+                return Application.OpenForms.Cast<Form>().Last(f => f.Name == "FrmAlacarteYazdir");
+            });
+            Ekran.Yaz(form, "dtTarih", DateTime.Today.AddDays(1));
+            Ekran.Yaz(form, "lkpRestoran", restoran.Id);
+            Ekran.Tikla(form, "Yazdir");
+            var dosya = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "velrevex-print")).GetFiles("alacarte-rezervasyon-*").Single(f => f.LastWriteTime >= once.AddSeconds(-1));
+            Assert.Contains(k.Misafirler[0].Soyadi, File.ReadAllText(dosya.FullName));
+            Ekran.Tikla(form, "MailGonder");
+            var posta = Posta.Bekle("To: " + eposta).Replace("\r", "");
+            var govde = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(posta.Substring(posta.IndexOf("\n\n") + 2)));
+            Assert.Equal(File.ReadAllText(dosya.FullName), govde);
+            Ekran.Kapat(form);
+        }
+        static void AyarKaydet(Form form) =>
+            Ekran.Ui(() => Ekran.Bul<Button>(Ekran.Bul<Control>(form, "velrevexDataLayoutControl1"), "btnKaydet").PerformClick());
+
+        /// <summary>The kiosk's settings through their screen: the first save makes the row, the next one its bound fields.</summary>
+        static void KioskAyari()
+        {
+            if (Interface.Data.ReadSrv<CrmKioskAyar>(x => !x.Silinmis && x.KlavyeGoster).Any()) return;
+            var form = Ekran.MenuTikla("Kiosk Ayarları");
+            Ekran.Yaz(form, "txtOtelAdi", "Deniz Otel");
+            AyarKaydet(form);
+            Ekran.Kapat(form);
+            form = Ekran.MenuTikla("Kiosk Ayarları");
+            Ekran.Yaz(form, "KlavyeGosterCheckEditAsya", true);
+            Ekran.Yaz(form, "MusaitKontrolCheckEditAsya", true);
+            AyarKaydet(form);
+            Ekran.Kapat(form);
+        }
+
+        [Fact]
+        public void KioskVeWebAyarlari_Kaydedilir()
+        {
+            KioskAyari();
+            var ayar = Interface.Data.ReadSrv<CrmKioskAyar>(x => !x.Silinmis).Single();
+            Assert.Equal(("Deniz Otel", true, true), (ayar.OtelAdi, ayar.KlavyeGoster, ayar.MusaitKontrol));
+            var c = new VelrevexContext();
+            var kaynak = c.Set<CrmYorumKaynak>().Add(new CrmYorumKaynak { Kodu = "WEB", Adi = "Web Anketi" });   // no screen enters it
+            c.SaveChanges();
+            var form = Ekran.MenuTikla("FrmCrmWebAyar");
+            Sec(form, "CrmYorumKaynakIdLookUpEditAsya", "Web Anketi");
+            AyarKaydet(form);
+            Ekran.Kapat(form);
+            Assert.Equal(kaynak.Id, Interface.Data.ReadSrv<CrmWebAyar>(x => !x.Silinmis).Single().CrmYorumKaynakId);
+        }
+
+        /// <summary>Runs on the window's own thread (the kiosk has its own).</summary>
+        static void Ui(Control c, Action is_) => c.Invoke(is_);
+
+        static void Sec(Form form, string grid, Func<object, bool> kosul) => Ui(form, () =>
+        {
+            var v = (TileView)Ekran.Bul<GridControl>(form, grid).MainView;
+            v.SelectRow(Enumerable.Range(0, v.RowCount).First(i => kosul(v.GetRow(i))));
+        });
+
+        [Fact]
+        public void Kiosk_MisafirKendiRezervasyonunuYapar()
+        {
+            var k = Konaklama(2);
+            Restoran();
+            KioskAyari();
+            Param(CrmParamTip.LastRezDay, "3");
+            var c = new VelrevexContext();
+            if (!c.Set<Dil>().Any(x => x.KisaKod == "tr"))   // no screen enters the kiosk's texts
+            {
+                c.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = new Dil { Kodu = "TR", Adi = "Türkçe", KisaKod = "tr" }, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
+                c.SaveChanges();
+            }
+            try
+            {
+                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", "KIOSK");
+                GenelStaticler.UpdateKabulet = false;
+                Form kioskAna = null;
+                var t = new Thread(() => Application.Run(kioskAna = new AnaForm()));
+                t.SetApartmentState(ApartmentState.STA);
+                t.Start();
+                var login = UiThread.AcikForm("FrmKioskLogin");
+                login.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(Ekran.Bul<BaseEdit>(login, "txtOda"), new object[] { EventArgs.Empty })));
+                var klavye = UiThread.AcikForm("FrmKioskKlavye");
+                foreach (var tus in k.Oda.Adi.Select(h => "tus" + h).Concat(new[] { "tusTamam" }))
+                    Ui(klavye, () => Ekran.Bul<Button>(klavye, tus).PerformClick());
+                object Oda() => login.Invoke(new Func<object>(() => Ekran.Bul<BaseEdit>(login, "txtOda").EditValue));
+                UiThread.Bekle(Oda);
+                var menu = Modal(login, "Giris", "FrmKioskMenu");
+                var kiosk = Modal(menu, "Alacarte", "FrmKioskAlacarte");
+                Sec(kiosk, "grid0", m => ((Musteri)m).Id == k.Misafirler[1].Id);
+                Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag0").PerformClick());
+                Sec(kiosk, "grid1", g => ((KioskGun)g).Tarih.Date == DateTime.Today.AddDays(1));
+                Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag1").PerformClick());
+                foreach (var (no, adi) in new[] { (2, restoran.Adi), (3, "Akşam 19:00"), (4, masa.Adi) })
+                {
+                    Sec(kiosk, "grid" + no, d => ((RestoranBolumMasaTanim)d).Adi == adi);
+                    Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag" + no).PerformClick());
+                }
+                var r = UiThread.Bekle(() => Interface.Data.ReadSrv<Rezervasyon>(x => x.RezId == k.Rez.Id).SingleOrDefault());
+                Assert.Equal((masa.Id, DateTime.Today.AddDays(1), k.Misafirler[1].Id, 1, OnburoParams.KullaniciId),
+                    (r.RestoranBolumMasaTanimId, r.RezervasyonTarih.Date, r.MusteriId.Value, r.RezervasyonPax, r.IzciId.Value));
+                Assert.Equal(new[] { k.Misafirler[1].Id }, Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId));
+                menu.BeginInvoke(new Action(() => Ekran.Bul<Button>(menu, "btnCikis").PerformClick()));
+                UiThread.Bekle(() => Oda() == null ? "" : null);   // back on the login, emptied for the next guest
+                UiThread.Kapat(login);
+                UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
+                UiThread.Kapat(kioskAna);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", null);
+                OnburoParams.GirisYap("CRM");
+            }
         }
     }
 }

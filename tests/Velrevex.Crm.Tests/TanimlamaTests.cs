@@ -39,7 +39,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
-        static void Odakla(FrmKayitListesi liste, int id)
+        internal static void Odakla(FrmKayitListesi liste, int id)
         {
             var gv = liste.velrevexGridControl1.gvListe;
             for (int i = 0; i < gv.DataRowCount; i++)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
@@ -13,7 +15,26 @@ namespace Velrevex.Base.Components
     public class VelrevexDateEdit : DateEdit { }
     public class CheckEditAsya : CheckEdit { }
     public class ComboBoxEditAsya : ComboBoxEdit { }
-    public class LookUpEditAsya : LookUpEdit { }
+
+    /// <summary>
+    /// A lookup. Bound to a record's "XId" field while its screen gave it no list, it lists the X records not deleted
+    /// (shown by Adi, valued by Id).
+    /// </summary>
+    public class LookUpEditAsya : LookUpEdit
+    {
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            var alan = DataBindings["EditValue"]?.BindingMemberInfo.BindingField;
+            if (Properties.DataSource != null || BindingContext == null || alan == null || !alan.EndsWith("Id")) return;
+            var tip = typeof(Interface.EnBaseModel).Assembly.GetTypes().FirstOrDefault(t => t.Name == alan.Substring(0, alan.Length - 2) && typeof(Interface.EnBaseModel).IsAssignableFrom(t));
+            if (tip == null) return;
+            if (string.IsNullOrEmpty(Properties.DisplayMember)) Properties.DisplayMember = "Adi";
+            if (string.IsNullOrEmpty(Properties.ValueMember)) Properties.ValueMember = "Id";
+            var oku = typeof(Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?));
+            Properties.DataSource = ((IEnumerable)oku.MakeGenericMethod(tip).Invoke(null, new object[] { null })).Cast<Interface.EnBaseModel>().Where(x => !x.Silinmis).ToList();
+        }
+    }
     public class CheckedComboBoxEditAsya : CheckedComboBoxEdit { }
     public class VelrevexLabel : LabelControl { }
 
