@@ -59,12 +59,12 @@ namespace Velrevex.Crm.Alacart
             layoutControlGroup8 = tabbedControlGroup1.AddTabPage("Restoran / Masa");
             layoutControlGroup8.Name = "layoutControlGroup8";
             layoutControlItem15 = Koy(layoutControlGroup8, txtRestoranBilgileri = new TextEditAsya { Name = "txtRestoranBilgileri" }, "Seçili Masa", 460, 60, 620);
-            layoutControlItem5 = Koy(layoutControlGroup8, txtRestoran = new VelrevexTextEdit { Name = "txtRestoran" }, "Restoran", 460, 88, 150);
-            layoutControlItem7 = Koy(layoutControlGroup8, txtSaat = new VelrevexTextEdit { Name = "txtSaat" }, "Bölüm", 660, 88, 120);
-            layoutControlItem8 = Koy(layoutControlGroup8, txtPax = new VelrevexTextEdit { Name = "txtPax" }, "Pax", 815, 88, 40);
-            layoutControlItem9 = Koy(layoutControlGroup8, txtChild = new VelrevexTextEdit { Name = "txtChild" }, "Chd", 890, 88, 40);
-            layoutControlItem10 = Koy(layoutControlGroup8, txtBebek = new VelrevexTextEdit { Name = "txtBebek" }, "Beb", 965, 88, 40);
-            layoutControlItem11 = Koy(layoutControlGroup8, txtFree = new VelrevexTextEdit { Name = "txtFree" }, "Free", 1040, 88, 40);
+            layoutControlItem5 = Koy(layoutControlGroup8, txtRestoran = new VelrevexTextEdit { Name = "txtRestoran" }, "Restoran", 460, 88, 120);
+            layoutControlItem7 = Koy(layoutControlGroup8, txtSaat = new VelrevexTextEdit { Name = "txtSaat" }, "Bölüm", 640, 88, 110);
+            layoutControlItem8 = Koy(layoutControlGroup8, txtPax = new VelrevexTextEdit { Name = "txtPax" }, "Pax", 795, 88, 35);
+            layoutControlItem9 = Koy(layoutControlGroup8, txtChild = new VelrevexTextEdit { Name = "txtChild" }, "Chd", 875, 88, 35);
+            layoutControlItem10 = Koy(layoutControlGroup8, txtBebek = new VelrevexTextEdit { Name = "txtBebek" }, "Beb", 955, 88, 35);
+            layoutControlItem11 = Koy(layoutControlGroup8, txtFree = new VelrevexTextEdit { Name = "txtFree" }, "Free", 1045, 88, 35);
             gridView1 = new GridView { Name = "gridView1" };
             gridView1.Columns.AddRange(new[]
             {

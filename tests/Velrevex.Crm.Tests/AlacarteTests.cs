@@ -53,7 +53,7 @@ namespace Velrevex.Crm.Tests
             });
             Dugum("btnKökEkle", "Balık Evi");
             Dugum("btnAltEkle", "Akşam 19:00");
-            Dugum("btnAltEkle", "Masa 1", 4);
+            Dugum("btnAltEkle", "Masa 1", 6);
             Ekran.Ui(() => Ekran.Bul<Button>(form, "btnKaydet").PerformClick());
             Ekran.Kapat(form);
             var agac = Interface.Data.ReadSrv<RestoranBolumMasaTanim>(x => !x.Silinmis);
@@ -88,13 +88,13 @@ namespace Velrevex.Crm.Tests
                 .Invoke(grid.DataGridView, new object[] { new DataGridViewCellMouseEventArgs(0, h, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
         });
 
-        /// <summary>A booking by hand for tomorrow: the room, its first guest, every guest ticked, the table; saved.</summary>
-        static Rezervasyon ElIleRezervasyon((Oda Oda, Rez Rez, Musteri[] Misafirler) k)
+        /// <summary>A booking by hand (for tomorrow): the room, its first guest, every guest ticked, the table; saved.</summary>
+        static Rezervasyon ElIleRezervasyon((Oda Oda, Rez Rez, Musteri[] Misafirler) k, int gun = 1)
         {
             Restoran();
             var liste = Ekran.MenuTikla("Manuel Alacart Giriş");
             var form = Ekran.Tikla(liste, "Yeni");
-            Ekran.Yaz(form, "RezervasyonTarihDateEditAsya", DateTime.Today.AddDays(1));
+            Ekran.Yaz(form, "RezervasyonTarihDateEditAsya", DateTime.Today.AddDays(gun));
             Sec(form, "lkpEditOdaNo", k.Oda.Adi);
             Sec(form, "lookupbatu", k.Misafirler[0].Adsoyad);
             Ekran.Ui(() => Ekran.Bul<CheckedComboBoxEdit>(form, "checkedComboBoxEditAsya1").CheckAll());
@@ -141,6 +141,34 @@ namespace Velrevex.Crm.Tests
             Assert.Equal((sebep.Id, "Uçuşu değişti"), (r.CrmRezSilSebId.Value, r.RezSilSebepAciklama));
             Ekran.Kapat(liste);
         }
+        [Fact]
+        public void SilmedenVazgecilince_RezervasyonKalir()
+        {
+            var r = ElIleRezervasyon(Konaklama(1));
+            var liste = (FrmKayitListesi)Ekran.MenuTikla("Manuel Alacart Giriş");
+            Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
+            var form = Ekran.Tikla(liste, "Aç");
+            var sor = Modal(form, "Sil", "FrmRezervasyonSil");
+            Ekran.Ui(() => Ekran.Bul<Button>(sor, "btnvazgec").PerformClick());
+            Assert.True(Ekran.Ui(() => form.Visible));
+            Assert.False(Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id).Single().Silinmis);
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
+        [Fact]
+        public void KapasiteAsilinca_SorulurVeOnaylanincaKaydedilir()
+        {
+            Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "True");
+            try
+            {
+                var r = ElIleRezervasyon(Konaklama(7), 2);   // 7 people on the day, the section and restaurant hold 6
+                Assert.Contains("İşlem Kayıt Edilirse Bölüm ve Restoran Eksi Kapasiteye Düşecek...\nKayıt Etmek İstediğinize Emin Misiniz ...", XtraMessageBox.ShownTexts);
+                Assert.Equal(7, r.RezervasyonPax);
+            }
+            finally { Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "False"); }
+        }
+
         [Fact]
         public void GunlukRapor_YazdirilirVeRestoranaPostalanir()
         {
