@@ -53,7 +53,7 @@ namespace Velrevex.Crm.Tests
             });
             Dugum("btnKökEkle", "Balık Evi");
             Dugum("btnAltEkle", "Akşam 19:00");
-            Dugum("btnAltEkle", "Masa 1", 6);
+            Dugum("btnAltEkle", "Masa 1", 10);
             Ekran.Ui(() => Ekran.Bul<Button>(form, "btnKaydet").PerformClick());
             Ekran.Kapat(form);
             var agac = Interface.Data.ReadSrv<RestoranBolumMasaTanim>(x => !x.Silinmis);
@@ -89,7 +89,7 @@ namespace Velrevex.Crm.Tests
         });
 
         /// <summary>A booking by hand (for tomorrow): the room, its first guest, every guest ticked, the table; saved.</summary>
-        static Rezervasyon ElIleRezervasyon((Oda Oda, Rez Rez, Musteri[] Misafirler) k, int gun = 1)
+        static Rezervasyon ElIleRezervasyon((Oda Oda, Rez Rez, Musteri[] Misafirler) k, int gun = 1, Action<Form> ayrica = null)
         {
             Restoran();
             var liste = Ekran.MenuTikla("Manuel Alacart Giriş");
@@ -99,6 +99,7 @@ namespace Velrevex.Crm.Tests
             Sec(form, "lookupbatu", k.Misafirler[0].Adsoyad);
             Ekran.Ui(() => Ekran.Bul<CheckedComboBoxEdit>(form, "checkedComboBoxEditAsya1").CheckAll());
             SatirTikla<Data.Model.Crm.Views.ViewRestoranDoluluk>(Ekran.Bul<GridControl>(form, "gridControl1"), r => r.MasaId == masa.Id);
+            ayrica?.Invoke(form);
             var yeni = Ekran.Tikla(form, "Kaydet");
             Ekran.Kapat(form);
             if (yeni != null) Ekran.Kapat(yeni);
@@ -106,14 +107,97 @@ namespace Velrevex.Crm.Tests
             return Interface.Data.ReadSrv<Rezervasyon>(x => x.RezId == k.Rez.Id).Single();
         }
 
+        /// <summary>The restaurant's evening menu with one dish (no screen links menus to a restaurant).</summary>
+        static MenuYemek Menu()
+        {
+            var c = new VelrevexContext();
+            var yemek = c.Set<MenuYemek>().FirstOrDefault(x => x.Adi == "Levrek");
+            if (yemek != null) return yemek;
+            yemek = new MenuYemek { Kodu = "LV", Adi = "Levrek" };
+            var menu = new CrmMenuTanim { Kodu = "BM", Adi = "Balık Menüsü" };
+            menu.CrmMenuTanimMenuYemekler.Add(new CrmMenuTanimMenuYemek { MenuYemek = yemek });
+            c.Set<RestoranBolumMasaTanimCrmMenuTanim>().Add(new RestoranBolumMasaTanimCrmMenuTanim { RestoranBolumMasaTanimId = restoran.Id, CrmMenuTanim = menu });
+            c.SaveChanges();
+            return yemek;
+        }
+
+        /// <summary>Shows the tab of that caption, as a click on it does.</summary>
+        static void Sekme(Form form, string baslik) => Ekran.Ui(() =>
+        {
+            var tab = Ekran.Bul<Control>(form, "velrevexDataLayoutControl1").Controls.OfType<TabControl>().First(t => t.TabPages.Cast<TabPage>().Any(p => p.Text == baslik));
+            tab.SelectedIndex = tab.TabPages.Cast<TabPage>().ToList().FindIndex(p => p.Text == baslik);
+        });
+
         [Fact]
-        public void ElIleRezervasyon_MisafirleriVeMasasiylaKaydedilir()
+        public void ElIleRezervasyon_MisafirleriMasasiVeMenusuyleKaydedilir()
         {
             var k = Konaklama(2);
-            var r = ElIleRezervasyon(k);
+            Restoran();
+            var yemek = Menu();
+            var r = ElIleRezervasyon(k, ayrica: form =>
+            {
+                Sekme(form, "Menü");
+                var menu = Modal(form, "btnSip", "FrmMenuKayit");
+                Ekran.Yaz(menu, "lkpMenu", Interface.Data.ReadSrv<CrmMenuTanim>(x => x.Adi == "Balık Menüsü").Single().Id);
+                Ekran.Yaz(menu, "lkpYemek", yemek.Id);
+                Ekran.Yaz(menu, "txtAdet", "2");
+                Ekran.Ui(() => Ekran.Bul<Button>(menu, "btnEkle").PerformClick());
+                Ekran.Ui(() => Ekran.Bul<Button>(menu, "BtnAktar").PerformClick());
+            });
             Assert.Equal((masa.Id, k.Oda.Id, k.Misafirler[0].Id, DateTime.Today.AddDays(1)), (r.RestoranBolumMasaTanimId, r.RezervasyonOdaId.Value, r.MusteriId.Value, r.RezervasyonTarih.Date));
             Assert.Equal(k.Misafirler.Select(m => m.Id), Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId).OrderBy(x => x));
             Assert.Equal(2, r.RezervasyonPax);
+            Assert.Equal((yemek.Id, 2), Interface.Data.ReadSrv<CrmRezervasyonMenu>(x => x.RezervasyonId == r.Id).Select(x => (x.MenuYemekId.Value, x.Adet)).Single());
+        }
+
+        [Fact]
+        public void HayaliOdayaRezervasyon_OdaninMisafiriVeKisileriyle()
+        {
+            Restoran();
+            var c = new VelrevexContext();
+            var oda = c.Set<CrmOda>().Add(new CrmOda { Kodu = "H1", Adi = "H1", MisafirAdSoyad = "Ayşe Kaya", Pax = 3 });
+            c.SaveChanges();
+            var liste = Ekran.MenuTikla("Manuel Alacart Giriş");
+            var form = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(form, "RezervasyonTarihDateEditAsya", DateTime.Today);
+            Ekran.Yaz(form, "HayaliOdaCheckEditAsya", true);
+            Sec(form, "lkpEditOdaNo", "H1");
+            SatirTikla<Data.Model.Crm.Views.ViewRestoranDoluluk>(Ekran.Bul<GridControl>(form, "gridControl1"), x => x.MasaId == masa.Id);
+            var yeni = Ekran.Tikla(form, "Kaydet");
+            Ekran.Kapat(form);
+            Ekran.Kapat(yeni);
+            Ekran.Kapat(liste);
+            var r = Interface.Data.ReadSrv<Rezervasyon>(x => x.CrmOdaId == oda.Id).Single();
+            Assert.Equal(("H1", "Ayşe Kaya", 3, true, (int?)null), (r.RezervasyonAd, r.RezervasyonSoyad, r.RezervasyonPax, r.HayaliOda, r.RezId));
+        }
+
+        [Fact]
+        public void UcretliRezervasyon_UcretiHesaplanirVeRezervasyonTipiUyarilir()
+        {
+            var k = Konaklama(2);
+            Restoran();
+            var c = new VelrevexContext();   // no screen enters a stay's type, its warning, or a department code
+            var vip = new Vip { Kodu = "V1", Adi = "VIP" };
+            c.Set<CrmRezTipUyari>().Add(new CrmRezTipUyari { Vip = vip, UyariVer = true });
+            c.Set<AlacarteDepBaglanti>().Add(new AlacarteDepBaglanti { Kodu = "UB", Adi = "Ücretli Balık", RestoranBolumMasaTanimId = restoran.Id, Depkod = new Depkod { Kodu = "ALC", Adi = "Alakart" }, RestaurantTutar = 5, PaxTutar = 10 });
+            c.SaveChanges();
+            c.Set<RezDetayEk>().Single(x => x.Id == k.Rez.Id).VipId = vip.Id;
+            c.SaveChanges();
+            Param(CrmParamTip.UcretliRezervasyon, "1");
+            Param(CrmParamTip.CrmAlacarteUcretli, ((int)CrmAlacarteUcretliRez.AlacarteUcretli).ToString());
+            Param(CrmParamTip.CrmAlacarteRezTipindeUyariVer, ((int)CrmAlacarteRezTipindeUyariVer.Sorma).ToString());
+            try
+            {
+                var r = ElIleRezervasyon(k, 0, form => Ekran.Yaz(form, "UcretliCheckEditAsya", true));
+                Assert.True(r.Ucretli);
+                Assert.Contains("Misafir Rezervasyon Tipi VIP", XtraMessageBox.ShownTexts);
+                Assert.Contains("A la carte ücreti eklendi: 25.00 (Alakart).", XtraMessageBox.ShownTexts);   // 5 + 2 × 10
+            }
+            finally
+            {
+                Param(CrmParamTip.UcretliRezervasyon, "0");
+                Param(CrmParamTip.CrmAlacarteUcretli, "0");
+            }
         }
 
         /// <summary>Clicks the button without waiting for it (it opens a modal window) and returns the window it opened.</summary>
@@ -162,9 +246,9 @@ namespace Velrevex.Crm.Tests
             Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "True");
             try
             {
-                var r = ElIleRezervasyon(Konaklama(7), 2);   // 7 people on the day, the section and restaurant hold 6
+                var r = ElIleRezervasyon(Konaklama(11), 2);   // 11 people on the day, the section and restaurant hold 10
                 Assert.Contains("İşlem Kayıt Edilirse Bölüm ve Restoran Eksi Kapasiteye Düşecek...\nKayıt Etmek İstediğinize Emin Misiniz ...", XtraMessageBox.ShownTexts);
-                Assert.Equal(7, r.RezervasyonPax);
+                Assert.Equal(11, r.RezervasyonPax);
             }
             finally { Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "False"); }
         }

@@ -18,5 +18,8 @@ namespace Velrevex.Data.Model.Ortak
         public ICollection<Reklamasyon> MusteriReklamasyonlar { get; set; } = new List<Reklamasyon>();
         public ICollection<Rezervasyon> MusteriRezervasyonlar { get; set; } = new List<Rezervasyon>();
         public ICollection<CrmSaglik> MusteriSagliklar { get; set; } = new List<CrmSaglik>();
+
+        // a guest is shown by name (the booking screen's guest list holds the guests themselves)
+        public override string ToString() => Adsoyad;
     }
 }
