@@ -76,7 +76,7 @@ namespace Velrevex.Crm
             void Buton(string ad, Bitmap resim, EventHandler tik)
             {
                 if (tik == null) return;
-                var b = new VelrevexSimpleButton { Name = ad + no, Size = new Size(120, 80) };
+                var b = new VelrevexSimpleButton { Name = ad + no, Size = new Size(120, 80), Text = ad == "pcSol" ? "◄" : ad == "pcEx" ? "X" : "►" };
                 b.ImageOptions.Image = resim;
                 b.Click += tik;
                 butonlar.Controls.Add(b);

@@ -10,7 +10,11 @@ namespace DevExpress.XtraGrid.Views.Tile
     public partial class TileView : GridView
     {
         readonly HashSet<object> isaretli = new HashSet<object>();
-        public TileView() { RowClick += (s, e) => { if (!isaretli.Remove(GetRow(e.RowHandle))) SelectRow(e.RowHandle); }; }
+        public TileView()
+        {
+            RowClick += (s, e) => { if (!isaretli.Remove(GetRow(e.RowHandle))) SelectRow(e.RowHandle); Invalidate(); };
+            RowStyle += (s, e) => { if (isaretli.Contains(GetRow(e.RowHandle))) e.Appearance.BackColor = System.Drawing.Color.LightGreen; };
+        }
         public int[] GetCheckedRows() => Enumerable.Range(0, RowCount).Where(h => isaretli.Contains(GetRow(h))).ToArray();
         /// <summary>Checks the tile.</summary>
         public new void SelectRow(int rowHandle) { if (GetRow(rowHandle) is object r) isaretli.Add(r); }

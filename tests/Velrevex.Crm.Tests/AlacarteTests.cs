@@ -5,7 +5,6 @@ using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Tile;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Crm;
@@ -80,7 +79,7 @@ namespace Velrevex.Crm.Tests
         });
 
         /// <summary>Clicks the grid's row whose record matches.</summary>
-        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ekran.Ui(() =>
+        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ui(grid, () =>
         {
             var v = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
             var h = Enumerable.Range(0, v.RowCount).First(i => v.GetRow(i) is T r && kosul(r));
@@ -317,11 +316,7 @@ namespace Velrevex.Crm.Tests
         /// <summary>Runs on the window's own thread (the kiosk has its own).</summary>
         static void Ui(Control c, Action is_) => c.Invoke(is_);
 
-        static void Sec(Form form, string grid, Func<object, bool> kosul) => Ui(form, () =>
-        {
-            var v = (TileView)Ekran.Bul<GridControl>(form, grid).MainView;
-            v.SelectRow(Enumerable.Range(0, v.RowCount).First(i => kosul(v.GetRow(i))));
-        });
+        static void Sec(Form form, string grid, Func<object, bool> kosul) => SatirTikla(Ekran.Bul<GridControl>(form, grid), kosul);
 
         [Fact]
         public void Kiosk_MisafirKendiRezervasyonunuYapar()
