@@ -43,7 +43,6 @@ namespace Velrevex.Crm
             var misafirler = new Rezervasyon().OdadaKalancheckInliMusteriler(login.Oda.Id);
             rezervasyon = new Rezervasyon { RezId = misafirler.FirstOrDefault()?.Geceleme.RezId, RezervasyonOdaId = login.Oda.Id };
             gridMisafir.DataSource = misafirler.Select(x => x.Musteri).GroupBy(x => x.Id).Select(x => x.First()).OrderBy(x => x.Adsoyad).ToList();
-            tileView1.ClearSelection();
         }
 
         void InitializeComponent()
