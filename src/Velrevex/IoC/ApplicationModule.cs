@@ -6,6 +6,7 @@ using Velrevex.Base.Components;
 using Velrevex.Crm;
 using Velrevex.Crm.MGB;
 using Velrevex.Crm.Saglik;
+using Velrevex.Crm.Alacart;
 using Velrevex.Crm.Tanimlamalar;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
@@ -63,6 +64,9 @@ namespace Velrevex.IoC
             Ekran("FrmArizaTakipIzin", typeof(FrmArizaTakipIzin));
             Ekran("FrmArizaTakipGrupIzin", typeof(FrmArizaTakipGrupIzin));
             Ekran("Görev Atama", typeof(Velrevex.Crm.GorevAtama.FrmGorevAtama), typeof(CrmGorevAtamaAna));
+            Ekran("Manuel Alacart Giriş", typeof(FrmManuelAlacartGiris), typeof(Rezervasyon));
+            Ekran("Kiosk Ayarları", typeof(FrmCrmKioskAyar));
+            Ekran("FrmCrmWebAyar", typeof(FrmCrmWebAyar));
         }
 
         MenuEkrani Ekran(string baslik, Type form, Type entity = null)

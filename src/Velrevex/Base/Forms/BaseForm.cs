@@ -69,12 +69,16 @@ namespace Velrevex.Base.Forms
 
         public virtual void OnKapat(object sender, EventArgs e) => Close();
 
+        // A screen hears the saves it registers for (AsyaData.SetAction); one that registers for none hears nothing.
+        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel { }
+        public void RamTopluUpdateEt() { }
+
         /// <summary>Hands each read on to <see cref="Velrevex.Interface.Data"/>.</summary>
         protected class Okuyucu
         {
             public IDataRw<T> ReadWrite<T>(Expression<Func<T, bool>> filtre, params string[] includes) where T : class =>
                 Velrevex.Interface.Data.ReadWrite(filtre, includes);
-            public List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, string[] includes = null) where T : class =>
+            public List<T> ReadSrv<T>(Expression<Func<T, bool>> filtre = null, params string[] includes) where T : class =>
                 Velrevex.Interface.Data.ReadSrv(filtre, includes);
             public List<T> ReadRam<T>(Expression<Func<T, bool>> filtre = null) where T : class =>
                 Velrevex.Interface.Data.ReadRam(filtre);

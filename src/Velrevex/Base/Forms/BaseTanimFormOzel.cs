@@ -105,9 +105,6 @@ namespace Velrevex.Base.Forms
 
         protected virtual void OkumadanSonra() { }
 
-        public void RamUpdateEt<T>(RamTekUpdate<T> tek) where T : EnBaseModel { }
-        public void RamTopluUpdateEt() { }
-
         public virtual void BasedenView() => ViewModel = AnaModel;
 
         public virtual void DataSourceAt() => velrevexDataLayoutControl1.DataSource = ViewModel;
@@ -143,7 +140,7 @@ namespace Velrevex.Base.Forms
         {
             var model = (EnBaseModel)AnaModel;
             if (model == null || model.Id == 0) { Close(); return; }
-            if (!GenelStaticler.UserMessages.SoruSor("Kayıt silinsin mi?", "Sil")) return;
+            if (!model.SilmeOnayi()) return;
             model.Silinmis = true;
             model.GuncellemeTarihi = DateTime.Now;
             if (!kaydetsiz) model.GetRep()._dbContext.SaveChanges();

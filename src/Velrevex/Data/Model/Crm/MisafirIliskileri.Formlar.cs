@@ -60,19 +60,6 @@ namespace Velrevex.Data.Model.Crm
                     Interface.Data.ReadRam<IstipiTum>(r.SikayetId)?.Adi, Interface.Data.ReadRam<IstipiTum>(r.TalepId)?.Adi, r.ReklamasyonTutar?.ToString("N2"), r.Aciklama, r.GeriDonus } });
     }
 
-    public partial class Rezervasyon
-    {
-        public static void DetayFormAc(int id) => FormAcici.DuzenlemeAc(typeof(Rezervasyon), id, null);
-
-        /// <summary>Opens the day's a la carte report screen (FrmAlacarteYazdir) with the parameters.</summary>
-        public void ShowFilterScreen(ref IAsyaParam param)
-        {
-            var ekran = GetType().Assembly.GetType("Velrevex.Crm.FrmAlacarteYazdir")
-                ?? throw new InvalidOperationException("Günlük a la carte raporu ekranı yok");
-            ((System.Windows.Forms.Form)Activator.CreateInstance(ekran, param)).Show();
-        }
-    }
-
     static class CrmYazdir
     {
         /// <summary>The records whose ids the parameter <paramref name="anahtar"/> holds, one line or more each, under the list's name and date range.</summary>
