@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Velrevex.Interface;
 
@@ -7,8 +8,8 @@ namespace Velrevex.Base.Components
     public partial class LookUpEditAsya
     {
         /// <summary>
-        /// A lookup whose screen gives it no list, bound to a foreign key <c>XId</c> of a record with the navigation
-        /// <c>X</c>, lists the records of X that are not deleted (by Adi, giving Id).
+        /// A lookup whose screen gives it no list, bound to a foreign key <c>XId</c> of a record, lists the records that
+        /// are not deleted of the navigation <c>X</c>'s type, or of the entity named X (by Adi, giving Id).
         /// </summary>
         protected override void OnCreateControl()
         {
@@ -16,10 +17,12 @@ namespace Velrevex.Base.Components
             var baglama = DataBindings["EditValue"];
             var alan = baglama?.BindingMemberInfo.BindingField;
             if (Properties.DataSource != null || alan == null || !alan.EndsWith("Id")) return;
-            var nav = ListBindingHelper.GetListItemType(baglama.DataSource)?.GetProperty(alan.Substring(0, alan.Length - 2));
-            if (nav == null || !typeof(EnBaseModel).IsAssignableFrom(nav.PropertyType)) return;
+            var ad = alan.Substring(0, alan.Length - 2);
+            var tip = ListBindingHelper.GetListItemType(baglama.DataSource)?.GetProperty(ad)?.PropertyType
+                ?? typeof(EnBaseModel).Assembly.GetTypes().FirstOrDefault(t => t.Name == ad);
+            if (tip == null || !typeof(EnBaseModel).IsAssignableFrom(tip)) return;
             Properties.DataSource = GetType().GetMethod(nameof(Kayitlar), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-                .MakeGenericMethod(nav.PropertyType).Invoke(null, null);
+                .MakeGenericMethod(tip).Invoke(null, null);
             if (Properties.ValueMember == "") Properties.ValueMember = "Id";
             if (Properties.DisplayMember == "") Properties.DisplayMember = "Adi";
         }
