@@ -111,9 +111,11 @@ namespace Velrevex.Base.Forms
 
         public virtual void EkraniDoldur(EnBaseModel modelBase) { }
 
+        /// <summary>A screen that opens on no record (it keeps its own settings row) offers only Kapat.</summary>
         protected internal override IEnumerable<(string Baslik, Type Islem, EventHandler Calistir)> Islemler()
         {
             yield return ("Kapat", null, OnKapat);
+            if (AnaModel == null && entity == null) yield break;
             yield return ("Sil", null, OnSil);
             yield return ("Mail", null, IMailGonder);
             yield return ("Kaydet", null, OnKaydet);

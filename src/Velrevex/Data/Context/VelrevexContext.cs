@@ -138,6 +138,13 @@ namespace Velrevex.Data.Context
                         }
                 }
 
+                // A new record in a saved record's child collection takes the parent's key before it is written.
+                foreach (var s in sets.Values.ToList())
+                    foreach (var (coll, child, childFk) in s.Meta.Colls)
+                        foreach (EnBaseModel p in s.Rows)
+                            foreach (EnBaseModel c in ((IEnumerable)coll.GetValue(p))?.Cast<object>().ToList() ?? new List<object>())
+                                if (c.Id == 0) childFk.SetValue(c, EntityMeta.ToClr(p.Id, childFk.PropertyType));
+
                 foreach (var s in sets.Values.ToList())
                     foreach (var e in s.Added.Cast<object>().ToList()) Insert(e);
 
