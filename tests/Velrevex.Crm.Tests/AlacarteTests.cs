@@ -333,12 +333,7 @@ namespace Velrevex.Crm.Tests
             }
             try
             {
-                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", "KIOSK");
-                GenelStaticler.UpdateKabulet = false;
-                Form kioskAna = null;
-                var t = new Thread(() => Application.Run(kioskAna = new AnaForm()));
-                t.SetApartmentState(ApartmentState.STA);
-                t.Start();
+                var kioskAna = UiThread.AnaFormBaslat("KIOSK");
                 var login = UiThread.AcikForm("FrmKioskLogin");
                 login.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(Ekran.Bul<BaseEdit>(login, "txtOda"), new object[] { EventArgs.Empty })));
@@ -366,12 +361,11 @@ namespace Velrevex.Crm.Tests
                 UiThread.Bekle(() => Oda() == null ? "" : null);   // back on the login, emptied for the next guest
                 UiThread.Kapat(login);
                 UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                UiThread.Kapat(kioskAna);
+                UiThread.Kapat(kioskAna());
             }
             finally
             {
-                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", null);
-                OnburoParams.GirisYap("CRM");
+                UiThread.CrmKullanicisinaDon();
             }
         }
     }

@@ -268,12 +268,10 @@ namespace Velrevex.Crm.Tests
             Yetki(OzelYetkiTipi.Kapakzaması, false);
             Param(CrmParamTip.AryaGroup, "0");
             Yetki(OzelYetkiTipi.IpMac, true);
-            Form ana = null;
+            Func<Form> ana = null;
             try
             {
-                var th = new Thread(() => Application.Run(ana = new AnaForm()));
-                th.SetApartmentState(ApartmentState.STA);
-                th.Start();
+                ana = UiThread.AnaFormBaslat(null);
                 var uyari = UiThread.Bekle(() => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Name == "AlertForm" && f.Text.StartsWith(op.No + " Nolu")));
                 Assert.Contains("İş Takip Süresi Doldu", uyari.Text);
             }
@@ -281,7 +279,7 @@ namespace Velrevex.Crm.Tests
             {
                 Yetki(OzelYetkiTipi.IpMac, false);
                 Param(CrmParamTip.AryaGroup, "5");
-                UiThread.Kapat(UiThread.Bekle(() => ana != null && ana.IsHandleCreated ? ana : null));
+                UiThread.Kapat(UiThread.Bekle(() => ana?.Invoke() is Form f && f.IsHandleCreated ? f : null));
                 GenelStaticler.RForm = (IRForm)program.AnaForm;
             }
         }

@@ -34,23 +34,17 @@ namespace Velrevex.Crm.Tests
             context.SaveChanges();
             try
             {
-                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", "KIOSK");
-                GenelStaticler.UpdateKabulet = false;
-                Form kioskAna = null;
-                var t = new Thread(() => Application.Run(kioskAna = new AnaForm()));
-                t.SetApartmentState(ApartmentState.STA);
-                t.Start();
+                var kioskAna = UiThread.AnaFormBaslat("KIOSK");
                 var login = UiThread.AcikForm("FrmKioskLogin");
                 Assert.Equal("KIOSK", OnburoParams.LoginUser.Kodu);
                 Assert.False(GenelStaticler.UpdateKabulet);
                 UiThread.Kapat(login);
                 UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                UiThread.Kapat(kioskAna);
+                UiThread.Kapat(kioskAna());
             }
             finally
             {
-                Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", null);
-                OnburoParams.GirisYap("CRM");
+                UiThread.CrmKullanicisinaDon();
             }
         }
     }

@@ -16,6 +16,28 @@ namespace Velrevex.Crm.Tests
         }
 
 
+        /// <summary>
+        /// Another main window on a UI thread of its own, as Program runs it, signed in as <paramref name="kullanici"/>
+        /// (null: the configured user); the window, once it is made.
+        /// </summary>
+        public static Func<Form> AnaFormBaslat(string kullanici)
+        {
+            Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", kullanici);
+            Interface.GenelStaticler.UpdateKabulet = false;
+            Form ana = null;
+            var t = new Thread(() => Application.Run(ana = new AnaForm()));
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            return () => ana;
+        }
+
+        /// <summary>Signs the configured user in again after a test signed in as another.</summary>
+        public static void CrmKullanicisinaDon()
+        {
+            Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", null);
+            Interface.OnburoParams.GirisYap("CRM");
+        }
+
         public static T Bekle<T>(Func<T> deger, int saniye = 60) where T : class
         {
             var son = DateTime.Now.AddSeconds(saniye);
