@@ -138,13 +138,12 @@ namespace Velrevex.Data.Context
                         }
                 }
 
-                // Each record in a saved record's child collection takes the parent's key before anything is written:
-                // a new one is inserted with it, a moved one is updated.
+                // A new record in a saved record's child collection takes the parent's key before it is written.
                 foreach (var s in sets.Values.ToList())
                     foreach (var (coll, child, childFk) in s.Meta.Colls)
-                        foreach (EnBaseModel p in s.Rows.Cast<object>().Where(r => !s.Removed.Contains(r)).ToList())
-                            foreach (var c in ((IEnumerable)coll.GetValue(p))?.Cast<object>().ToList() ?? new List<object>())
-                                childFk.SetValue(c, EntityMeta.ToClr(p.Id, childFk.PropertyType));
+                        foreach (EnBaseModel p in s.Rows)
+                            foreach (EnBaseModel c in ((IEnumerable)coll.GetValue(p))?.Cast<object>().ToList() ?? new List<object>())
+                                if (c.Id == 0) childFk.SetValue(c, EntityMeta.ToClr(p.Id, childFk.PropertyType));
 
                 foreach (var s in sets.Values.ToList())
                     foreach (var e in s.Added.Cast<object>().ToList()) Insert(e);
@@ -158,6 +157,9 @@ namespace Velrevex.Data.Context
                         // A changed foreign key wins over the navigation read with the record, as EF's fix-up does.
                         foreach (var (nav, fk) in meta.Refs)
                             if (nav.GetValue(e) is EnBaseModel target && !s.KolonDegisti(e, fk)) fk.SetValue(e, EntityMeta.ToClr(target.Id, fk.PropertyType));
+                        foreach (var (coll, child, childFk) in meta.Colls)
+                            foreach (var c in ((IEnumerable)coll.GetValue(e))?.Cast<object>() ?? Enumerable.Empty<object>())
+                                childFk.SetValue(c, EntityMeta.ToClr(((EnBaseModel)e).Id, childFk.PropertyType));
                     }
                     foreach (var e in s.Rows.Cast<object>().Where(r => !inserted.Contains(r) && !s.Removed.Contains(r) && s.Changed(r)).ToList())
                     {
