@@ -25,8 +25,7 @@ namespace Velrevex.Interface
                 if (model != null) return model;
                 model = (EnBaseModel)Activator.CreateInstance(tip);
                 model.SirketId = OnburoParams.Sid;
-                set.Added.Add(model);
-                model.SetContext((DbContext)context);
+                set.Ekle(model);
                 return model;
             }
 

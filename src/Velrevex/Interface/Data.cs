@@ -28,8 +28,12 @@ namespace Velrevex.Interface
                 return Filtrele(Onbellek.Ram.Set<T>(), filtre);
         }
 
-        public static T ReadRam<T>(int? id) where T : EnBaseModel =>
-            id == null ? null : ReadRam<T>(x => x.Id == id.Value).FirstOrDefault();
+        public static T ReadRam<T>(int? id) where T : EnBaseModel
+        {
+            if (id == null) return null;
+            lock (Onbellek.Kilit)
+                return Onbellek.Ram.Set<T>().AsEnumerable().FirstOrDefault(x => x.Id == id.Value);
+        }
 
         static List<T> Filtrele<T>(IQueryable<T> set, Expression<Func<T, bool>> filtre) where T : class =>
             filtre == null ? set.ToList() : set.Where(filtre).ToList();

@@ -15,7 +15,6 @@ namespace Velrevex.Data.Context
     {
         static readonly Dictionary<Type, EntityMeta> metas = new Dictionary<Type, EntityMeta>();
 
-        public Type Type;
         public string Table;
         public bool IsView;
         public List<PropertyInfo> Columns = new List<PropertyInfo>();
@@ -40,7 +39,7 @@ namespace Velrevex.Data.Context
             lock (metas)
             {
                 if (metas.TryGetValue(type, out var m)) return m;
-                m = new EntityMeta { Type = type };
+                m = new EntityMeta();
                 metas[type] = m;
                 var table = type.GetCustomAttribute<TableAttribute>();
                 m.Table = (table?.Name ?? type.Name).ToLowerInvariant();

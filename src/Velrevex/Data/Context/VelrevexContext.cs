@@ -161,10 +161,10 @@ namespace Velrevex.Data.Context
                             foreach (var c in ((IEnumerable)coll.GetValue(e))?.Cast<object>() ?? Enumerable.Empty<object>())
                                 childFk.SetValue(c, EntityMeta.ToClr(((EnBaseModel)e).Id, childFk.PropertyType));
                     }
+                    var cols = meta.Columns.Where(c => c != meta.Key).ToList();
+                    var sql = $"update {meta.Table} set {string.Join(",", cols.Select((c, i) => c.Name.ToLowerInvariant() + "=@p" + i))} where id=@id";
                     foreach (var e in s.Rows.Cast<object>().Where(r => !inserted.Contains(r) && !s.Removed.Contains(r) && s.Changed(r)).ToList())
                     {
-                        var cols = meta.Columns.Where(c => c != meta.Key).ToList();
-                        var sql = $"update {meta.Table} set {string.Join(",", cols.Select((c, i) => c.Name.ToLowerInvariant() + "=@p" + i))} where id=@id";
                         using (var cmd = new NpgsqlCommand(sql, con, tx))
                         {
                             for (int i = 0; i < cols.Count; i++) cmd.Parameters.AddWithValue("p" + i, EntityMeta.ToDb(cols[i].GetValue(e)));

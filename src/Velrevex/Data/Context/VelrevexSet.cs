@@ -17,7 +17,6 @@ namespace Velrevex.Data.Context
         IList Rows { get; }
         IList Added { get; }
         IList Removed { get; }
-        void Track(object entity);
         void Ekle(object entity);
         bool Changed(object entity);
         bool KolonDegisti(object entity, System.Reflection.PropertyInfo kolon);
@@ -43,8 +42,6 @@ namespace Velrevex.Data.Context
         IList IVelrevexSet.Rows { get { Load(); return rows; } }
         IList IVelrevexSet.Added => added;
         IList IVelrevexSet.Removed => removed;
-
-        internal List<T> Loaded { get { Load(); return rows; } }
 
         void Load()
         {
