@@ -45,9 +45,6 @@ namespace Velrevex.Interface
         public static List<RestoranBolumMasaTanim> TumRestoranBolumMasaTanim(bool sunucudan) =>
             sunucudan ? Data.ReadSrv<RestoranBolumMasaTanim>() : Data.ReadRam<RestoranBolumMasaTanim>();
 
-        static ServiceOperationResult<AlacarteDepBaglantiView> UcretSonucu(bool basarili, AlacarteDepBaglantiView ucret, params string[] mesajlar) =>
-            new ServiceOperationResult<AlacarteDepBaglantiView>(basarili, basarili && mesajlar.Length > 0, ucret, mesajlar, null);
-
         /// <summary>
         /// The fee of a paid reservation as it stands (saved or not): the front-office department and prices linked to
         /// its table, else its section, else its restaurant (AlacarteDepBaglanti with a department); the fee is the restaurant price plus
@@ -56,14 +53,14 @@ namespace Velrevex.Interface
         public static ServiceOperationResult<AlacarteDepBaglantiView> AlacarteDepBaglantiHesapla(Rezervasyon rezervasyon)
         {
             if (rezervasyon == null || rezervasyon.RestoranBolumMasaTanimId == 0)
-                return UcretSonucu(false, null, "Ücretli rezervasyon için önce masa seçin.");
+                return ServiceOperationResult<AlacarteDepBaglantiView>.Basarisiz(new[] { "Ücretli rezervasyon için önce masa seçin." });
             var baglantilar = Data.ReadRam<AlacarteDepBaglanti>(x => !x.Silinmis && !x.Pasif && x.DepkodId != null);
             var zincir = new AlacarteDurum().Zincir(rezervasyon.RestoranBolumMasaTanimId).ToList();
             var baglanti = zincir.Select(d => baglantilar.FirstOrDefault(b => b.RestoranBolumMasaTanimId == d.Id)).FirstOrDefault(b => b != null);
             var restoran = zincir.LastOrDefault()?.Adi;
             if (baglanti == null)
-                return UcretSonucu(false, null, $"{restoran} için a la carte departman bağlantısı (ön büro departmanı ve ücret) tanımlı değil.");
-            return UcretSonucu(true, new AlacarteDepBaglantiView
+                return ServiceOperationResult<AlacarteDepBaglantiView>.Basarisiz(new[] { $"{restoran} için a la carte departman bağlantısı (ön büro departmanı ve ücret) tanımlı değil." });
+            return ServiceOperationResult<AlacarteDepBaglantiView>.Basarili(new AlacarteDepBaglantiView
             {
                 Id = rezervasyon.Id,
                 RezervasyonId = rezervasyon.Id,
@@ -86,9 +83,9 @@ namespace Velrevex.Interface
             var satir = AlacarteDurum.Satirlar<AlacarteDepBaglantiView>(
                 "select * from alacartedepbaglantiview where rezervasyonid = @id", new NpgsqlParameter("id", rezervasyonId)).FirstOrDefault();
             if (satir == null)
-                return UcretSonucu(false, null, "Rezervasyonun ücreti bulunamadı: rezervasyon ücretli değil ya da restoranın departman bağlantısı yok.");
+                return ServiceOperationResult<AlacarteDepBaglantiView>.Basarisiz(new[] { "Rezervasyonun ücreti bulunamadı: rezervasyon ücretli değil ya da restoranın departman bağlantısı yok." });
             var departman = Data.ReadRam<Depkod>(satir.DepkodId)?.Adi;
-            return UcretSonucu(true, satir,
+            return ServiceOperationResult<AlacarteDepBaglantiView>.Basarili(satir,
                 $"A la carte ücreti {(tip == UcretliAlacarteIsleTip.Ekleme ? "eklendi" : "güncellendi")}: {satir.Tutar:N2} ({departman}).");
         }
     }

@@ -33,6 +33,9 @@ namespace Velrevex.Interface
 
         public T GetData() => data;
 
+        /// <summary>The data as the type the caller names (the kiosk reads a list result as <c>GetData&lt;List&lt;RestoranBolumMasaTanim&gt;&gt;()</c>).</summary>
+        public TData GetData<TData>() => (TData)(object)data;
+
         /// <summary>Success with its data, and any messages still to show.</summary>
         public static ServiceOperationResult<T> Basarili(T data, params string[] mesajlar) =>
             new ServiceOperationResult<T>(true, mesajlar.Length > 0, data, mesajlar, null);

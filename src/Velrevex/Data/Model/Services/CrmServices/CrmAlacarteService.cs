@@ -12,9 +12,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
     /// <summary>À la carte: the daily reservation list of a restaurant (print, e-mail) and the kiosk's free places.</summary>
     public class CrmAlacarteService
     {
-        readonly DbContext context;
-
-        public CrmAlacarteService(DbContext context) { this.context = context; }
+        /// <param name="context">the screen's context; the service reads through Interface.Data and keeps none.</param>
+        public CrmAlacarteService(DbContext context) { }
 
         /// <summary>The restaurant's reservations (not deleted) of that day, from the view rezervasyonraporview.</summary>
         public List<RezervasyonRaporView> RestaurantGunlukRezervasyonRaporuOlustur(int restoranId, DateTime tarih) =>
@@ -81,12 +80,6 @@ namespace Velrevex.Data.Model.Services.CrmServices
             && (d.RestoranBolumMasa == RestoranBolumMasa.Masa || derinlik < 10 && durum.Altlar(d.Id).Any(x => Yer(durum, x, model, derinlik + 1)));
 
         static ServiceOperationResult<List<RestoranBolumMasaTanim>> Sonuc(IEnumerable<RestoranBolumMasaTanim> liste) =>
-            new ServiceOperationResult<List<RestoranBolumMasaTanim>>(true, false, liste.ToList(), null, null);
-    }
-
-    public static class CrmAlacarteSonucUzanti
-    {
-        /// <summary>The kiosk reads a list result as <c>GetData&lt;List&lt;RestoranBolumMasaTanim&gt;&gt;()</c>.</summary>
-        public static TData GetData<TData>(this ServiceOperationResult<List<RestoranBolumMasaTanim>> sonuc) => (TData)(object)sonuc.GetData();
+            ServiceOperationResult<List<RestoranBolumMasaTanim>>.Basarili(liste.ToList());
     }
 }
