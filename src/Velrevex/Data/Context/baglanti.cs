@@ -26,12 +26,16 @@ namespace Velrevex.Data.Context
             return con;
         }
 
-        public DataSet DataSetAl(string sql)
+        /// <summary>The rows of the query, run on its parameters.</summary>
+        public DataSet DataSetAl(string sql, params NpgsqlParameter[] parametreler)
         {
             var ds = new DataSet();
             using (var con = Ac())
-            using (var da = new NpgsqlDataAdapter(sql, con))
-                da.Fill(ds);
+            using (var cmd = new NpgsqlCommand(sql, con))
+            {
+                cmd.Parameters.AddRange(parametreler);
+                using (var da = new NpgsqlDataAdapter(cmd)) da.Fill(ds);
+            }
             return ds;
         }
 

@@ -63,17 +63,8 @@ namespace Velrevex.Base.DevTools.SqlFilterManagerFolder
         }
 
         /// <summary>Runs the text <see cref="getSqlQuery"/> gave (with what the screen appended) on its values.</summary>
-        public DataSet ExecuteQuery(string sql)
-        {
-            var ds = new DataSet();
-            using (var con = baglanti.Ac())
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                foreach (var d in sorguDegerleri) cmd.Parameters.AddWithValue(d.Key, d.Value);
-                using (var da = new NpgsqlDataAdapter(cmd)) da.Fill(ds);
-            }
-            return ds;
-        }
+        public DataSet ExecuteQuery(string sql) =>
+            baglanti.staticbag.DataSetAl(sql, sorguDegerleri.Select(d => new NpgsqlParameter(d.Key, d.Value)).ToArray());
 
         void Ekle(ConditionLogic mantik, string kosul) =>
             kosullar.Add(kosullar.Count == 0 ? kosul : (mantik == ConditionLogic.Or ? " or " : " and ") + kosul);

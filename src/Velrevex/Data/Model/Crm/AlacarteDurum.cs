@@ -80,17 +80,8 @@ namespace Velrevex.Data.Model.Crm
         public int Kalan(RestoranBolumMasaTanim d, DateTime tarih) => Kapasite(d) - Dolu(d.Id, tarih).Sayi;
 
         /// <summary>Runs the query with its parameters and returns the rows.</summary>
-        public static DataTable Sorgu(string sql, params NpgsqlParameter[] parametreler)
-        {
-            var tablo = new DataTable();
-            using (var con = baglanti.Ac())
-            using (var cmd = new NpgsqlCommand(sql, con))
-            {
-                cmd.Parameters.AddRange(parametreler);
-                using (var da = new NpgsqlDataAdapter(cmd)) da.Fill(tablo);
-            }
-            return tablo;
-        }
+        public static DataTable Sorgu(string sql, params NpgsqlParameter[] parametreler) =>
+            baglanti.staticbag.DataSetAl(sql, parametreler).Tables[0];
 
         /// <summary>The rows of a view query as objects of its view class (column = property name in lower case).</summary>
         public static List<T> Satirlar<T>(string sql, params NpgsqlParameter[] parametreler) where T : new()
