@@ -67,13 +67,14 @@ namespace Velrevex.Base.Components
         static List<AIDKayit> Kayitlar(AIDMusteriView m)
         {
             var liste = new List<AIDKayit>();
-            liste.AddRange(Interface.Data.ReadSrv<Anket>(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
+            var context = new Velrevex.Data.Context.VelrevexContext();
+            liste.AddRange(context.Set<Anket>().Where(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
                 .Select(x => new AIDKayit { Tur = "Anket", Tarih = x.GirisTarihi, Bilgi = x.FormNo, Id = x.Id }));
-            liste.AddRange(Interface.Data.ReadSrv<CrmYorumAna>(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
+            liste.AddRange(context.Set<CrmYorumAna>().Where(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
                 .Select(x => new AIDKayit { Tur = "MGB", Tarih = x.KayitTarih, Bilgi = string.Join(" / ", x.CrmYorumSiralar.Where(s => !s.Silinmis).Select(s => s.Aciklama)), Id = x.Id }));
-            liste.AddRange(Interface.Data.ReadSrv<CrmSaglik>(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
+            liste.AddRange(context.Set<CrmSaglik>().Where(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
                 .Select(x => new AIDKayit { Tur = "Sağlık", Tarih = x.KayitTarih, Bilgi = x.Aciklama, Id = x.Id }));
-            liste.AddRange(Interface.Data.ReadSrv<Reklamasyon>(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
+            liste.AddRange(context.Set<Reklamasyon>().Where(x => !x.Silinmis && x.RezId == m.RezId && x.MusteriId == m.MusteriId)
                 .Select(x => new AIDKayit { Tur = "Reklamasyon", Tarih = x.KayitTarih, Bilgi = x.Aciklama, Id = x.Id }));
             return liste.OrderByDescending(x => x.Tarih).ToList();
         }

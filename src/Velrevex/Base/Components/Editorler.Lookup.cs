@@ -19,7 +19,7 @@ namespace Velrevex.Base.Components
             if (Properties.DataSource != null || alan == null || !alan.EndsWith("Id")) return;
             var ad = alan.Substring(0, alan.Length - 2);
             var tip = ListBindingHelper.GetListItemType(baglama.DataSource)?.GetProperty(ad)?.PropertyType
-                ?? typeof(EnBaseModel).Assembly.GetTypes().FirstOrDefault(t => t.Name == ad);
+                ?? Velrevex.Data.Context.EntityMeta.AllEntities().FirstOrDefault(t => t.Name == ad);
             if (tip == null || !typeof(EnBaseModel).IsAssignableFrom(tip)) return;
             Properties.DataSource = GetType().GetMethod(nameof(Kayitlar), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
                 .MakeGenericMethod(tip).Invoke(null, null);

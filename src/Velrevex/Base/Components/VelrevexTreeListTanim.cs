@@ -90,9 +90,8 @@ namespace Velrevex.Base.Components
             var kayitlar = DataSourceExternal.Where(x => !x.Silinmis).ToList();
             void Dallar(TreeNodeCollection yer, int? ust)
             {
-                foreach (var k in kayitlar.Where(x => (Ust(x) ?? 0) == (ust ?? 0) && !(ust == null && x.Id == 0 && false)))
+                foreach (var k in kayitlar.Where(x => Ust(x) == ust))
                 {
-                    if (ust == null && Ust(k) != null) continue;
                     var dugum = new TreeNode(Yazi(k)) { Tag = k };
                     yer.Add(dugum);
                     if (k.Id != 0) Dallar(dugum.Nodes, k.Id);

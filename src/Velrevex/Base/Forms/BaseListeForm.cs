@@ -2,7 +2,7 @@ using Velrevex.Interface;
 
 namespace Velrevex.Base.Forms
 {
-    /// <summary>Base of the list screens that fill their grid themselves (their own SQL, their own filters).</summary>
+    /// <summary>Base of the list screens (IAsyaListForm): the menu opens them as they are.</summary>
     public class BaseListeForm : BaseForm, IAsyaListForm
     {
         public string Gelentip { get; set; }

@@ -11,12 +11,10 @@ namespace Velrevex.Base.Forms
     /// The records of an edit screen's entity, from the menu: a new record or the chosen one opens in the edit
     /// screen; its grid reads the list again when a record of the entity is saved.
     /// </summary>
-    public class FrmKayitListesi : BaseForm, IAsyaListForm
+    public class FrmKayitListesi : BaseListeForm
     {
         readonly MenuEkrani ekran;
         public readonly VelrevexGridControl velrevexGridControl1 = new VelrevexGridControl { Name = "velrevexGridControl1", Dock = DockStyle.Fill };
-        public string Gelentip { get; set; }
-        public string Gelenparam { get; set; }
 
         public FrmKayitListesi(MenuEkrani ekran)
         {

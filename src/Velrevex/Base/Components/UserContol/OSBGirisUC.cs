@@ -16,6 +16,7 @@ namespace Velrevex.Base.Components.UserContol
     {
         public readonly VelrevexEditableGridviewInheritance grdSiralar = new VelrevexEditableGridviewInheritance { Name = "grdSiralar", Dock = DockStyle.Fill };
         object dataSource;
+        readonly System.Collections.Generic.Dictionary<string, RepositoryItemLookUpEdit> lookuplar = new System.Collections.Generic.Dictionary<string, RepositoryItemLookUpEdit>();
 
         public OSBGirisUC()
         {
@@ -54,9 +55,13 @@ namespace Velrevex.Base.Components.UserContol
         {
             var c = grdSiralar.GetView().Columns[kolon];
             if (c == null) return;
-            var lookup = new RepositoryItemLookUpEdit { DataSource = kayitlar, ValueMember = "Id", DisplayMember = "Adi", NullText = "" };
-            lookup.Columns.Add(new LookUpColumnInfo("Adi", "Adi"));
-            grdSiralar.RepositoryItems.Add(lookup);
+            if (!lookuplar.TryGetValue(kolon, out var lookup))
+            {
+                lookuplar[kolon] = lookup = new RepositoryItemLookUpEdit { ValueMember = "Id", DisplayMember = "Adi", NullText = "" };
+                lookup.Columns.Add(new LookUpColumnInfo("Adi", "Adi"));
+                grdSiralar.RepositoryItems.Add(lookup);
+            }
+            lookup.DataSource = kayitlar;
             c.ColumnEdit = lookup;
         }
 

@@ -31,7 +31,7 @@ namespace Velrevex.Base.Components.UserContol
     /// </summary>
     public class VelrevexEditableGridviewInheritance : VelrevexGridControl
     {
-        readonly Dictionary<string, string> donusumler = new Dictionary<string, string>();
+        readonly Dictionary<string, Type> donusumler = new Dictionary<string, Type>();
         readonly List<string> gizliKolonlar = new List<string>();
         bool yuklendi, showDeletedRows = true;
 
@@ -89,7 +89,8 @@ namespace Velrevex.Base.Components.UserContol
         }
 
         /// <summary>The navigation <paramref name="ozellik"/> takes its lookup from the records of <paramref name="entity"/>.</summary>
-        public void SetPropertyTransform(string ozellik, string entity) => donusumler[ozellik] = entity;
+        public void SetPropertyTransform(string ozellik, string entity) =>
+            donusumler[ozellik] = Velrevex.Data.Context.EntityMeta.AllEntities().First(t => t.Name == entity);
 
         public void AddHiddenColumns(string kolon)
         {
@@ -116,9 +117,7 @@ namespace Velrevex.Base.Components.UserContol
                 if (!Velrevex.Data.Context.EntityMeta.IsScalar(p.PropertyType) || gizliKolonlar.Contains(p.Name)) kolon.Visible = false;
                 var nav = tip.GetProperty(p.Name.EndsWith("Id") ? p.Name.Substring(0, p.Name.Length - 2) : "");
                 if (nav == null || !typeof(EnBaseModel).IsAssignableFrom(nav.PropertyType)) continue;
-                var hedef = donusumler.TryGetValue(nav.Name, out var ad)
-                    ? typeof(EnBaseModel).Assembly.GetTypes().First(t => t.Name == ad && typeof(EnBaseModel).IsAssignableFrom(t))
-                    : nav.PropertyType;
+                var hedef = donusumler.TryGetValue(nav.Name, out var donusum) ? donusum : nav.PropertyType;
                 if (!LookupCollection.TryGetValue(p.Name, out var lookup))
                 {
                     lookup = new RepositoryItemLookUpEdit { ValueMember = "Id", DisplayMember = "Adi", NullText = "" };
@@ -165,9 +164,10 @@ namespace Velrevex.Base.Components.UserContol
         Type SatirTipi() => DataSource is BindingSource bs ? bs.DataSource as Type ?? ListBindingHelper.GetListItemType(bs.DataSource, bs.DataMember)
             : DataSource == null ? null : ListBindingHelper.GetListItemType(DataSource, DataMember);
 
-        static object Kayitlar(Type tip) =>
-            typeof(Velrevex.Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?))
-                .MakeGenericMethod(tip).Invoke(null, new object[] { null });
+        static readonly System.Reflection.MethodInfo readRam =
+            typeof(Velrevex.Interface.Data).GetMethods().First(m => m.Name == "ReadRam" && m.GetParameters()[0].ParameterType != typeof(int?));
+
+        static object Kayitlar(Type tip) => readRam.MakeGenericMethod(tip).Invoke(null, new object[] { null });
     }
 
     /// <summary>An editable grid of a record's child list, bound through <see cref="VelrevexEditableGridviewInheritance.DataSourceAsya"/>.</summary>
