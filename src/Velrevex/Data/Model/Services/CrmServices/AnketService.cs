@@ -11,9 +11,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
     /// <summary>The survey's work beyond its screen: the guest's MGB records and the allergen notice.</summary>
     public class AnketService
     {
-        readonly DbContext context;
-
-        public AnketService(DbContext context) { this.context = context; }
+        /// <param name="context">the screen's context; the service reads through Interface.Data and keeps none.</param>
+        public AnketService(DbContext context) { }
 
         /// <summary>The MGB records (not deleted) taken for the survey's reservation, newest first.</summary>
         public List<CrmYorumAna> MisafirMGBleri(Anket anket) =>

@@ -16,15 +16,14 @@ namespace Velrevex.Data.Model.Services.CrmServices
         /// <summary>
         /// Tells the operation's department (OperasyonEk2.Departman; the job type's department when it has none)
         /// of the operation, at the department's address (Departman.Eposta). Nothing is sent when the department
-        /// has no address; a failed send is shown to the user and does not stop the screen.
+        /// has no address; a failed send is shown to the user and does not stop the screen (<see cref="CrmEposta.Gonder"/>).
         /// </summary>
         public void OperasyonDepartmanMailGonder(Operasyon operasyon)
         {
             var istipi = operasyon.IstipiTum ?? Interface.Data.ReadRam<IstipiTum>(operasyon.IstipiTumId);
             var departman = Interface.Data.ReadRam<Departman>(operasyon.OperasyonEk2?.DepartmanId)
                 ?? Interface.Data.ReadRam<Departman>(istipi?.DepartmanId);
-            var adres = departman?.Eposta?.Trim();
-            if (string.IsNullOrEmpty(adres)) return;
+            if (string.IsNullOrWhiteSpace(departman?.Eposta)) return;
 
             var t = operasyon.OperasyonTarih;
             var yer = operasyon.BolumYer ?? Interface.Data.ReadRam<BolumYer>(operasyon.BolumYerId);
@@ -38,23 +37,14 @@ namespace Velrevex.Data.Model.Services.CrmServices
                 .AppendLine($"Açıklama: {operasyon.OperasyonEk?.aciklama}")
                 .AppendLine($"İletişim: {operasyon.OperasyonEk?.Iletisim}")
                 .AppendLine($"Bildiren: {operasyon.OperasyonEk2?.BildirenPersonel}");
-            var menuler = operasyon.CrmRezervasyonMenuler?.Where(m => !m.Silinmis).ToList();
-            if (menuler != null && menuler.Count > 0)
+            var siparis = operasyon.SiparisSatirlari().ToList();
+            if (siparis.Count > 0)
             {
                 govde.AppendLine("Sipariş:");
-                foreach (var m in menuler)
-                    govde.AppendLine($"  {m.Adet} x {m.MenuYemek?.Adi ?? Interface.Data.ReadRam<MenuYemek>(m.MenuYemekId)?.Adi ?? m.MenuAdi}");
+                siparis.ForEach(s => govde.AppendLine(s));
             }
 
-            try
-            {
-                Eposta.Gonder(adres, $"Yeni Operasyon #{operasyon.No}: {istipi?.Adi ?? operasyon.Konu}", govde.ToString());
-            }
-            catch (Exception ex)
-            {
-                GenelStaticler.UserMessages.MesajVer("Departmana e-posta gönderilemedi: " + ex.Message,
-                    AsyaMessageBoxButtons.OK, AsyaMessageBoxIcon.Warning);
-            }
+            CrmEposta.Gonder(departman.Eposta, $"Yeni Operasyon #{operasyon.No}: {istipi?.Adi ?? operasyon.Konu}", govde.ToString());
         }
     }
 }

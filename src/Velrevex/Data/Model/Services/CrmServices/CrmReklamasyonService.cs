@@ -7,9 +7,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
     /// <summary>The complaint's notice.</summary>
     public class CrmReklamasyonService
     {
-        readonly DbContext context;
-
-        public CrmReklamasyonService(DbContext context) { this.context = context; }
+        /// <param name="context">the screen's context; the service reads through Interface.Data and keeps none.</param>
+        public CrmReklamasyonService(DbContext context) { }
 
         /// <summary>Mails a new complaint or request (guest, room, type, notes, amount) to the property's address (Sirket.Eposta).</summary>
         public void ReklamasyonMailGonder(Reklamasyon reklamasyon)

@@ -7,9 +7,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
     /// <summary>The health record's notice.</summary>
     public class CrmSaglikService
     {
-        readonly DbContext context;
-
-        public CrmSaglikService(DbContext context) { this.context = context; }
+        /// <param name="context">the screen's context; the service reads through Interface.Data and keeps none.</param>
+        public CrmSaglikService(DbContext context) { }
 
         /// <summary>Mails a new health record (guest, room, quarantine, notes) to the property's address (Sirket.Eposta).</summary>
         public void SaglikMailGonder(CrmSaglik saglik)

@@ -9,9 +9,8 @@ namespace Velrevex.Data.Model.Services.CrmServices
     /// <summary>The MGB record's work beyond its screen: the guest's surveys and the departments' notice.</summary>
     public class CrmYorumAnaService
     {
-        readonly DbContext context;
-
-        public CrmYorumAnaService(DbContext context) { this.context = context; }
+        /// <param name="context">the screen's context; the service reads through Interface.Data and keeps none.</param>
+        public CrmYorumAnaService(DbContext context) { }
 
         /// <summary>The surveys (not deleted) taken for the record's reservation, newest first.</summary>
         public List<Anket> MisafirAnketleri(CrmYorumAna mgb) =>

@@ -61,8 +61,7 @@ namespace Velrevex.Data.Model.Services.CrmServices
             if (hrk.Id == 0)
             {
                 kayip.Kayiphrkler.Remove(hrk);
-                // only out of the added ones: Set.Remove would list a never-saved row for a delete
-                if (context is VelrevexContext vc) vc.SetOf(typeof(Kayiphrk)).Added.Remove(hrk);
+                context.Set<Kayiphrk>().Remove(hrk);
             }
             else
             {
