@@ -331,7 +331,6 @@ namespace Velrevex.Crm
         {
             if (checkEditAsya1.Checked)
             {
-                var sendercntrl = sender as DevExpress.XtraEditors.LookUpEdit;
                 var seciliMusteri = Velrevex.Interface.Data.ReadRam<CrmOda>(e.Value as int?);
                 if (seciliMusteri != null)
                 {

@@ -9,11 +9,8 @@ namespace Velrevex.Crm
     /// <summary>The kiosk's menu after a guest signs in: the services the guest can use, and exit.</summary>
     public class FrmKioskMenu : BaseForm
     {
-        readonly ViewKioskLogin login;
-
         public FrmKioskMenu(ViewKioskLogin login)
         {
-            this.login = login;
             Name = "FrmKioskMenu";
             Text = CrmFormMethotlari.InfoVer(login?.DilId)?.Giris;
             WindowState = FormWindowState.Maximized;

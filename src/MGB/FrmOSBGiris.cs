@@ -244,7 +244,6 @@ namespace Velrevex.Crm.MGB
         {
             if (checkEditAsya1.Checked)
             {
-                var le = sender as LookUpEditAsya;
                 CrmOda SeciliData = Velrevex.Interface.Data.ReadRam<CrmOda>(e.Value as int?);
                 if (SeciliData != null)
                 {
