@@ -54,12 +54,14 @@ namespace Velrevex.Interface
                     List<IDataUpdateAlici> liste;
                     lock (alicilar)
                         liste = alicilar.TryGetValue(tip, out var l) ? l.ToList() : new List<IDataUpdateAlici>();
+                    if (liste.Count == 0) continue;
+                    var tek = Activator.CreateInstance(typeof(RamTekUpdate<>).MakeGenericType(tip));
+                    tek.GetType().GetProperty("Eskiobj").SetValue(tek, eski);
+                    tek.GetType().GetProperty("Yeniobj").SetValue(tek, yeni);
+                    var ramUpdateEt = typeof(IDataUpdateAlici).GetMethod("RamUpdateEt").MakeGenericMethod(tip);
                     foreach (var alici in liste)
                     {
-                        var tek = Activator.CreateInstance(typeof(RamTekUpdate<>).MakeGenericType(tip));
-                        tek.GetType().GetProperty("Eskiobj").SetValue(tek, eski);
-                        tek.GetType().GetProperty("Yeniobj").SetValue(tek, yeni);
-                        typeof(IDataUpdateAlici).GetMethod("RamUpdateEt").MakeGenericMethod(tip).Invoke(alici, new[] { tek });
+                        ramUpdateEt.Invoke(alici, new[] { tek });
                         cagrilan.Add(alici);
                     }
                 }

@@ -26,14 +26,19 @@ namespace Velrevex.Data.Context
         static void Guncelle(VelrevexContext kaynak, ICollection<EnBaseModel> kayitlar)
         {
             var degisenler = new List<(EnBaseModel, EnBaseModel)>();
+            var gruplar = kayitlar.GroupBy(k => k.GetType()).ToList();
             lock (Kilit)
-                foreach (var grup in kayitlar.GroupBy(k => k.GetType()))
+            {
+                // Every "before" is taken before any table is read again, so none is re-joined to another table's new rows.
+                var eskiler = gruplar.ToDictionary(g => g.Key, g => Ram.SetOf(g.Key).Rows.Cast<EnBaseModel>().ToDictionary(x => x.Id));
+                Ram.Yenile(gruplar.Select(g => g.Key).ToList());
+                foreach (var grup in gruplar)
                 {
-                    var eski = Ram.SetOf(grup.Key).Rows.Cast<EnBaseModel>().ToDictionary(x => x.Id);
-                    Ram.Yenile(grup.Key);
+                    var eski = eskiler[grup.Key];
                     var yeni = Ram.SetOf(grup.Key).Rows.Cast<EnBaseModel>().ToDictionary(x => x.Id);
                     degisenler.AddRange(grup.Select(k => (eski.TryGetValue(k.Id, out var e) ? e : null, yeni.TryGetValue(k.Id, out var y) ? y : null)));
                 }
+            }
             Interface.GenelStaticler.AsyaData.Bildir(degisenler);
         }
 

@@ -71,11 +71,11 @@ namespace Velrevex.Data.Context
             foreach (var i in items) add.Invoke(list, new[] { i });
         }
 
-        /// <summary>Reads a table again and joins every loaded set to its new rows.</summary>
-        public void Yenile(Type type)
+        /// <summary>Reads the tables again and joins every loaded set to their new rows, once.</summary>
+        public void Yenile(ICollection<Type> tipler)
         {
-            lock (sets) sets.Remove(type);
-            var _ = SetOf(type).Rows;
+            lock (sets) foreach (var t in tipler) sets.Remove(t);
+            foreach (var t in tipler) { var _ = SetOf(t).Rows; }
             foreach (var s in sets.Values.ToList()) JoinUp(s);
         }
 
