@@ -57,14 +57,14 @@ namespace DevExpress.XtraGrid
         }
         static bool Truthy(object v) => v is bool b ? b : !DevExpress.XtraEditors.Controls.ValueHelper.IsNull(v) && !(v is string s && s.Length == 0) && !Equals(v, 0);
 
+        static readonly Regex TokenRx = new Regex(@"\s*(\[[^\]]*\]|'(?:[^']|'')*'|#[^#]*#|<>|!=|>=|<=|==|[=<>(),]|[^\s=<>!(),\[\]']+)");
         static List<string> Tokenize(string s)
         {
             var list = new List<string>();
-            var rx = new Regex(@"\s*(\[[^\]]*\]|'(?:[^']|'')*'|#[^#]*#|<>|!=|>=|<=|==|[=<>(),]|[^\s=<>!(),\[\]']+)");
             int pos = 0;
             while (pos < s.Length)
             {
-                var m = rx.Match(s, pos);
+                var m = TokenRx.Match(s, pos);
                 if (!m.Success || m.Index != pos) { if (s.Substring(pos).Trim().Length == 0) break; throw new FormatException(); }
                 list.Add(m.Groups[1].Value);
                 pos += m.Length;
