@@ -455,6 +455,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list == null) { AfterOrderChanged(old); return; }
             int n = list.Count;
             var props = GetItemProperties();
+            var findWords = string.IsNullOrWhiteSpace(findFilterText) ? null : findFilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var findColumns = findWords == null ? null : VisibleColumnsOrdered;
             for (int i = 0; i < n; i++)
             {
                 if (i == newRowIndex) { order.Add(i); continue; }
@@ -463,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     object row = list[i];
                     if (!Criteria.Evaluate(activeFilterString, f => GetValue(row, i, f))) continue;
                 }
-                if (!string.IsNullOrWhiteSpace(findFilterText) && !MatchesFind(i)) continue;
+                if (findWords != null && !MatchesFind(i, findWords, findColumns)) continue;
                 order.Add(i);
             }
             var sortCols = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
@@ -495,10 +497,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             AfterOrderChanged(old);
         }
-        bool MatchesFind(int dsIndex)
+        /// <summary>Whether every word of the find text is in the display text of one of the columns.</summary>
+        bool MatchesFind(int dsIndex, string[] words, List<GridColumn> columns)
         {
-            var words = findFilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            var texts = VisibleColumnsOrdered.Select(c => GetDisplayText(dsIndex, c, GetListValue(dsIndex, c)) ?? "").ToList();
+            var texts = columns.Select(c => GetDisplayText(dsIndex, c, GetListValue(dsIndex, c)) ?? "").ToList();
             return words.All(w => texts.Any(t => t.IndexOf(w, StringComparison.CurrentCultureIgnoreCase) >= 0));
         }
         void AfterOrderChanged(List<int> oldOrder)
