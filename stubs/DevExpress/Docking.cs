@@ -321,7 +321,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         }
         internal void AddPage(Control panel)
         {
-            var doc = Documents.FirstOrDefault(d => d.Control == panel) ?? AddDocument(panel);
+            var doc = Documents.FirstOrDefault(d => d.Control == panel) ?? base.AddDocument(panel);
             var page = new TabPage(panel.Text) { Tag = doc };
             doc.CaptionChanged += (s, e) => page.Text = doc.Caption;
             if (panel is DockPanel dp) { dp.Dock = DockingStyle.Fill; dp.DockedAsTabbedDocument = true; }
@@ -332,11 +332,11 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             DocumentGroups[0].Items.Add(doc);
             if (doc is Document d) d.Parent = DocumentGroups[0];
         }
+        /// <summary>Adds the document; once the tabs exist it also gets its page.</summary>
         public override BaseDocument AddDocument(Control control)
         {
-            var d = new Document { Control = control, Caption = control.Text };
-            Documents.Add(d);
-            if (tabs != null && !tabs.TabPages.Cast<TabPage>().Any(p => p.Tag == d)) AddPage(control);
+            var d = base.AddDocument(control);
+            if (tabs != null) AddPage(control);
             return d;
         }
         internal void Activate(BaseDocument d) { var p = tabs?.TabPages.Cast<TabPage>().FirstOrDefault(x => x.Tag == d); if (p != null) tabs.SelectedTab = p; }
