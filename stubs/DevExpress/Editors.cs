@@ -571,8 +571,6 @@ namespace DevExpress.XtraEditors
         public override void Refresh() { Properties.Invalidate(); base.Refresh(); }
         public void RefreshEditValue() => UpdateDisplay();
 
-        /// <summary>The rows shown in the popup with their indent level.</summary>
-        protected virtual IEnumerable<KeyValuePair<object, int>> PopupRows => Properties.GetRows().Cast<object>().Select(r => new KeyValuePair<object, int>(r, 0));
         /// <summary>The (field, caption) columns shown in the popup.</summary>
         protected virtual List<KeyValuePair<string, string>> PopupColumns => new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(Properties.DisplayMember, Properties.DisplayMember) };
         protected virtual bool PopupShowHeader => false;
@@ -582,7 +580,7 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupContent()
         {
-            var rows = PopupRows.ToList();
+            var rows = Properties.GetPopupRows().ToList();
             var cols = PopupColumns;
             if (cols.Count == 0) cols = new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>(Properties.DisplayMember, "") };
             var lv = new ListView { View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
@@ -666,7 +664,6 @@ namespace DevExpress.XtraEditors
         public TreeListLookUpEdit() : this(new RepositoryItemTreeListLookUpEdit()) { }
         protected TreeListLookUpEdit(RepositoryItemTreeListLookUpEdit properties) : base(properties) { }
         public new RepositoryItemTreeListLookUpEdit Properties => (RepositoryItemTreeListLookUpEdit)base.Properties;
-        protected override IEnumerable<KeyValuePair<object, int>> PopupRows => Properties.GetTreeRows();
         protected override bool CanChooseRow(object row) => Properties.CanChooseRow(row);
     }
 

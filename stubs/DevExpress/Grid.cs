@@ -665,8 +665,7 @@ namespace DevExpress.XtraGrid
             var choices = new List<KeyValuePair<object, string>>();
             if (item is RepositoryItemLookUpEditBase lk)
             {
-                IEnumerable<KeyValuePair<object, int>> rows = item is RepositoryItemTreeListLookUpEdit tl ? tl.GetTreeRows() : lk.GetRows().Cast<object>().Select(r => new KeyValuePair<object, int>(r, 0));
-                foreach (var r in rows) choices.Add(new KeyValuePair<object, string>(lk.GetRowKey(r.Key), new string(' ', r.Value * 3) + lk.GetRowDisplayText(r.Key)));
+                foreach (var r in lk.GetPopupRows()) choices.Add(new KeyValuePair<object, string>(lk.GetRowKey(r.Key), new string(' ', r.Value * 3) + lk.GetRowDisplayText(r.Key)));
                 if (lk.AllowNullInput != DefaultBoolean.False) choices.Insert(0, new KeyValuePair<object, string>(null, string.IsNullOrEmpty(lk.NullText) ? "(none)" : lk.NullText));
             }
             else if (item is RepositoryItemComboBox cb) foreach (var o in cb.Items) choices.Add(new KeyValuePair<object, string>(o, Convert.ToString(o)));

@@ -293,6 +293,8 @@ namespace DevExpress.XtraEditors.Repository
             return rows;
         }
         void OnListChanged(object sender, ListChangedEventArgs e) { dirty = true; OnInvalidated(); OnPropertiesChanged(); }
+        /// <summary>The rows a popup lists, with their indent level.</summary>
+        internal virtual IEnumerable<KeyValuePair<object, int>> GetPopupRows() => GetRows().Cast<object>().Select(r => new KeyValuePair<object, int>(r, 0));
 
         public virtual object GetRowKey(object row) => string.IsNullOrEmpty(valueMember) ? row : ValueHelper.GetMemberValue(row, valueMember);
         public virtual string GetRowDisplayText(object row)
@@ -406,6 +408,7 @@ namespace DevExpress.XtraEditors.Repository
             if (treeDirty || !ReferenceEquals(tl.DataSource, DataSource)) { treeDirty = false; tl.DataSource = DataSource; }
             return tl.GetNodeList().Select(n => new KeyValuePair<object, int>(n.Row, n.Level)).ToList();
         }
+        internal override IEnumerable<KeyValuePair<object, int>> GetPopupRows() => GetTreeRows();
         /// <summary>Raises the TreeList's BeforeFocusNode for the row's node; false when a handler refuses it.</summary>
         public bool CanChooseRow(object row)
         {
