@@ -668,7 +668,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var pd = itemProps?.Find(c.FieldName ?? "", true);
             return pd?.PropertyType ?? typeof(object);
         }
-        object GetValue(object row, int dsIndex, string field)
+        /// <summary>A field of a row for a condition: the column's value when there is a column by that name, else the row's member.</summary>
+        private protected object GetValue(object row, int dsIndex, string field)
         {
             var c = Columns.ColumnByFieldName(field);
             if (c != null) return GetListValue(dsIndex, c);
@@ -1180,11 +1181,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             highPriority = false;
             object value = GetRowCellValue(rowHandle, column);
             object row = GetRow(rowHandle);
+            int dsIndex = GetDataSourceRowIndex(rowHandle);
             foreach (var rule in FormatRules)
             {
                 if (!rule.Enabled || !(rule.Rule is DevExpress.XtraEditors.FormatConditionRuleExpression expr)) continue;
                 if (!rule.ApplyToRow && rule.Column != column && rule.ColumnApplyTo != column) continue;
-                if (!Criteria.Evaluate(expr.Expression, f => { var c = Columns.ColumnByFieldName(f); return c != null ? GetRowCellValue(rowHandle, c) : ValueHelper.GetMemberValue(row, f); })) continue;
+                if (!Criteria.Evaluate(expr.Expression, f => GetValue(row, dsIndex, f))) continue;
                 if (!expr.Appearance.BackColor.IsEmpty) app.BackColor = expr.Appearance.BackColor;
                 if (!expr.Appearance.ForeColor.IsEmpty) app.ForeColor = expr.Appearance.ForeColor;
                 if (expr.Appearance.FontSet) app.Font = expr.Appearance.Font;
