@@ -74,7 +74,6 @@ namespace DevExpress.XtraPivotGrid
     {
         readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoGenerateColumns = false };
         object dataSource;
-        readonly List<Cell> cells = new List<Cell>();
         sealed class Cell { public object Value; public PivotGridField Data, Column, Row; }
         public PivotGridControl()
         {
@@ -104,7 +103,6 @@ namespace DevExpress.XtraPivotGrid
             var table = BuildTable(out var cellMap);
             grid.Columns.Clear();
             grid.Rows.Clear();
-            cells.Clear();
             if (table.Count > 0)
             {
                 foreach (var h in table[0]) grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = h, SortMode = DataGridViewColumnSortMode.NotSortable });
@@ -131,16 +129,15 @@ namespace DevExpress.XtraPivotGrid
                 return table;
             }
             string Key(object r, List<PivotGridField> fs) => string.Join(" | ", fs.Select(f => Convert.ToString(ValueHelper.GetMemberValue(r, f.FieldName))));
-            var rowKeys = rows.Select(r => Key(r, rowFields)).Distinct().OrderBy(k => k).ToList();
-            var colKeys = colFields.Count == 0 ? new List<string> { "" } : rows.Select(r => Key(r, colFields)).Distinct().OrderBy(k => k).ToList();
+            var keyed = rows.Select(r => new { r, rk = Key(r, rowFields), ck = Key(r, colFields) }).ToList();
+            var rowKeys = keyed.Select(k => k.rk).Distinct().OrderBy(k => k).ToList();
+            var colKeys = colFields.Count == 0 ? new List<string> { "" } : keyed.Select(k => k.ck).Distinct().OrderBy(k => k).ToList();
             var header = new List<string> { string.Join(" | ", rowFields.Select(f => f.GetCaption())) };
             foreach (var ck in colKeys) foreach (var d in dataFields) header.Add(colFields.Count == 0 ? d.GetCaption() : (dataFields.Count == 1 ? ck : ck + " - " + d.GetCaption()));
             if (OptionsView.ShowRowGrandTotals && colFields.Count > 0) foreach (var d in dataFields) header.Add("Grand Total" + (dataFields.Count > 1 ? " - " + d.GetCaption() : ""));
             table.Add(header.ToArray());
-            var keyed = rows.Select(r => new { r, rk = Key(r, rowFields), ck = Key(r, colFields) }).ToList();
-            var rowKeyList = rowKeys.ToList();
-            if (OptionsView.ShowColumnGrandTotals && rowFields.Count > 0) rowKeyList.Add(null);
-            foreach (var rk in rowKeyList)
+            if (OptionsView.ShowColumnGrandTotals && rowFields.Count > 0) rowKeys.Add(null);
+            foreach (var rk in rowKeys)
             {
                 var line = new List<string> { rk ?? "Grand Total" };
                 var rowsOfKey = keyed.Where(k => rk == null || k.rk == rk).ToList();
