@@ -125,14 +125,7 @@ namespace DevExpress.XtraTreeList
             Columns = new TreeListColumnCollection(this);
             Nodes = new TreeListNodes(this, null);
             Controls.Add(tree);
-            tree.BeforeSelect += (s, e) =>
-            {
-                if (syncing) return;
-                var node = e.Node?.Tag as TreeListNode;
-                var be = new BeforeFocusNodeEventArgs(focused, node);
-                BeforeFocusNode?.Invoke(this, be);
-                if (!be.CanFocus) e.Cancel = true;
-            };
+            tree.BeforeSelect += (s, e) => { if (!syncing && !RaiseBeforeFocusNode(focused, e.Node?.Tag as TreeListNode)) e.Cancel = true; };
             tree.AfterSelect += (s, e) => { if (!syncing) SetFocused(e.Node?.Tag as TreeListNode, false); };
             tree.NodeMouseClick += (s, e) => { if (e.Button == MouseButtons.Right) tree.SelectedNode = e.Node; };
             tree.DoubleClick += (s, e) => OnDoubleClick(e);
@@ -205,18 +198,13 @@ namespace DevExpress.XtraTreeList
                 if (!string.IsNullOrEmpty(parentField))
                 {
                     var p = ValueHelper.GetMemberValue(n.Row, parentField);
-                    if (!ValueHelper.IsNull(p) && byKey.TryGetValue(Convert.ToString(p), out var pn) && pn != n && !IsAncestor(n, pn)) parent = pn;
+                    if (!ValueHelper.IsNull(p) && byKey.TryGetValue(Convert.ToString(p), out var pn) && pn != n && !pn.HasAsParent(n)) parent = pn;
                 }
                 if (parent == null) Nodes.AddCore(n); else parent.Nodes.AddCore(n);
             }
             RenderTree();
             var again = focusedRow == null ? null : FindNode(n => ReferenceEquals(n.Row, focusedRow));
             SetFocused(again ?? (Nodes.Count > 0 ? Nodes[0] : null), true);
-        }
-        static bool IsAncestor(TreeListNode node, TreeListNode candidateChild)
-        {
-            for (var p = candidateChild.ParentNode; p != null; p = p.ParentNode) if (p == node) return true;
-            return false;
         }
         void RenderTree()
         {
@@ -225,25 +213,28 @@ namespace DevExpress.XtraTreeList
             try
             {
                 tree.Nodes.Clear();
-                foreach (var n in Nodes) tree.Nodes.Add(MakeTreeNode(n));
+                var cols = VisibleColumnsOrdered();
+                foreach (var n in Nodes) tree.Nodes.Add(MakeTreeNode(n, cols));
             }
             finally { tree.EndUpdate(); syncing = false; }
         }
-        TreeNode MakeTreeNode(TreeListNode n)
+        TreeNode MakeTreeNode(TreeListNode n, List<TreeListColumn> cols)
         {
-            var tn = new TreeNode(NodeText(n)) { Tag = n };
+            var tn = new TreeNode(NodeText(n, cols)) { Tag = n };
             n.treeNode = tn;
-            foreach (var c in n.Nodes) tn.Nodes.Add(MakeTreeNode(c));
+            foreach (var c in n.Nodes) tn.Nodes.Add(MakeTreeNode(c, cols));
             if (n.expanded) tn.Expand();
             return tn;
         }
-        internal string NodeText(TreeListNode n)
+        /// <summary>The visible columns by VisibleIndex.</summary>
+        List<TreeListColumn> VisibleColumnsOrdered() => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+        /// <summary>A node's text: its first three visible columns' texts (cols: VisibleColumnsOrdered), or the row's text.</summary>
+        static string NodeText(TreeListNode n, List<TreeListColumn> cols)
         {
-            var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
             if (cols.Count == 0) return Convert.ToString(n.Row);
             return string.Join("  |  ", cols.Take(3).Select(c => n.GetDisplayText(c)));
         }
-        internal void UpdateNodeText(TreeListNode n) { if (n.treeNode != null) n.treeNode.Text = NodeText(n); }
+        internal void UpdateNodeText(TreeListNode n) { if (n.treeNode != null) n.treeNode.Text = NodeText(n, VisibleColumnsOrdered()); }
 
         public TreeListNode FocusedNode { get => focused; set => SetFocused(value, true); }
         void SetFocused(TreeListNode node, bool sync)
@@ -303,7 +294,7 @@ namespace DevExpress.XtraTreeList
         internal void RaiseCellValueChanged(TreeListNode n, TreeListColumn c, object v) => CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(n, c, v));
         public List<string[]> GetExportTable()
         {
-            var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            var cols = VisibleColumnsOrdered();
             var table = new List<string[]> { cols.Select(c => c.GetCaption()).ToArray() };
             foreach (var n in GetNodeList()) table.Add(cols.Select((c, i) => (i == 0 ? new string(' ', n.Level * 2) : "") + n.GetDisplayText(c)).ToArray());
             return table;
