@@ -422,7 +422,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 unboundValues.Clear();
                 HookCurrency();
             }
-            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && initCount == 0) PopulateColumnsCore(true);
+            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && initCount == 0) PopulateColumnsCore();
             BuildOrder();
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -454,7 +454,7 @@ namespace DevExpress.XtraGrid.Views.Base
             order = new List<int>();
             if (list == null) { AfterOrderChanged(old); return; }
             int n = list.Count;
-            var props = GetItemProperties();
+            GetItemProperties(); // refreshes itemProps, which GetListValue reads
             var findWords = string.IsNullOrWhiteSpace(findFilterText) ? null : findFilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             var findColumns = findWords == null ? null : VisibleColumnsOrdered;
             for (int i = 0; i < n; i++)
@@ -860,7 +860,6 @@ namespace DevExpress.XtraGrid.Views.Base
             newRowIndex = -1;
             RefreshData();
         }
-        internal void MarkRowModified() => rowModified = true;
         public bool IsEditing => GridControl?.IsCellEditing ?? false;
         public void ShowEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); if (!e.Cancel) { GridControl?.BeginCellEdit(); ShownEditor?.Invoke(this, EventArgs.Empty); } }
         public void HideEditor() { GridControl?.EndCellEdit(false); HiddenEditor?.Invoke(this, EventArgs.Empty); }
@@ -879,14 +878,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(VisibleColumnsOrdered);
         public GridColumn GetVisibleColumn(int visibleIndex) { var v = VisibleColumnsOrdered; return visibleIndex >= 0 && visibleIndex < v.Count ? v[visibleIndex] : null; }
         /// <summary>Makes one visible column per simple member of the data source's rows (collections and objects are left out).</summary>
-        public override void PopulateColumns() { EnsureData(); PopulateColumnsCore(false); GridControl?.OnViewLayoutChanged(this); }
+        public override void PopulateColumns() { EnsureData(); PopulateColumnsCore(); GridControl?.OnViewLayoutChanged(this); }
         public void PopulateColumns(object dataSource)
         {
             var l = ValueHelper.ResolveList(dataSource);
             Columns.Clear();
             AddColumnsFrom(ValueHelper.GetItemProperties(dataSource, l));
         }
-        void PopulateColumnsCore(bool quiet)
+        void PopulateColumnsCore()
         {
             BeginUpdate();
             try { Columns.Clear(); AddColumnsFrom(GetItemProperties()); }
