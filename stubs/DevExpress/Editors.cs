@@ -230,7 +230,6 @@ namespace DevExpress.XtraEditors
         public virtual void SelectAll() { }
         public virtual void DeselectAll() { }
         public void SendKey(object message, EventArgs e) { }
-        protected void RaiseInvalidValue(InvalidValueExceptionEventArgs e) => InvalidValue?.Invoke(this, e);
     }
 
     /// <summary>A single-line text editor over a TextBox.</summary>

@@ -68,7 +68,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseEnter(object sender, EventArgs e) => Enter?.Invoke(sender, e);
         internal void RaiseLeave(object sender, EventArgs e) => Leave?.Invoke(sender, e);
         internal void RaiseValidating(object sender, CancelEventArgs e) => Validating?.Invoke(sender, e);
-        internal bool HasClickHandlers => Click != null;
 
         /// <summary>The text shown for a value: formatted, then passed through CustomDisplayText.</summary>
         public virtual string GetDisplayText(object editValue) => GetDisplayText(DisplayFormat, editValue);
@@ -178,7 +177,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
-        internal bool HasButtonHandlers => ButtonClick != null || ButtonPressed != null;
         public override BaseEdit CreateEditor() => new ButtonEdit();
         public override void Assign(RepositoryItem item)
         {
@@ -226,7 +224,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ClosedEventHandler Closed;
         internal void RaiseQueryPopUp(object sender, CancelEventArgs e) => QueryPopUp?.Invoke(sender, e);
         internal void RaisePopup(object sender, EventArgs e) => Popup?.Invoke(sender, e);
-        internal void RaiseQueryCloseUp(object sender, CancelEventArgs e) => QueryCloseUp?.Invoke(sender, e);
         internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
         internal void RaiseClosed(object sender, ClosedEventArgs e) => Closed?.Invoke(sender, e);
     }
@@ -273,7 +270,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public int AutoSearchColumnIndex { get; set; }
         public event ProcessNewValueEventHandler ProcessNewValue;
-        internal void RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e) => ProcessNewValue?.Invoke(sender, e);
 
         /// <summary>Drops the cached rows so the next read takes them from the data source again.</summary>
         public void Invalidate() { dirty = true; OnInvalidated(); OnPropertiesChanged(); }
