@@ -206,6 +206,7 @@ namespace DevExpress.XtraEditors
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); properties.RaiseDoubleClick(this, e); }
         protected override void OnKeyDown(KeyEventArgs e)
         {
+            if (e.KeyCode == Keys.Enter) CommitText();
             base.OnKeyDown(e);
             properties.RaiseKeyDown(this, e);
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && Parent != null)
@@ -217,12 +218,12 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); properties.RaiseKeyUp(this, e); }
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this, e); }
+        protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); properties.RaiseLeave(this, e); }
         protected override void OnValidating(CancelEventArgs e) { CommitText(); base.OnValidating(e); properties.RaiseValidating(this, e); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); var c = FocusTarget; if (c != null && c.CanFocus) c.Focus(); }
         /// <summary>The inner control that takes the focus.</summary>
         protected virtual Control FocusTarget => Controls.Count > 0 ? Controls[Controls.Count - 1] : null;
-        /// <summary>Takes typed text into the value (editors whose text is parsed on leaving).</summary>
+        /// <summary>Takes typed text into the value (editors whose text is parsed on Enter, on leaving and on validating).</summary>
         protected virtual void CommitText() { }
 
         public bool DoValidate() { CommitText(); var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
@@ -271,6 +272,19 @@ namespace DevExpress.XtraEditors
                 }
             }
             return s;
+        }
+        /// <summary>
+        /// CommitText of the editors that parse their text: nothing when the box shows the value's text, null for an empty box,
+        /// else the value parse gives (null: the text is not understood and the value's text is shown again).
+        /// </summary>
+        protected void CommitParsedText(Func<string, object> parse)
+        {
+            string s = textBox.Text.Trim();
+            if (s == (Properties.FormatValue(Properties.DisplayFormat, EditValue) ?? "")) return;
+            if (s.Length == 0) { SetEditValueByUser(null); return; }
+            var value = parse(s);
+            if (value != null) SetEditValueByUser(value);
+            else UpdateDisplay();
         }
         /// <summary>The text in the box: the value in its edit format (NullText is not typed into the box).</summary>
         protected virtual string GetEditText()
@@ -718,24 +732,10 @@ namespace DevExpress.XtraEditors
             set => EditValue = value;
         }
         public DateTime? DateOnly => EditValue is DateTime d ? d.Date : (DateTime?)null;
-        protected override string GetEditText() => Properties.FormatValue(Properties.DisplayFormat, EditValue);
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
-        protected override void CommitText()
-        {
-            string s = textBox.Text.Trim();
-            if (s == (Properties.FormatValue(Properties.DisplayFormat, EditValue) ?? "")) return;
-            if (s.Length == 0) { SetEditValueByUser(null); return; }
-            if (DateTime.TryParseExact(s, Properties.GetDateFormat(), CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out var d)
-                || DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d))
-                SetEditValueByUser(d);
-            else UpdateDisplay();
-        }
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) CommitText();
-            base.OnKeyDown(e);
-        }
-        protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); }
+        protected override void CommitText() => CommitParsedText(s =>
+            DateTime.TryParseExact(s, Properties.GetDateFormat(), CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out var d)
+            || DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d) ? d : (object)null);
         protected override Control CreatePopupContent()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
@@ -764,22 +764,13 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : EditValue is TimeSpan t ? DateTime.Today + t : DateTime.MinValue;
             set => EditValue = value;
         }
-        protected override string GetEditText() => Properties.FormatValue(Properties.DisplayFormat, EditValue);
-        protected override void CommitText()
+        protected override void CommitText() => CommitParsedText(s =>
         {
-            string s = textBox.Text.Trim();
-            if (s == (Properties.FormatValue(Properties.DisplayFormat, EditValue) ?? "")) return;
-            if (s.Length == 0) { SetEditValueByUser(null); return; }
-            if (DateTime.TryParseExact(s, Properties.GetTimeFormat(), CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out var d)
-                || DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d))
-            {
-                if (EditValue is TimeSpan) SetEditValueByUser(d.TimeOfDay);
-                else SetEditValueByUser((EditValue is DateTime old ? old.Date : DateTime.Today) + d.TimeOfDay);
-            }
-            else UpdateDisplay();
-        }
-        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) CommitText(); base.OnKeyDown(e); }
-        protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); }
+            if (!DateTime.TryParseExact(s, Properties.GetTimeFormat(), CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out var d)
+                && !DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out d)) return null;
+            if (EditValue is TimeSpan) return d.TimeOfDay;
+            return (EditValue is DateTime old ? old.Date : DateTime.Today) + d.TimeOfDay;
+        });
     }
 
     /// <summary>A time span editor: text as [d.]hh:mm[:ss]; EditValue is a TimeSpan.</summary>
@@ -790,17 +781,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTimeSpanEdit Properties => (RepositoryItemTimeSpanEdit)base.Properties;
         protected override bool TypesIntoValue => false;
         public TimeSpan TimeSpan { get => EditValue is TimeSpan t ? t : TimeSpan.Zero; set => EditValue = value; }
-        protected override string GetEditText() => Properties.FormatValue(Properties.DisplayFormat, EditValue);
-        protected override void CommitText()
-        {
-            string s = textBox.Text.Trim();
-            if (s == (Properties.FormatValue(Properties.DisplayFormat, EditValue) ?? "")) return;
-            if (s.Length == 0) { SetEditValueByUser(null); return; }
-            if (TimeSpan.TryParse(s, CultureInfo.InvariantCulture, out var t)) SetEditValueByUser(t);
-            else UpdateDisplay();
-        }
-        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) CommitText(); base.OnKeyDown(e); }
-        protected override void OnLeave(EventArgs e) { CommitText(); base.OnLeave(e); }
+        protected override void CommitText() => CommitParsedText(s => TimeSpan.TryParse(s, CultureInfo.InvariantCulture, out var t) ? t : (object)null);
     }
 
     /// <summary>A number editor with up/down buttons; EditValue and Value are decimals.</summary>
