@@ -405,9 +405,7 @@ namespace DevExpress.XtraEditors
         public virtual void PerformButtonClick(EditorButton button)
         {
             if (button == null) return;
-            var e = new ButtonPressedEventArgs(button);
-            Properties.RaiseButtonPressed(this, e);
-            Properties.RaiseButtonClick(this, e);
+            Properties.RaiseButtonPressedAndClick(this, button);
         }
         public void PerformClick(EditorButton button) => PerformButtonClick(button);
     }
@@ -470,11 +468,7 @@ namespace DevExpress.XtraEditors
 
         public virtual void ShowPopup()
         {
-            if (IsPopupOpen || !Enabled || ReadOnly) return;
-            var ce = new CancelEventArgs();
-            Properties.RaiseQueryPopUp(this, ce);
-            if (ce.Cancel) return;
-            Properties.RaiseBeforePopup(this);
+            if (IsPopupOpen || !Enabled || ReadOnly || !Properties.RaiseQueryPopUpAndBeforePopup(this)) return;
             popupContent = CreatePopupContent();
             if (popupContent == null) return;
             if (popupContent.Width < Width) popupContent.Width = Width;

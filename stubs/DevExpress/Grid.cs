@@ -641,10 +641,7 @@ namespace DevExpress.XtraGrid
             item.RaiseClick(editor, EventArgs.Empty);
             if (item is RepositoryItemButtonEdit be)
             {
-                var b = be.Buttons.FirstOrDefault(x => x.Visible) ?? new EditorButton(ButtonPredefines.Glyph);
-                var args = new ButtonPressedEventArgs(b);
-                be.RaiseButtonPressed(editor, args);
-                be.RaiseButtonClick(editor, args);
+                be.RaiseButtonPressedAndClick(editor, be.Buttons.FirstOrDefault(x => x.Visible) ?? new EditorButton(ButtonPredefines.Glyph));
                 (item as RepositoryItemHyperLinkEdit)?.RaiseOpenLink(editor, new OpenLinkEventArgs(v.GetRowCellValue(h, c)));
             }
         }
@@ -654,13 +651,7 @@ namespace DevExpress.XtraGrid
         {
             var columnItem = c.ColumnEdit;
             var editor = InplaceEditor(columnItem, v.GetRowCellValue(h, c));
-            if (columnItem is RepositoryItemPopupBase pb)
-            {
-                var ce = new CancelEventArgs();
-                pb.RaiseQueryPopUp(editor, ce);
-                if (ce.Cancel) return;
-                pb.RaiseBeforePopup(editor);
-            }
+            if (columnItem is RepositoryItemPopupBase pb && !pb.RaiseQueryPopUpAndBeforePopup(editor)) return;
             var item = editor.Properties;
             var choices = new List<KeyValuePair<object, string>>();
             if (item is RepositoryItemLookUpEditBase lk)
@@ -704,9 +695,7 @@ namespace DevExpress.XtraGrid
                     mi.Click += (s, e) =>
                     {
                         var before = editor.EditValue;
-                        var args = new ButtonPressedEventArgs(button);
-                        rb.RaiseButtonPressed(editor, args);
-                        rb.RaiseButtonClick(editor, args);
+                        rb.RaiseButtonPressedAndClick(editor, button);
                         if (!Equals(before, editor.EditValue) && v.SetRowCellValue(h, c, editor.EditValue)) RaiseInplaceChanged(c, editor.EditValue);
                     };
                     menu.Items.Add(mi);

@@ -175,8 +175,13 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
-        internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
+        /// <summary>What a click on a button raises: ButtonPressed, then ButtonClick, with the same arguments.</summary>
+        internal void RaiseButtonPressedAndClick(object sender, EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(sender, e);
+            ButtonClick?.Invoke(sender, e);
+        }
         public override BaseEdit CreateEditor() => new ButtonEdit();
         public override void Assign(RepositoryItem item)
         {
@@ -216,13 +221,20 @@ namespace DevExpress.XtraEditors.Repository
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ShowDropDown { get; set; } = true;
         public event EventHandler BeforePopup;
-        internal void RaiseBeforePopup(object sender) => BeforePopup?.Invoke(sender, EventArgs.Empty);
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event CancelEventHandler QueryCloseUp;
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
-        internal void RaiseQueryPopUp(object sender, CancelEventArgs e) => QueryPopUp?.Invoke(sender, e);
+        /// <summary>What opening the popup raises: QueryPopUp and, unless a handler cancels it, BeforePopup; false when cancelled.</summary>
+        internal bool RaiseQueryPopUpAndBeforePopup(object sender)
+        {
+            var e = new CancelEventArgs();
+            QueryPopUp?.Invoke(sender, e);
+            if (e.Cancel) return false;
+            BeforePopup?.Invoke(sender, EventArgs.Empty);
+            return true;
+        }
         internal void RaisePopup(object sender, EventArgs e) => Popup?.Invoke(sender, e);
         internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
         internal void RaiseClosed(object sender, ClosedEventArgs e) => Closed?.Invoke(sender, e);
