@@ -349,6 +349,14 @@ namespace DevExpress.XtraEditors.Controls
             return true;
         }
 
+        /// <summary>An Image value as it is, or the image its bytes hold; null for anything else and for bytes that are no image.</summary>
+        public static Image ToImage(object value)
+        {
+            if (value is Image i) return i;
+            if (value is byte[] b && b.Length > 0) { try { return Image.FromStream(new System.IO.MemoryStream(b)); } catch (Exception) { } }
+            return null;
+        }
+
         public static object ConvertTo(object value, Type type)
         {
             if (type == null || type == typeof(object)) return value;

@@ -885,16 +885,7 @@ namespace DevExpress.XtraEditors
         public PictureEdit() : this(new RepositoryItemPictureEdit()) { }
         protected PictureEdit(RepositoryItemPictureEdit properties) : base(properties) { Controls.Add(pictureBox); HookInner(pictureBox); }
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
-        public Image Image
-        {
-            get
-            {
-                if (EditValue is Image i) return i;
-                if (EditValue is byte[] b && b.Length > 0) { try { return Image.FromStream(new System.IO.MemoryStream(b)); } catch (Exception) { } }
-                return null;
-            }
-            set => EditValue = value;
-        }
+        public Image Image { get => ValueHelper.ToImage(EditValue); set => EditValue = value; }
         protected override string GetDisplayTextCore() => "";
         protected override void UpdateDisplayCore(string text)
         {

@@ -505,12 +505,7 @@ namespace DevExpress.XtraGrid
             var col = grid.Columns[e.ColumnIndex];
             if (col is DataGridViewCheckBoxColumn)
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.GetCheckState(value) == CheckState.Checked : value is bool b && b;
-            else if (col is DataGridViewImageColumn)
-            {
-                if (value is Image img) e.Value = img;
-                else if (value is byte[] bytes && bytes.Length > 0) { try { e.Value = Image.FromStream(new MemoryStream(bytes)); } catch (Exception) { e.Value = null; } }
-                else e.Value = null;
-            }
+            else if (col is DataGridViewImageColumn) e.Value = ValueHelper.ToImage(value);
             else if (col is DataGridViewButtonColumn) e.Value = ((DataGridViewButtonColumn)col).Text;
             else e.Value = value;
         }
