@@ -467,10 +467,11 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The values of the checked items, as a List&lt;object&gt; whose text is their CSV form.</summary>
-        public object GetCheckedItems() => new CheckedItemValues(Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value), GetCheckedValuesText());
+        public object GetCheckedItems() { var values = Items.GetCheckedValues().ToList(); return new CheckedItemValues(values, JoinValues(values)); }
         public CheckedListBoxItemCollection GetItems() => Items;
         /// <summary>The edit value for the checked items: their values joined by SeparatorChar and a space.</summary>
-        public string GetCheckedValuesText() => string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+        public string GetCheckedValuesText() => JoinValues(Items.GetCheckedValues());
+        string JoinValues(IEnumerable<object> values) => string.Join(SeparatorChar + " ", values.Select(v => Convert.ToString(v)));
         /// <summary>Checks the items whose values the edit value lists.</summary>
         public void SetCheckedFromValue(object value)
         {
