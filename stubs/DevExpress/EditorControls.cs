@@ -336,6 +336,9 @@ namespace DevExpress.XtraEditors.Controls
             return cur;
         }
 
+        /// <summary>The row itself when no member is named, else the member's value (as GetMemberValue).</summary>
+        public static object MemberOrRow(object row, string member) => string.IsNullOrEmpty(member) ? row : GetMemberValue(row, member);
+
         public static bool SetMemberValue(object row, string member, object value)
         {
             if (row == null || string.IsNullOrEmpty(member)) return false;

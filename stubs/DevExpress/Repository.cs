@@ -304,12 +304,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The rows a popup lists, with their indent level.</summary>
         internal virtual IEnumerable<KeyValuePair<object, int>> GetPopupRows() => GetRows().Cast<object>().Select(r => new KeyValuePair<object, int>(r, 0));
 
-        public virtual object GetRowKey(object row) => string.IsNullOrEmpty(valueMember) ? row : ValueHelper.GetMemberValue(row, valueMember);
-        public virtual string GetRowDisplayText(object row)
-        {
-            object v = string.IsNullOrEmpty(displayMember) ? row : ValueHelper.GetMemberValue(row, displayMember);
-            return Convert.ToString(v);
-        }
+        public virtual object GetRowKey(object row) => ValueHelper.MemberOrRow(row, valueMember);
+        public virtual string GetRowDisplayText(object row) => Convert.ToString(ValueHelper.MemberOrRow(row, displayMember));
         public int GetIndexByKeyValue(object keyValue)
         {
             if (ValueHelper.IsNull(keyValue)) return -1;
@@ -323,7 +319,7 @@ namespace DevExpress.XtraEditors.Repository
             foreach (var r in GetRows()) if (string.Equals(GetRowDisplayText(r), Convert.ToString(displayValue))) return r;
             return null;
         }
-        public object GetDisplayValueByKeyValue(object keyValue) { var r = GetDataSourceRowByKeyValue(keyValue); return r == null ? null : (string.IsNullOrEmpty(displayMember) ? r : ValueHelper.GetMemberValue(r, displayMember)); }
+        public object GetDisplayValueByKeyValue(object keyValue) { var r = GetDataSourceRowByKeyValue(keyValue); return r == null ? null : ValueHelper.MemberOrRow(r, displayMember); }
         public object GetKeyValueByDisplayValue(object displayValue) { var r = GetDataSourceRowByDisplayValue(displayValue); return r == null ? null : GetRowKey(r); }
         public object GetKeyValueByDisplayText(string displayText) => GetKeyValueByDisplayValue(displayText);
         public object GetDataSourceValue(string fieldName, int rowIndex) { var l = GetRows(); return rowIndex < 0 || rowIndex >= l.Count ? null : ValueHelper.GetMemberValue(l[rowIndex], fieldName); }
@@ -458,12 +454,7 @@ namespace DevExpress.XtraEditors.Repository
             var list = ValueHelper.ResolveList(dataSource);
             Items.Clear();
             if (list == null) return;
-            foreach (var r in list)
-            {
-                object v = string.IsNullOrEmpty(valueMember) ? r : ValueHelper.GetMemberValue(r, valueMember);
-                string d = Convert.ToString(string.IsNullOrEmpty(displayMember) ? r : ValueHelper.GetMemberValue(r, displayMember));
-                Items.Add(new CheckedListBoxItem(v, d));
-            }
+            foreach (var r in list) Items.Add(new CheckedListBoxItem(ValueHelper.MemberOrRow(r, valueMember), Convert.ToString(ValueHelper.MemberOrRow(r, displayMember))));
         }
 
         /// <summary>The values of the checked items, as a List&lt;object&gt; whose text is their CSV form.</summary>
