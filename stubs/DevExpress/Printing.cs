@@ -119,7 +119,8 @@ namespace DevExpress.XtraPrinting
     /// <summary>A print job: links create its content; export writes the content as text (see the top of this file).</summary>
     public partial class PrintingSystemBase : Component
     {
-        internal readonly List<List<string[]>> Content = new List<List<string[]>>();
+        /// <summary>The table the last Build was given (empty before the first).</summary>
+        List<string[]> content = new List<string[]>();
         public XtraPageSettings PageSettings { get; } = new XtraPageSettings();
         public bool ShowPrintStatusDialog { get; set; }
         public bool ShowMarginsWarning { get; set; }
@@ -128,20 +129,18 @@ namespace DevExpress.XtraPrinting
         internal void Build(List<string[]> table)
         {
             BeforeBuildPages?.Invoke(this, EventArgs.Empty);
-            Content.Clear();
-            Content.Add(table);
+            content = table;
             AfterBuildPages?.Invoke(this, EventArgs.Empty);
         }
-        List<string[]> All => Content.SelectMany(t => t).ToList();
-        public void ExportToPdf(string path) => TextExport.WriteTable(All, path);
-        public void ExportToPdf(string path, PdfExportOptions options) => TextExport.WriteTable(All, path);
-        public void ExportToPdf(Stream stream) => TextExport.WriteTable(All, stream);
-        public void ExportToXlsx(string path) => TextExport.WriteTable(All, path);
-        public void ExportToXlsx(string path, XlsxExportOptions options) => TextExport.WriteTable(All, path);
-        public void ExportToXls(string path) => TextExport.WriteTable(All, path);
-        public void ExportToCsv(string path) => TextExport.WriteTable(All, path);
-        public void ExportToText(string path) => TextExport.WriteTable(All, path);
-        public string Print() => TextExport.WritePrintTable(All, "print");
+        public void ExportToPdf(string path) => TextExport.WriteTable(content, path);
+        public void ExportToPdf(string path, PdfExportOptions options) => TextExport.WriteTable(content, path);
+        public void ExportToPdf(Stream stream) => TextExport.WriteTable(content, stream);
+        public void ExportToXlsx(string path) => TextExport.WriteTable(content, path);
+        public void ExportToXlsx(string path, XlsxExportOptions options) => TextExport.WriteTable(content, path);
+        public void ExportToXls(string path) => TextExport.WriteTable(content, path);
+        public void ExportToCsv(string path) => TextExport.WriteTable(content, path);
+        public void ExportToText(string path) => TextExport.WriteTable(content, path);
+        public string Print() => TextExport.WritePrintTable(content, "print");
         public string PrintDlg() => Print();
         public string PreviewFormEx() => Print();
     }
