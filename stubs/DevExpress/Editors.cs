@@ -963,7 +963,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnCreateControl();
             var a = Appearance;
-            if (a.FontSet && (a.Options.UseFont || true)) Font = a.Font;
+            if (a.FontSet) Font = a.Font; // whether or not Options.UseFont is set
             if (!a.ForeColor.IsEmpty) ForeColor = a.ForeColor;
             if (!a.BackColor.IsEmpty) BackColor = a.BackColor;
             if (a.Options.UseTextOptions && a.TextOptions.HAlignment != HorzAlignment.Default)
