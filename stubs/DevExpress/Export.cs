@@ -188,10 +188,17 @@ namespace DevExpress.Export.Xl
             public IXlColumn CreateColumn() => new Column();
             internal void WriteLine(string line)
             {
-                if (!started) { started = true; doc.Writer.WriteLine("# " + Name); }
+                WriteHeader();
                 doc.Writer.WriteLine(line);
             }
-            public void Dispose() { if (!started) { started = true; doc.Writer.WriteLine("# " + Name); } doc.Writer.Flush(); }
+            public void Dispose() { WriteHeader(); doc.Writer.Flush(); }
+            /// <summary>Writes the "# name" line before the sheet's first line (or on disposing an empty sheet), once.</summary>
+            void WriteHeader()
+            {
+                if (started) return;
+                started = true;
+                doc.Writer.WriteLine("# " + Name);
+            }
         }
         sealed class Document : IXlDocument
         {
