@@ -339,9 +339,19 @@ namespace DevExpress.XtraEditors.Controls
         /// <summary>The row itself when no member is named, else the member's value (as GetMemberValue).</summary>
         public static object MemberOrRow(object row, string member) => string.IsNullOrEmpty(member) ? row : GetMemberValue(row, member);
 
+        /// <summary>
+        /// Sets a member (a dotted path is followed) of a row to the value converted to its type; a DataRowView's column of
+        /// that name takes the converted value, or DBNull for null. False when the member is missing or read-only.
+        /// </summary>
         public static bool SetMemberValue(object row, string member, object value)
         {
             if (row == null || string.IsNullOrEmpty(member)) return false;
+            if (row is System.Data.DataRowView drv && drv.Row.Table.Columns.Contains(member))
+            {
+                var dc = drv.Row.Table.Columns[member];
+                drv.Row[dc] = IsNull(value) ? DBNull.Value : ConvertTo(value, dc.DataType);
+                return true;
+            }
             int dot = member.LastIndexOf('.');
             object owner = dot < 0 ? row : GetMemberValue(row, member.Substring(0, dot));
             string name = dot < 0 ? member : member.Substring(dot + 1);

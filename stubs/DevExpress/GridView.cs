@@ -715,12 +715,6 @@ namespace DevExpress.XtraGrid.Views.Base
                     else { if (!unboundValues.TryGetValue(column, out var d)) unboundValues[column] = d = new Dictionary<object, object>(); d[row] = value; }
                     ok = true;
                 }
-                else if (row is DataRowView drv && drv.Row.Table.Columns.Contains(column.FieldName))
-                {
-                    var dc = drv.Row.Table.Columns[column.FieldName];
-                    drv.Row[dc] = ValueHelper.IsNull(value) ? DBNull.Value : ValueHelper.ConvertTo(value, dc.DataType);
-                    ok = true;
-                }
                 else ok = ValueHelper.SetMemberValue(row, column.FieldName, value);
             }
             catch (Exception) { ok = false; }
