@@ -404,7 +404,7 @@ namespace DevExpress.XtraLayout
         {
             var c = item.Control;
             if (c == null) return;
-            if (c.Parent == null) { Controls.Add(c); flowControls.Add(c); }
+            AdoptFlowControl(c);
             bool shown = IsShown(item);
             if (c.Visible != shown) c.Visible = shown;
             bool enabled = item.Enabled && (item.Parent == null || item.Parent.Enabled);
@@ -435,6 +435,11 @@ namespace DevExpress.XtraLayout
             }
             label.Visible = shown;
         }
+        /// <summary>Adds an item's control that has no parent yet to this control, as one placed in the flow.</summary>
+        void AdoptFlowControl(Control c)
+        {
+            if (c.Parent == null) { Controls.Add(c); flowControls.Add(c); }
+        }
         void PlaceFlowItems(List<LayoutControlItem> items)
         {
             var flow = items.Where(i => i.Control != null && (i.Control.Parent == null || flowControls.Contains(i.Control))).ToList();
@@ -444,7 +449,7 @@ namespace DevExpress.XtraLayout
             if (shownFlow.Count == 1 && fixedBottom == 0)
             {
                 var it = shownFlow[0];
-                if (it.Control.Parent == null) { Controls.Add(it.Control); flowControls.Add(it.Control); }
+                AdoptFlowControl(it.Control);
                 int top = it.TextVisible && !string.IsNullOrEmpty(it.Text) ? 20 : 0;
                 it.Control.Bounds = new Rectangle(2, 2 + top, Math.Max(10, ClientSize.Width - 4), Math.Max(10, ClientSize.Height - 4 - top));
                 return;
@@ -452,7 +457,7 @@ namespace DevExpress.XtraLayout
             int y = fixedBottom + 4;
             foreach (var it in shownFlow)
             {
-                if (it.Control.Parent == null) { Controls.Add(it.Control); flowControls.Add(it.Control); }
+                AdoptFlowControl(it.Control);
                 int captionW = it.TextVisible && !string.IsNullOrEmpty(it.Text) ? Math.Max(it.TextSize.Width, TextRenderer.MeasureText(it.Text, Font).Width + 2) + 6 : 0;
                 int h = it.sizeGiven && it.Height > 0 ? it.Height : Math.Max(it.Control.Height, 20);
                 it.Control.Bounds = new Rectangle(4 + captionW, y, Math.Max(10, ClientSize.Width - 8 - captionW), h);
@@ -504,13 +509,12 @@ namespace DevExpress.XtraLayout
                 var c = ContentBounds(g);
                 if (c.IsEmpty) continue;
                 var r = Rectangle.FromLTRB(c.Left - 8, c.Top - (g.TextVisible ? 22 : 8), c.Right + 8, c.Bottom + 8);
-                var f = new KeyValuePair<LayoutGroup, Rectangle>(g, r);
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
-                if (f.Key.TextVisible && !string.IsNullOrEmpty(f.Key.Text))
+                if (g.TextVisible && !string.IsNullOrEmpty(g.Text))
                 {
                     var cap = new Rectangle(r.X + 1, r.Y + 1, r.Width - 2, 18);
                     using (var b = new SolidBrush(SystemColors.ControlLight)) e.Graphics.FillRectangle(b, cap);
-                    TextRenderer.DrawText(e.Graphics, f.Key.Text, Font, new Rectangle(cap.X + 4, cap.Y, cap.Width - 6, cap.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+                    TextRenderer.DrawText(e.Graphics, g.Text, Font, new Rectangle(cap.X + 4, cap.Y, cap.Width - 6, cap.Height), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
                 }
             }
         }
