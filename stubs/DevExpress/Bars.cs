@@ -166,7 +166,8 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
-        public void ClearLinks() { LinksPersistInfo.Clear(); ItemLinks.Clear(); }
+        /// <summary>Clears LinksPersistInfo, which clears ItemLinks with it.</summary>
+        public void ClearLinks() => LinksPersistInfo.Clear();
         public void RemoveLink(BarItemLink link) => ItemLinks.Remove(link);
         /// <summary>Menu items for the visible links.</summary>
         internal List<ToolStripItem> CreateMenuItems()
