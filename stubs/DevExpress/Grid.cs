@@ -505,12 +505,7 @@ namespace DevExpress.XtraGrid
             var col = grid.Columns[e.ColumnIndex];
             if (col is DataGridViewCheckBoxColumn)
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.GetCheckState(value) == CheckState.Checked : value is bool b && b;
-            else if (col is DataGridViewImageColumn)
-            {
-                if (value is Image img) e.Value = img;
-                else if (value is byte[] bytes && bytes.Length > 0) { try { e.Value = Image.FromStream(new MemoryStream(bytes)); } catch (Exception) { e.Value = null; } }
-                else e.Value = null;
-            }
+            else if (col is DataGridViewImageColumn) e.Value = ValueHelper.ToImage(value);
             else if (col is DataGridViewButtonColumn) e.Value = ((DataGridViewButtonColumn)col).Text;
             else e.Value = value;
         }
@@ -641,10 +636,7 @@ namespace DevExpress.XtraGrid
             item.RaiseClick(editor, EventArgs.Empty);
             if (item is RepositoryItemButtonEdit be)
             {
-                var b = be.Buttons.FirstOrDefault(x => x.Visible) ?? new EditorButton(ButtonPredefines.Glyph);
-                var args = new ButtonPressedEventArgs(b);
-                be.RaiseButtonPressed(editor, args);
-                be.RaiseButtonClick(editor, args);
+                be.RaiseButtonPressedAndClick(editor, be.Buttons.FirstOrDefault(x => x.Visible) ?? new EditorButton(ButtonPredefines.Glyph));
                 (item as RepositoryItemHyperLinkEdit)?.RaiseOpenLink(editor, new OpenLinkEventArgs(v.GetRowCellValue(h, c)));
             }
         }
@@ -654,19 +646,12 @@ namespace DevExpress.XtraGrid
         {
             var columnItem = c.ColumnEdit;
             var editor = InplaceEditor(columnItem, v.GetRowCellValue(h, c));
-            if (columnItem is RepositoryItemPopupBase pb)
-            {
-                var ce = new CancelEventArgs();
-                pb.RaiseQueryPopUp(editor, ce);
-                if (ce.Cancel) return;
-                pb.RaiseBeforePopup(editor);
-            }
+            if (columnItem is RepositoryItemPopupBase pb && !pb.RaiseQueryPopUpAndBeforePopup(editor)) return;
             var item = editor.Properties;
             var choices = new List<KeyValuePair<object, string>>();
             if (item is RepositoryItemLookUpEditBase lk)
             {
-                IEnumerable<KeyValuePair<object, int>> rows = item is RepositoryItemTreeListLookUpEdit tl ? tl.GetTreeRows() : lk.GetRows().Cast<object>().Select(r => new KeyValuePair<object, int>(r, 0));
-                foreach (var r in rows) choices.Add(new KeyValuePair<object, string>(lk.GetRowKey(r.Key), new string(' ', r.Value * 3) + lk.GetRowDisplayText(r.Key)));
+                foreach (var r in lk.GetPopupRows()) choices.Add(new KeyValuePair<object, string>(lk.GetRowKey(r.Key), new string(' ', r.Value * 3) + lk.GetRowDisplayText(r.Key)));
                 if (lk.AllowNullInput != DefaultBoolean.False) choices.Insert(0, new KeyValuePair<object, string>(null, string.IsNullOrEmpty(lk.NullText) ? "(none)" : lk.NullText));
             }
             else if (item is RepositoryItemComboBox cb) foreach (var o in cb.Items) choices.Add(new KeyValuePair<object, string>(o, Convert.ToString(o)));
@@ -705,9 +690,7 @@ namespace DevExpress.XtraGrid
                     mi.Click += (s, e) =>
                     {
                         var before = editor.EditValue;
-                        var args = new ButtonPressedEventArgs(button);
-                        rb.RaiseButtonPressed(editor, args);
-                        rb.RaiseButtonClick(editor, args);
+                        rb.RaiseButtonPressedAndClick(editor, button);
                         if (!Equals(before, editor.EditValue) && v.SetRowCellValue(h, c, editor.EditValue)) RaiseInplaceChanged(c, editor.EditValue);
                     };
                     menu.Items.Add(mi);

@@ -422,7 +422,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 unboundValues.Clear();
                 HookCurrency();
             }
-            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && initCount == 0) PopulateColumnsCore(true);
+            if (list != null && Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && initCount == 0) PopulateColumnsCore();
             BuildOrder();
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -454,7 +454,9 @@ namespace DevExpress.XtraGrid.Views.Base
             order = new List<int>();
             if (list == null) { AfterOrderChanged(old); return; }
             int n = list.Count;
-            var props = GetItemProperties();
+            GetItemProperties(); // refreshes itemProps, which GetListValue reads
+            var findWords = string.IsNullOrWhiteSpace(findFilterText) ? null : findFilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var findColumns = findWords == null ? null : VisibleColumnsOrdered;
             for (int i = 0; i < n; i++)
             {
                 if (i == newRowIndex) { order.Add(i); continue; }
@@ -463,7 +465,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     object row = list[i];
                     if (!Criteria.Evaluate(activeFilterString, f => GetValue(row, i, f))) continue;
                 }
-                if (!string.IsNullOrWhiteSpace(findFilterText) && !MatchesFind(i)) continue;
+                if (findWords != null && !MatchesFind(i, findWords, findColumns)) continue;
                 order.Add(i);
             }
             var sortCols = Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
@@ -495,10 +497,10 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             AfterOrderChanged(old);
         }
-        bool MatchesFind(int dsIndex)
+        /// <summary>Whether every word of the find text is in the display text of one of the columns.</summary>
+        bool MatchesFind(int dsIndex, string[] words, List<GridColumn> columns)
         {
-            var words = findFilterText.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            var texts = VisibleColumnsOrdered.Select(c => GetDisplayText(dsIndex, c, GetListValue(dsIndex, c)) ?? "").ToList();
+            var texts = columns.Select(c => GetDisplayText(dsIndex, c, GetListValue(dsIndex, c)) ?? "").ToList();
             return words.All(w => texts.Any(t => t.IndexOf(w, StringComparison.CurrentCultureIgnoreCase) >= 0));
         }
         void AfterOrderChanged(List<int> oldOrder)
@@ -666,7 +668,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var pd = itemProps?.Find(c.FieldName ?? "", true);
             return pd?.PropertyType ?? typeof(object);
         }
-        object GetValue(object row, int dsIndex, string field)
+        /// <summary>A field of a row for a condition: the column's value when there is a column by that name, else the row's member.</summary>
+        private protected object GetValue(object row, int dsIndex, string field)
         {
             var c = Columns.ColumnByFieldName(field);
             if (c != null) return GetListValue(dsIndex, c);
@@ -710,12 +713,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     if (CustomUnboundColumnData != null) CustomUnboundColumnData(this, new CustomColumnDataEventArgs(column, ds, row, value, false));
                     else { if (!unboundValues.TryGetValue(column, out var d)) unboundValues[column] = d = new Dictionary<object, object>(); d[row] = value; }
-                    ok = true;
-                }
-                else if (row is DataRowView drv && drv.Row.Table.Columns.Contains(column.FieldName))
-                {
-                    var dc = drv.Row.Table.Columns[column.FieldName];
-                    drv.Row[dc] = ValueHelper.IsNull(value) ? DBNull.Value : ValueHelper.ConvertTo(value, dc.DataType);
                     ok = true;
                 }
                 else ok = ValueHelper.SetMemberValue(row, column.FieldName, value);
@@ -857,7 +854,6 @@ namespace DevExpress.XtraGrid.Views.Base
             newRowIndex = -1;
             RefreshData();
         }
-        internal void MarkRowModified() => rowModified = true;
         public bool IsEditing => GridControl?.IsCellEditing ?? false;
         public void ShowEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); if (!e.Cancel) { GridControl?.BeginCellEdit(); ShownEditor?.Invoke(this, EventArgs.Empty); } }
         public void HideEditor() { GridControl?.EndCellEdit(false); HiddenEditor?.Invoke(this, EventArgs.Empty); }
@@ -876,14 +872,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(VisibleColumnsOrdered);
         public GridColumn GetVisibleColumn(int visibleIndex) { var v = VisibleColumnsOrdered; return visibleIndex >= 0 && visibleIndex < v.Count ? v[visibleIndex] : null; }
         /// <summary>Makes one visible column per simple member of the data source's rows (collections and objects are left out).</summary>
-        public override void PopulateColumns() { EnsureData(); PopulateColumnsCore(false); GridControl?.OnViewLayoutChanged(this); }
+        public override void PopulateColumns() { EnsureData(); PopulateColumnsCore(); GridControl?.OnViewLayoutChanged(this); }
         public void PopulateColumns(object dataSource)
         {
             var l = ValueHelper.ResolveList(dataSource);
             Columns.Clear();
             AddColumnsFrom(ValueHelper.GetItemProperties(dataSource, l));
         }
-        void PopulateColumnsCore(bool quiet)
+        void PopulateColumnsCore()
         {
             BeginUpdate();
             try { Columns.Clear(); AddColumnsFrom(GetItemProperties()); }
@@ -1178,11 +1174,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             highPriority = false;
             object value = GetRowCellValue(rowHandle, column);
             object row = GetRow(rowHandle);
+            int dsIndex = GetDataSourceRowIndex(rowHandle);
             foreach (var rule in FormatRules)
             {
                 if (!rule.Enabled || !(rule.Rule is DevExpress.XtraEditors.FormatConditionRuleExpression expr)) continue;
                 if (!rule.ApplyToRow && rule.Column != column && rule.ColumnApplyTo != column) continue;
-                if (!Criteria.Evaluate(expr.Expression, f => { var c = Columns.ColumnByFieldName(f); return c != null ? GetRowCellValue(rowHandle, c) : ValueHelper.GetMemberValue(row, f); })) continue;
+                if (!Criteria.Evaluate(expr.Expression, f => GetValue(row, dsIndex, f))) continue;
                 if (!expr.Appearance.BackColor.IsEmpty) app.BackColor = expr.Appearance.BackColor;
                 if (!expr.Appearance.ForeColor.IsEmpty) app.ForeColor = expr.Appearance.ForeColor;
                 if (expr.Appearance.FontSet) app.Font = expr.Appearance.Font;

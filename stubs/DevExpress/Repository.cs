@@ -68,7 +68,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseEnter(object sender, EventArgs e) => Enter?.Invoke(sender, e);
         internal void RaiseLeave(object sender, EventArgs e) => Leave?.Invoke(sender, e);
         internal void RaiseValidating(object sender, CancelEventArgs e) => Validating?.Invoke(sender, e);
-        internal bool HasClickHandlers => Click != null;
 
         /// <summary>The text shown for a value: formatted, then passed through CustomDisplayText.</summary>
         public virtual string GetDisplayText(object editValue) => GetDisplayText(DisplayFormat, editValue);
@@ -176,9 +175,13 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
-        internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
-        internal bool HasButtonHandlers => ButtonClick != null || ButtonPressed != null;
+        /// <summary>What a click on a button raises: ButtonPressed, then ButtonClick, with the same arguments.</summary>
+        internal void RaiseButtonPressedAndClick(object sender, EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(sender, e);
+            ButtonClick?.Invoke(sender, e);
+        }
         public override BaseEdit CreateEditor() => new ButtonEdit();
         public override void Assign(RepositoryItem item)
         {
@@ -218,15 +221,21 @@ namespace DevExpress.XtraEditors.Repository
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ShowDropDown { get; set; } = true;
         public event EventHandler BeforePopup;
-        internal void RaiseBeforePopup(object sender) => BeforePopup?.Invoke(sender, EventArgs.Empty);
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event CancelEventHandler QueryCloseUp;
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
-        internal void RaiseQueryPopUp(object sender, CancelEventArgs e) => QueryPopUp?.Invoke(sender, e);
+        /// <summary>What opening the popup raises: QueryPopUp and, unless a handler cancels it, BeforePopup; false when cancelled.</summary>
+        internal bool RaiseQueryPopUpAndBeforePopup(object sender)
+        {
+            var e = new CancelEventArgs();
+            QueryPopUp?.Invoke(sender, e);
+            if (e.Cancel) return false;
+            BeforePopup?.Invoke(sender, EventArgs.Empty);
+            return true;
+        }
         internal void RaisePopup(object sender, EventArgs e) => Popup?.Invoke(sender, e);
-        internal void RaiseQueryCloseUp(object sender, CancelEventArgs e) => QueryCloseUp?.Invoke(sender, e);
         internal void RaiseCloseUp(object sender, CloseUpEventArgs e) => CloseUp?.Invoke(sender, e);
         internal void RaiseClosed(object sender, ClosedEventArgs e) => Closed?.Invoke(sender, e);
     }
@@ -273,7 +282,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public int AutoSearchColumnIndex { get; set; }
         public event ProcessNewValueEventHandler ProcessNewValue;
-        internal void RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e) => ProcessNewValue?.Invoke(sender, e);
 
         /// <summary>Drops the cached rows so the next read takes them from the data source again.</summary>
         public void Invalidate() { dirty = true; OnInvalidated(); OnPropertiesChanged(); }
@@ -293,13 +301,11 @@ namespace DevExpress.XtraEditors.Repository
             return rows;
         }
         void OnListChanged(object sender, ListChangedEventArgs e) { dirty = true; OnInvalidated(); OnPropertiesChanged(); }
+        /// <summary>The rows a popup lists, with their indent level.</summary>
+        internal virtual IEnumerable<KeyValuePair<object, int>> GetPopupRows() => GetRows().Cast<object>().Select(r => new KeyValuePair<object, int>(r, 0));
 
-        public virtual object GetRowKey(object row) => string.IsNullOrEmpty(valueMember) ? row : ValueHelper.GetMemberValue(row, valueMember);
-        public virtual string GetRowDisplayText(object row)
-        {
-            object v = string.IsNullOrEmpty(displayMember) ? row : ValueHelper.GetMemberValue(row, displayMember);
-            return Convert.ToString(v);
-        }
+        public virtual object GetRowKey(object row) => ValueHelper.MemberOrRow(row, valueMember);
+        public virtual string GetRowDisplayText(object row) => Convert.ToString(ValueHelper.MemberOrRow(row, displayMember));
         public int GetIndexByKeyValue(object keyValue)
         {
             if (ValueHelper.IsNull(keyValue)) return -1;
@@ -313,7 +319,7 @@ namespace DevExpress.XtraEditors.Repository
             foreach (var r in GetRows()) if (string.Equals(GetRowDisplayText(r), Convert.ToString(displayValue))) return r;
             return null;
         }
-        public object GetDisplayValueByKeyValue(object keyValue) { var r = GetDataSourceRowByKeyValue(keyValue); return r == null ? null : (string.IsNullOrEmpty(displayMember) ? r : ValueHelper.GetMemberValue(r, displayMember)); }
+        public object GetDisplayValueByKeyValue(object keyValue) { var r = GetDataSourceRowByKeyValue(keyValue); return r == null ? null : ValueHelper.MemberOrRow(r, displayMember); }
         public object GetKeyValueByDisplayValue(object displayValue) { var r = GetDataSourceRowByDisplayValue(displayValue); return r == null ? null : GetRowKey(r); }
         public object GetKeyValueByDisplayText(string displayText) => GetKeyValueByDisplayValue(displayText);
         public object GetDataSourceValue(string fieldName, int rowIndex) { var l = GetRows(); return rowIndex < 0 || rowIndex >= l.Count ? null : ValueHelper.GetMemberValue(l[rowIndex], fieldName); }
@@ -406,6 +412,7 @@ namespace DevExpress.XtraEditors.Repository
             if (treeDirty || !ReferenceEquals(tl.DataSource, DataSource)) { treeDirty = false; tl.DataSource = DataSource; }
             return tl.GetNodeList().Select(n => new KeyValuePair<object, int>(n.Row, n.Level)).ToList();
         }
+        internal override IEnumerable<KeyValuePair<object, int>> GetPopupRows() => GetTreeRows();
         /// <summary>Raises the TreeList's BeforeFocusNode for the row's node; false when a handler refuses it.</summary>
         public bool CanChooseRow(object row)
         {
@@ -447,19 +454,15 @@ namespace DevExpress.XtraEditors.Repository
             var list = ValueHelper.ResolveList(dataSource);
             Items.Clear();
             if (list == null) return;
-            foreach (var r in list)
-            {
-                object v = string.IsNullOrEmpty(valueMember) ? r : ValueHelper.GetMemberValue(r, valueMember);
-                string d = Convert.ToString(string.IsNullOrEmpty(displayMember) ? r : ValueHelper.GetMemberValue(r, displayMember));
-                Items.Add(new CheckedListBoxItem(v, d));
-            }
+            foreach (var r in list) Items.Add(new CheckedListBoxItem(ValueHelper.MemberOrRow(r, valueMember), Convert.ToString(ValueHelper.MemberOrRow(r, displayMember))));
         }
 
         /// <summary>The values of the checked items, as a List&lt;object&gt; whose text is their CSV form.</summary>
-        public object GetCheckedItems() => new CheckedItemValues(Items.Where(i => i.CheckState == CheckState.Checked).Select(i => i.Value), GetCheckedValuesText());
+        public object GetCheckedItems() { var values = Items.GetCheckedValues().ToList(); return new CheckedItemValues(values, JoinValues(values)); }
         public CheckedListBoxItemCollection GetItems() => Items;
         /// <summary>The edit value for the checked items: their values joined by SeparatorChar and a space.</summary>
-        public string GetCheckedValuesText() => string.Join(SeparatorChar + " ", Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value)));
+        public string GetCheckedValuesText() => JoinValues(Items.GetCheckedValues());
+        string JoinValues(IEnumerable<object> values) => string.Join(SeparatorChar + " ", values.Select(v => Convert.ToString(v)));
         /// <summary>Checks the items whose values the edit value lists.</summary>
         public void SetCheckedFromValue(object value)
         {
