@@ -60,14 +60,6 @@ namespace Velrevex.Crm.Tests
             restoran = agac.Single(x => x.Adi == "Balık Evi");
         }
 
-        static void Param(CrmParamTip tip, string deger)
-        {
-            var c = new VelrevexContext();
-            var p = c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip });
-            p.Deger = deger;
-            c.SaveChanges();
-        }
-
         /// <summary>Chooses the row of the lookup shown as <paramref name="yazi"/>, as a click in its popup does.</summary>
         static void Sec(Form form, string editor, string yazi) => Ekran.Ui(() =>
         {
@@ -182,9 +174,9 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
             c.Set<RezDetayEk>().Single(x => x.Id == k.Rez.Id).VipId = vip.Id;
             c.SaveChanges();
-            Param(CrmParamTip.UcretliRezervasyon, "1");
-            Param(CrmParamTip.CrmAlacarteUcretli, ((int)CrmAlacarteUcretliRez.AlacarteUcretli).ToString());
-            Param(CrmParamTip.CrmAlacarteRezTipindeUyariVer, ((int)CrmAlacarteRezTipindeUyariVer.Sorma).ToString());
+            Ekran.Parametre(CrmParamTip.UcretliRezervasyon, "1");
+            Ekran.Parametre(CrmParamTip.CrmAlacarteUcretli, ((int)CrmAlacarteUcretliRez.AlacarteUcretli).ToString());
+            Ekran.Parametre(CrmParamTip.CrmAlacarteRezTipindeUyariVer, ((int)CrmAlacarteRezTipindeUyariVer.Sorma).ToString());
             try
             {
                 var r = ElIleRezervasyon(k, 0, form => Ekran.Yaz(form, "UcretliCheckEditAsya", true));
@@ -194,8 +186,8 @@ namespace Velrevex.Crm.Tests
             }
             finally
             {
-                Param(CrmParamTip.UcretliRezervasyon, "0");
-                Param(CrmParamTip.CrmAlacarteUcretli, "0");
+                Ekran.Parametre(CrmParamTip.UcretliRezervasyon, "0");
+                Ekran.Parametre(CrmParamTip.CrmAlacarteUcretli, "0");
             }
         }
 
@@ -242,14 +234,14 @@ namespace Velrevex.Crm.Tests
         [Fact]
         public void KapasiteAsilinca_SorulurVeOnaylanincaKaydedilir()
         {
-            Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "True");
+            Ekran.Parametre(CrmParamTip.CrmAlacarteKapasiteKontrol, "True");
             try
             {
                 var r = ElIleRezervasyon(Konaklama(11), 2);   // 11 people on the day, the section and restaurant hold 10
                 Assert.Contains("İşlem Kayıt Edilirse Bölüm ve Restoran Eksi Kapasiteye Düşecek...\nKayıt Etmek İstediğinize Emin Misiniz ...", XtraMessageBox.ShownTexts);
                 Assert.Equal(11, r.RezervasyonPax);
             }
-            finally { Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "False"); }
+            finally { Ekran.Parametre(CrmParamTip.CrmAlacarteKapasiteKontrol, "False"); }
         }
 
         [Fact]
@@ -324,7 +316,7 @@ namespace Velrevex.Crm.Tests
             var k = Konaklama(2);
             Restoran();
             KioskAyari();
-            Param(CrmParamTip.LastRezDay, "3");
+            Ekran.Parametre(CrmParamTip.LastRezDay, "3");
             var c = new VelrevexContext();
             if (!c.Set<Dil>().Any(x => x.KisaKod == "tr"))   // no screen enters the kiosk's texts
             {

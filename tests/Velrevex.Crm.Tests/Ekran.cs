@@ -3,6 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Velrevex.Base.Forms;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.Crm.Tests
 {
@@ -46,5 +48,17 @@ namespace Velrevex.Crm.Tests
             kok.Controls.Find(ad, true).OfType<T>().FirstOrDefault();
 
         public static void Kapat(Form f) => Ui(() => f.Close());
+
+        /// <summary>
+        /// Sets a parameter's value, adding its row when missing (the parameters have no screen here; CrmParam.GetParam
+        /// finds a row by its type alone).
+        /// </summary>
+        public static void Parametre(CrmParamTip tip, string deger)
+        {
+            var c = new VelrevexContext();
+            var p = c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip });
+            p.Deger = deger;
+            c.SaveChanges();
+        }
     }
 }

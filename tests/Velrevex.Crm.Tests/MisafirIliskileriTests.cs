@@ -34,15 +34,6 @@ namespace Velrevex.Crm.Tests
             return (o, m, r);
         }
 
-        /// <summary>A parameter's value (the parameters have no screen here).</summary>
-        static void Parametre(CrmParamTip tip, string deger)
-        {
-            var c = new VelrevexContext();
-            var p = c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip, SirketId = 1 });
-            p.Deger = deger;
-            c.SaveChanges();
-        }
-
         static void SirketEpostasi()
         {
             var c = new VelrevexContext();
@@ -112,7 +103,7 @@ namespace Velrevex.Crm.Tests
             var yeni = new AnketTema { Kodu = "ALR", Adi = "Alerjen" };
             c.Set<AnketTemaDepartmanlar>().Add(new AnketTemaDepartmanlar { AnketTema = yeni, AnketSoru = departman });
             c.SaveChanges();
-            Parametre(CrmParamTip.AnketVarsayilanDil, "AN");
+            Ekran.Parametre(CrmParamTip.AnketVarsayilanDil, "AN");
             return tema = yeni;
         }
 
@@ -145,8 +136,8 @@ namespace Velrevex.Crm.Tests
         {
             var (oda, musteri, rez) = Konaklama("ZEYNEP ANKETCI", "A101");
             var tema = AnketTanimi();
-            Parametre(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId, tema.Id.ToString());
-            Parametre(CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR, "true");
+            Ekran.Parametre(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId, tema.Id.ToString());
+            Ekran.Parametre(CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR, "true");
             SirketEpostasi();
 
             var sonraki = AnketGir(tema, "anketci", musteri, '1');

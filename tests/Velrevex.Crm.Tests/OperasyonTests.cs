@@ -48,13 +48,6 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
         }
 
-        static void Param(CrmParamTip tip, string deger)
-        {
-            var c = new VelrevexContext();
-            (c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip })).Deger = deger;
-            c.SaveChanges();
-        }
-
         /// <summary>A new operation from the menu's operation list, saved in its edit screen.</summary>
         static Operasyon Gir(Tanim t, string aciklama)
         {
@@ -90,7 +83,7 @@ namespace Velrevex.Crm.Tests
         [Fact]
         public void OperasyonEkle_KaydederVeDepartmanaPostaGonderir()
         {
-            Param(CrmParamTip.MailOperGonder, "true");
+            Ekran.Parametre(CrmParamTip.MailOperGonder, "true");
             var t = Tanimlar("Ekle");
             var op = Gir(t, "Koridor lambası yanmıyor");
             Assert.True(op.No > 0);
@@ -266,7 +259,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Tikla(form, "Kaydet");
             Ekran.Kapat(liste);
             Yetki(OzelYetkiTipi.Kapakzaması, false);
-            Param(CrmParamTip.AryaGroup, "0");
+            Ekran.Parametre(CrmParamTip.AryaGroup, "0");
             Yetki(OzelYetkiTipi.IpMac, true);
             Func<Form> ana = null;
             try
@@ -278,7 +271,7 @@ namespace Velrevex.Crm.Tests
             finally
             {
                 Yetki(OzelYetkiTipi.IpMac, false);
-                Param(CrmParamTip.AryaGroup, "5");
+                Ekran.Parametre(CrmParamTip.AryaGroup, "5");
                 UiThread.Kapat(UiThread.Bekle(() => ana?.Invoke() is Form f && f.IsHandleCreated ? f : null));
                 GenelStaticler.RForm = (IRForm)program.AnaForm;
             }
