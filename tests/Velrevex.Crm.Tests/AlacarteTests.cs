@@ -351,9 +351,9 @@ namespace Velrevex.Crm.Tests
                 Assert.Equal(new[] { k.Misafirler[1].Id }, Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId));
                 menu.BeginInvoke(new Action(() => Ekran.Bul<Button>(menu, "btnCikis").PerformClick()));
                 UiThread.Bekle(() => Oda() == null ? "" : null);   // back on the login, emptied for the next guest
-                UiThread.Kapat(login);
+                Ekran.Kapat(login);
                 UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                UiThread.Kapat(kioskAna());
+                Ekran.Kapat(kioskAna());
             }
             finally
             {

@@ -47,7 +47,8 @@ namespace Velrevex.Crm.Tests
         public static T Bul<T>(Control kok, string ad) where T : Control =>
             kok.Controls.Find(ad, true).OfType<T>().FirstOrDefault();
 
-        public static void Kapat(Form f) => Ui(() => f.Close());
+        /// <summary>Closes the window on its own UI thread (the kiosk and another main window each run one of their own).</summary>
+        public static void Kapat(Form f) => f.Invoke(new MethodInvoker(f.Close));
 
         /// <summary>
         /// Sets a parameter's value, adding its row when missing (the parameters have no screen here; CrmParam.GetParam

@@ -272,7 +272,7 @@ namespace Velrevex.Crm.Tests
             {
                 Yetki(OzelYetkiTipi.IpMac, false);
                 Ekran.Parametre(CrmParamTip.AryaGroup, "5");
-                UiThread.Kapat(UiThread.Bekle(() => ana?.Invoke() is Form f && f.IsHandleCreated ? f : null));
+                Ekran.Kapat(UiThread.Bekle(() => ana?.Invoke() is Form f && f.IsHandleCreated ? f : null));
                 GenelStaticler.RForm = (IRForm)program.AnaForm;
             }
         }

@@ -19,7 +19,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Bagla(AnaForm);
         }
 
-        public void Dispose() => UiThread.Kapat(AnaForm);
+        public void Dispose() => Ekran.Kapat(AnaForm);
     }
 
     [CollectionDefinition("Program")]

@@ -38,9 +38,9 @@ namespace Velrevex.Crm.Tests
                 var login = UiThread.AcikForm("FrmKioskLogin");
                 Assert.Equal("KIOSK", OnburoParams.LoginUser.Kodu);
                 Assert.False(GenelStaticler.UpdateKabulet);
-                UiThread.Kapat(login);
+                Ekran.Kapat(login);
                 UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                UiThread.Kapat(kioskAna());
+                Ekran.Kapat(kioskAna());
             }
             finally
             {

@@ -51,7 +51,5 @@ namespace Velrevex.Crm.Tests
         }
 
         public static Form AcikForm(string ad) => Bekle(() => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Name == ad));
-
-        public static void Kapat(Form f) => f.Invoke(new MethodInvoker(f.Close));
     }
 }
