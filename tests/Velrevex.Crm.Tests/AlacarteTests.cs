@@ -71,7 +71,7 @@ namespace Velrevex.Crm.Tests
         });
 
         /// <summary>Clicks the grid's row whose record matches.</summary>
-        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ui(grid, () =>
+        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ekran.Ui(grid, () =>
         {
             var v = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
             var h = Enumerable.Range(0, v.RowCount).First(i => v.GetRow(i) is T r && kosul(r));
@@ -128,7 +128,7 @@ namespace Velrevex.Crm.Tests
             var r = ElIleRezervasyon(k, ayrica: form =>
             {
                 Sekme(form, "Menü");
-                var menu = Modal(form, "btnSip", "FrmMenuKayit");
+                var menu = Ekran.Diyalog(form, "btnSip", "FrmMenuKayit");
                 Ekran.Yaz(menu, "lkpMenu", Interface.Data.ReadSrv<CrmMenuTanim>(x => x.Adi == "Balık Menüsü").Single().Id);
                 Ekran.Yaz(menu, "lkpYemek", yemek.Id);
                 Ekran.Yaz(menu, "txtAdet", "2");
@@ -191,13 +191,6 @@ namespace Velrevex.Crm.Tests
             }
         }
 
-        /// <summary>Clicks the button without waiting for it (it opens a modal window) and returns the window it opened.</summary>
-        static Form Modal(Form form, string buton, string acilan)
-        {
-            form.BeginInvoke(new Action(() => (Ekran.Bul<Button>(form, "btn" + buton) ?? Ekran.Bul<Button>(form, buton)).PerformClick()));
-            return UiThread.AcikForm(acilan);
-        }
-
         [Fact]
         public void RezervasyonSilinirken_SebepSorulur()
         {
@@ -208,7 +201,7 @@ namespace Velrevex.Crm.Tests
             var liste = (FrmKayitListesi)Ekran.MenuTikla("Manuel Alacart Giriş");
             Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
             var form = Ekran.Tikla(liste, "Aç");
-            var sor = Modal(form, "Sil", "FrmRezervasyonSil");
+            var sor = Ekran.Diyalog(form, "Sil", "FrmRezervasyonSil");
             Ekran.Yaz(sor, "lookUpEditAsya1", sebep.Id);
             Ekran.Yaz(sor, "textEditAsya1", "Uçuşu değişti");
             Ekran.Ui(() => Ekran.Bul<Button>(sor, "btniptal").PerformClick());
@@ -223,7 +216,7 @@ namespace Velrevex.Crm.Tests
             var liste = (FrmKayitListesi)Ekran.MenuTikla("Manuel Alacart Giriş");
             Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
             var form = Ekran.Tikla(liste, "Aç");
-            var sor = Modal(form, "Sil", "FrmRezervasyonSil");
+            var sor = Ekran.Diyalog(form, "Sil", "FrmRezervasyonSil");
             Ekran.Ui(() => Ekran.Bul<Button>(sor, "btnvazgec").PerformClick());
             Assert.True(Ekran.Ui(() => form.Visible));
             Assert.False(Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id).Single().Silinmis);
@@ -305,9 +298,6 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(kaynak.Id, Interface.Data.ReadSrv<CrmWebAyar>(x => !x.Silinmis).Single().CrmYorumKaynakId);
         }
 
-        /// <summary>Runs on the window's own thread (the kiosk has its own).</summary>
-        static void Ui(Control c, Action is_) => c.Invoke(is_);
-
         static void Sec(Form form, string grid, Func<object, bool> kosul) => SatirTikla(Ekran.Bul<GridControl>(form, grid), kosul);
 
         [Fact]
@@ -331,19 +321,19 @@ namespace Velrevex.Crm.Tests
                     .Invoke(Ekran.Bul<BaseEdit>(login, "txtOda"), new object[] { EventArgs.Empty })));
                 var klavye = UiThread.AcikForm("FrmKioskKlavye");
                 foreach (var tus in k.Oda.Adi.Select(h => "tus" + h).Concat(new[] { "tusTamam" }))
-                    Ui(klavye, () => Ekran.Bul<Button>(klavye, tus).PerformClick());
+                    Ekran.Ui(klavye, () => Ekran.Bul<Button>(klavye, tus).PerformClick());
                 object Oda() => login.Invoke(new Func<object>(() => Ekran.Bul<BaseEdit>(login, "txtOda").EditValue));
                 UiThread.Bekle(Oda);
-                var menu = Modal(login, "Giris", "FrmKioskMenu");
-                var kiosk = Modal(menu, "Alacarte", "FrmKioskAlacarte");
+                var menu = Ekran.Diyalog(login, "Giris", "FrmKioskMenu");
+                var kiosk = Ekran.Diyalog(menu, "Alacarte", "FrmKioskAlacarte");
                 Sec(kiosk, "grid0", m => ((Musteri)m).Id == k.Misafirler[1].Id);
-                Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag0").PerformClick());
+                Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag0").PerformClick());
                 Sec(kiosk, "grid1", g => ((KioskGun)g).Tarih.Date == DateTime.Today.AddDays(1));
-                Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag1").PerformClick());
+                Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag1").PerformClick());
                 foreach (var (no, adi) in new[] { (2, restoran.Adi), (3, "Akşam 19:00"), (4, masa.Adi) })
                 {
                     Sec(kiosk, "grid" + no, d => ((RestoranBolumMasaTanim)d).Adi == adi);
-                    Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag" + no).PerformClick());
+                    Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag" + no).PerformClick());
                 }
                 var r = UiThread.Bekle(() => Interface.Data.ReadSrv<Rezervasyon>(x => x.RezId == k.Rez.Id).SingleOrDefault());
                 Assert.Equal((masa.Id, DateTime.Today.AddDays(1), k.Misafirler[1].Id, 1, OnburoParams.KullaniciId),

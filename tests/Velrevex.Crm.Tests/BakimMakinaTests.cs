@@ -73,17 +73,15 @@ namespace Velrevex.Crm.Tests
         }), 20);
 
         /// <summary>Double-clicks the row of the slip in the list, as a user would, and returns the screen it opened.</summary>
-        static Form CiftTikla(Form liste, BakimMakina fis) => Ekran.Ui(() =>
+        static Form CiftTikla(Form liste, BakimMakina fis) => Ekran.Acilanlar(() =>
         {
             var gv = (DevExpress.XtraGrid.Views.Grid.GridView)Grid(liste).MainView;
             gv.FocusedRowHandle = Enumerable.Range(0, gv.DataRowCount).First(i => ((BakimMakina)gv.GetRow(i)).Id == fis.Id);
             var dgv = Grid(liste).Controls.OfType<DataGridView>().Single();
             var hucre = dgv.GetCellDisplayRectangle(0, dgv.CurrentCell.RowIndex, false);
-            var once = Application.OpenForms.Cast<Form>().ToList();
             typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(dgv, new object[] { new MouseEventArgs(MouseButtons.Left, 2, hucre.X + 2, hucre.Y + 2, 0) });
-            return Application.OpenForms.Cast<Form>().Except(once).Last();
-        });
+        }).Last();
 
         static System.Collections.Generic.IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
 
@@ -175,14 +173,12 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(fisler.Select(x => x.Id), sekme);
 
             // the first row's "Görüntüle" opens that slip in a dialog of its own
-            var once = Ekran.Ui(() => Application.OpenForms.Cast<Form>().ToList());
-            form.BeginInvoke(new Action(() =>
+            var goster = Ekran.Diyalog(form, () =>
             {
                 var dgv = Ekran.Bul<GridControl>(form, "velrevexEditableGridviewInheritance1").Controls.OfType<DataGridView>().Single();
                 typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv,
                     new object[] { new DataGridViewCellEventArgs(dgv.Columns.OfType<DataGridViewButtonColumn>().Single().Index, 0) });
-            }));
-            var goster = UiThread.Bekle(() => Application.OpenForms.Cast<Form>().ToList().Except(once).FirstOrDefault(f => f.Visible));
+            });
             Assert.Equal(fisler[0].Id, Ekran.Ui(() => ((Base.Forms.BaseTanimFormOzel)goster).baseentity.Id));
             Ekran.Kapat(goster);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -18,24 +19,46 @@ namespace Velrevex.Crm.Tests
         public static T Ui<T>(Func<T> is_) => (T)ana.Invoke(is_);
         public static void Ui(Action is_) => ana.Invoke(is_);
 
-        /// <summary>Clicks the main menu's item of that caption and returns the window it opened.</summary>
-        public static Form MenuTikla(string baslik) => Ui(() =>
+        /// <summary>
+        /// Runs on the control's own UI thread: the kiosk and another main window each run one of their own, and while a
+        /// kiosk runs, the main window's thread waits on it.
+        /// </summary>
+        public static T Ui<T>(Control c, Func<T> is_) => (T)c.Invoke(is_);
+        public static void Ui(Control c, Action is_) => c.Invoke(is_);
+
+        /// <summary>Does <paramref name="is_"/> on the UI thread and returns the windows it opened.</summary>
+        public static List<Form> Acilanlar(Action is_) => Ui(() =>
         {
-            var strip = ((BaseAnaForm)ana).rsbAnaSayfa.Controls.OfType<MenuStrip>().First();
-            var oge = strip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(m => m.Text == baslik);
             var once = Application.OpenForms.Cast<Form>().ToList();
-            oge.PerformClick();
-            return Application.OpenForms.Cast<Form>().Except(once).Last();
+            is_();
+            return Application.OpenForms.Cast<Form>().Except(once).ToList();
         });
 
-        /// <summary>Clicks a button of the window's action strip (or any button by name) and returns a window it opened, if any.</summary>
-        public static Form Tikla(Form form, string buton) => Ui(() =>
+        /// <summary>Clicks the main menu's item of that caption and returns the window it opened.</summary>
+        public static Form MenuTikla(string baslik) => Acilanlar(() =>
         {
-            var b = Bul<Button>(form, "btn" + buton) ?? Bul<Button>(form, buton);
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            b.PerformClick();
-            return Application.OpenForms.Cast<Form>().Except(once).LastOrDefault();
-        });
+            var strip = ((BaseAnaForm)ana).rsbAnaSayfa.Controls.OfType<MenuStrip>().First();
+            strip.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(m => m.Text == baslik).PerformClick();
+        }).Last();
+
+        /// <summary>Clicks a button of the window's action strip (or any button by name) and returns a window it opened, if any.</summary>
+        public static Form Tikla(Form form, string buton) => Acilanlar(() => Buton(form, buton).PerformClick()).LastOrDefault();
+
+        static Button Buton(Form form, string ad) => Bul<Button>(form, "btn" + ad) ?? Bul<Button>(form, ad);
+
+        /// <summary>
+        /// Does <paramref name="is_"/> on the window's own UI thread without waiting for it (it opens a modal window, which
+        /// holds it until closed) and returns the new window (of that name, if given) once it shows.
+        /// </summary>
+        public static Form Diyalog(Form form, Action is_, string acilan = null)
+        {
+            var once = Ui(form, () => Application.OpenForms.Cast<Form>().ToList());
+            form.BeginInvoke(is_);
+            return UiThread.Bekle(() => Ui(form, () => Application.OpenForms.Cast<Form>().Except(once).FirstOrDefault(f => (acilan == null || f.Name == acilan) && f.Visible)));
+        }
+
+        /// <summary>Clicks the button as <see cref="Tikla"/> does, without waiting for the modal window it opens; that window, once it shows.</summary>
+        public static Form Diyalog(Form form, string buton, string acilan = null) => Diyalog(form, () => Buton(form, buton).PerformClick(), acilan);
 
         public static void Yaz(Form form, string editor, object deger) => Ui(() =>
         {
@@ -47,8 +70,8 @@ namespace Velrevex.Crm.Tests
         public static T Bul<T>(Control kok, string ad) where T : Control =>
             kok.Controls.Find(ad, true).OfType<T>().FirstOrDefault();
 
-        /// <summary>Closes the window on its own UI thread (the kiosk and another main window each run one of their own).</summary>
-        public static void Kapat(Form f) => f.Invoke(new MethodInvoker(f.Close));
+        /// <summary>Closes the window on its own UI thread.</summary>
+        public static void Kapat(Form f) => Ui(f, f.Close);
 
         /// <summary>
         /// Sets a parameter's value, adding its row when missing (the parameters have no screen here; CrmParam.GetParam

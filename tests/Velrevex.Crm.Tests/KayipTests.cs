@@ -81,14 +81,12 @@ namespace Velrevex.Crm.Tests
         static Form Ac(Form liste, int id)
         {
             Liste(liste);
-            return Ekran.Ui(() =>
+            return Ekran.Acilanlar(() =>
             {
                 var gc = Ekran.Bul<VelrevexGridControl>(liste, "velrevexGridControl1");
                 gc.gvListe.FocusedRowHandle = Enumerable.Range(0, gc.gvListe.DataRowCount).First(i => (int)((DataRowView)gc.gvListe.GetRow(i))["id"] == id);
-                var once = Application.OpenForms.Cast<Form>().ToList();
                 CiftTikla(gc);
-                return Application.OpenForms.Cast<Form>().Except(once).Single();
-            });
+            }).Single();
         }
 
         static string SonMesaj() { lock (XtraMessageBox.ShownTexts) return XtraMessageBox.ShownTexts.Last(); }

@@ -43,18 +43,10 @@ namespace Velrevex.Crm.Tests
 
         static T Alan<T>(Form f, string ad) => (T)f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(f);
 
-        /// <summary>Clicks a button that opens a dialog and returns the dialog once it shows.</summary>
-        static Form Diyalog(Form form, string buton, string diyalog)
-        {
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            Ekran.Ui(() => form.BeginInvoke(new MethodInvoker(() => Ekran.Bul<Button>(form, buton).PerformClick())));
-            return UiThread.Bekle(() => Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).FirstOrDefault(f => (diyalog == null || f.Name == diyalog) && f.Visible)));
-        }
-
         /// <summary>The guest search: the name part typed, the guest's row chosen; the dialog closes.</summary>
         static void MisafirAra(Form form, string buton, string aranan)
         {
-            var ara = Diyalog(form, buton, "MusteriAra");
+            var ara = Ekran.Diyalog(form, buton, "MusteriAra");
             Ekran.Yaz(ara, "txtAra", aranan);
             Ekran.Tikla(ara, "btnAra");
             HucreTikla(Ekran.Bul<GridControl>(ara, "gridControl1"), 0, "Secim");
@@ -168,7 +160,7 @@ namespace Velrevex.Crm.Tests
                 r => r.StartsWith("KA104 / Kat A104|Restoran|Yemek lezzeti|1|1|0|0|0|1|"));
 
             var dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"istatistik-{Guid.NewGuid():N}.xlsx");
-            var kaydet = Diyalog(rapor, "btnKaydet", null);
+            var kaydet = Ekran.Diyalog(rapor, "btnKaydet");
             Ekran.Ui(() =>
             {
                 // Mono's save dialog: the file name box (the editable combo) and its Save button
@@ -246,7 +238,7 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
             int Bulunan(string menu)
             {
-                var ara = Diyalog(Ekran.Tikla(Ekran.MenuTikla(menu), "Yeni"), "btnAra", "MusteriAra");
+                var ara = Ekran.Diyalog(Ekran.Tikla(Ekran.MenuTikla(menu), "Yeni"), "btnAra", "MusteriAra");
                 Ekran.Yaz(ara, "txtAra", "bekleyen");
                 Ekran.Tikla(ara, "btnAra");
                 var sayi = Ekran.Ui(() => Ekran.Bul<GridControl>(ara, "gridControl1").MainView.RowCount);
@@ -266,13 +258,11 @@ namespace Velrevex.Crm.Tests
         static Form CiftTikla(Form liste, string grid, string kolon, object deger)
         {
             var v = Liste(liste, grid);
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            Ekran.Ui(() =>
+            return Assert.Single(Ekran.Acilanlar(() =>
             {
                 v.FocusedRowHandle = Satir(v, kolon, deger);
                 typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v, new object[] { EventArgs.Empty });
-            });
-            return Assert.Single(Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).ToList()));
+            }));
         }
 
         /// <summary>
@@ -456,9 +446,8 @@ namespace Velrevex.Crm.Tests
             HucreTikla(Alan<GridControl>(aid, "grdInhouse"), 0, "Adsoyad");
             var detay = Ekran.Ui(() => Alan<Control>(aid, "tabInhouse").Controls.OfType<Velrevex.Base.Components.AIDWrapper>().Single());
             Assert.Contains("VIP: Çok Önemli", Ekran.Ui(() => detay.Controls.OfType<LabelControl>().Single().Text));
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            Ekran.Ui(() => detay.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().First(b => b.Text == "Yeni Reklamasyon").PerformClick());
-            var form = Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).OfType<FrmReklamasyonGiris>().Single());
+            var form = Ekran.Acilanlar(() => detay.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().First(b => b.Text == "Yeni Reklamasyon").PerformClick())
+                .OfType<FrmReklamasyonGiris>().Single();
             Assert.Equal(("B102", "KAAN KALAN"), (Metin(form, "txtOda"), Metin(form, "txtAdSoyad")));
             Ekran.Yaz(form, "AciklamaMemoEditAsya", "Geç check-in");
             Ekran.Tikla(form, "Kaydet");

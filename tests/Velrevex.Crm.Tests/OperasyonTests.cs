@@ -72,13 +72,11 @@ namespace Velrevex.Crm.Tests
         static int Satir(GridView gv, Func<object, bool> kosul) => Enumerable.Range(0, gv.DataRowCount).Where(h => kosul(gv.GetRow(h))).DefaultIfEmpty(-1).First();
 
         /// <summary>Double-clicks the row and returns the window it opened.</summary>
-        static Form CiftTikla(VelrevexGridControl grid, int satir) => Ekran.Ui(() =>
+        static Form CiftTikla(VelrevexGridControl grid, int satir) => Ekran.Acilanlar(() =>
         {
-            var once = Application.OpenForms.Cast<Form>().ToList();
             grid.gvListe.FocusedRowHandle = satir;
             typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.gvListe, new object[] { EventArgs.Empty });
-            return Application.OpenForms.Cast<Form>().Except(once).LastOrDefault();
-        });
+        }).LastOrDefault();
 
         [Fact]
         public void OperasyonEkle_KaydederVeDepartmanaPostaGonderir()
