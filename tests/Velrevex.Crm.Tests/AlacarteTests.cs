@@ -53,7 +53,7 @@ namespace Velrevex.Crm.Tests
             Dugum("btnKökEkle", "Balık Evi");
             Dugum("btnAltEkle", "Akşam 19:00");
             Dugum("btnAltEkle", "Masa 1", 10);
-            Ekran.Ui(() => Ekran.Bul<Button>(form, "btnKaydet").PerformClick());
+            Ekran.Tikla(form, "Kaydet");
             Ekran.Kapat(form);
             var agac = Interface.Data.ReadSrv<RestoranBolumMasaTanim>(x => !x.Silinmis);
             masa = agac.Single(x => x.Adi == "Masa 1");
@@ -132,8 +132,8 @@ namespace Velrevex.Crm.Tests
                 Ekran.Yaz(menu, "lkpMenu", Interface.Data.ReadSrv<CrmMenuTanim>(x => x.Adi == "Balık Menüsü").Single().Id);
                 Ekran.Yaz(menu, "lkpYemek", yemek.Id);
                 Ekran.Yaz(menu, "txtAdet", "2");
-                Ekran.Ui(() => Ekran.Bul<Button>(menu, "btnEkle").PerformClick());
-                Ekran.Ui(() => Ekran.Bul<Button>(menu, "BtnAktar").PerformClick());
+                Ekran.Tikla(menu, "Ekle");
+                Ekran.Tikla(menu, "BtnAktar");
             });
             Assert.Equal((masa.Id, k.Oda.Id, k.Misafirler[0].Id, DateTime.Today.AddDays(1)), (r.RestoranBolumMasaTanimId, r.RezervasyonOdaId.Value, r.MusteriId.Value, r.RezervasyonTarih.Date));
             Assert.Equal(k.Misafirler.Select(m => m.Id), Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId).OrderBy(x => x));
@@ -204,7 +204,7 @@ namespace Velrevex.Crm.Tests
             var sor = Ekran.Diyalog(form, "Sil", "FrmRezervasyonSil");
             Ekran.Yaz(sor, "lookUpEditAsya1", sebep.Id);
             Ekran.Yaz(sor, "textEditAsya1", "Uçuşu değişti");
-            Ekran.Ui(() => Ekran.Bul<Button>(sor, "btniptal").PerformClick());
+            Ekran.Tikla(sor, "iptal");
             r = UiThread.Bekle(() => Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id && x.Silinmis).SingleOrDefault());
             Assert.Equal((sebep.Id, "Uçuşu değişti"), (r.CrmRezSilSebId.Value, r.RezSilSebepAciklama));
             Ekran.Kapat(liste);
@@ -217,7 +217,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
             var form = Ekran.Tikla(liste, "Aç");
             var sor = Ekran.Diyalog(form, "Sil", "FrmRezervasyonSil");
-            Ekran.Ui(() => Ekran.Bul<Button>(sor, "btnvazgec").PerformClick());
+            Ekran.Tikla(sor, "vazgec");
             Assert.True(Ekran.Ui(() => form.Visible));
             Assert.False(Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id).Single().Silinmis);
             Ekran.Kapat(form);
