@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model.Ortak;
@@ -69,6 +71,21 @@ namespace Velrevex.Crm.Tests
 
         public static T Bul<T>(Control kok, string ad) where T : Control =>
             kok.Controls.Find(ad, true).OfType<T>().FirstOrDefault();
+
+        /// <summary>The field of that name of the object, declared by its class or a class it derives from.</summary>
+        public static T Alan<T>(object nesne, string ad)
+        {
+            for (var t = nesne.GetType(); t != null; t = t.BaseType)
+                if (t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) is FieldInfo f) return (T)f.GetValue(nesne);
+            return default(T);
+        }
+
+        /// <summary>A double click on the view's row, as the grid raises it; the windows it opened.</summary>
+        public static List<Form> CiftTikla(ColumnView v, int satir) => Acilanlar(() =>
+        {
+            v.FocusedRowHandle = satir;
+            typeof(BaseView).GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(v, new object[] { EventArgs.Empty });
+        });
 
         /// <summary>Closes the window on its own UI thread.</summary>
         public static void Kapat(Form f) => Ui(f, f.Close);

@@ -41,8 +41,6 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
         }
 
-        static T Alan<T>(Form f, string ad) => (T)f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(f);
-
         /// <summary>The guest search: the name part typed, the guest's row chosen; the dialog closes.</summary>
         static void MisafirAra(Form form, string buton, string aranan)
         {
@@ -104,10 +102,10 @@ namespace Velrevex.Crm.Tests
         {
             Ekran.Yaz(form, "AnketTemaIdLookUpEditAsya", tema.Id);
             MisafirAra(form, "btnAra", aranan);
-            Sec(Alan<LookUpEdit>(form, "misafirlookbatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Sec(Ekran.Alan<LookUpEdit>(form, "misafirlookbatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
         }
 
-        static GridControl AnketSatirlari(Form form) => Alan<GridControl>(form, "AnketSiralarVelrevexEditableGridviewInheritance");
+        static GridControl AnketSatirlari(Form form) => Ekran.Alan<GridControl>(form, "AnketSiralarVelrevexEditableGridviewInheritance");
 
         /// <summary>A survey from the menu, answered by a digit key and saved; returns the screen that opens for the next one.</summary>
         static Form AnketGir(AnketTema tema, string aranan, Musteri musteri, char tus)
@@ -249,7 +247,7 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(1, Bulunan("MGB Giriş"));
         }
 
-        static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;
+        static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Ekran.Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;
 
         static int Satir(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger) =>
             Enumerable.Range(0, v.RowCount).Where(i => Equals(v.GetRowCellValue(i, kolon), deger)).DefaultIfEmpty(-1).First();
@@ -258,11 +256,7 @@ namespace Velrevex.Crm.Tests
         static Form CiftTikla(Form liste, string grid, string kolon, object deger)
         {
             var v = Liste(liste, grid);
-            return Assert.Single(Ekran.Acilanlar(() =>
-            {
-                v.FocusedRowHandle = Satir(v, kolon, deger);
-                typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v, new object[] { EventArgs.Empty });
-            }));
+            return Assert.Single(Ekran.CiftTikla(v, Ekran.Ui(() => Satir(v, kolon, deger))));
         }
 
         /// <summary>
@@ -277,19 +271,19 @@ namespace Velrevex.Crm.Tests
             var r = Interface.Data.ReadSrv<Reklamasyon>(x => x.Aciklama == "Havuz soğuk").Single();
             var mgbFormu = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
             MisafirAra(mgbFormu, "btnAra", "hareket");
-            Sec(Alan<LookUpEdit>(mgbFormu, "lookUpEditBatu"), x => ((HistoryMusteriView)x).MusteriId == musteri.Id);
+            Sec(Ekran.Alan<LookUpEdit>(mgbFormu, "lookUpEditBatu"), x => ((HistoryMusteriView)x).MusteriId == musteri.Id);
             MgbSatiri(mgbFormu, "Oda kokuyor", null);
             Ekran.Tikla(mgbFormu, "Kaydet");
             var mgb = Interface.Data.ReadSrv<CrmYorumAna>(x => x.RezId == rez.Id).Single();
 
             var liste = Ekran.MenuTikla("Crm Hareketleri Listesi");
             Assert.All(new[] { "grdAnket", "grdSaglik", "grdAlacarte", "grdMgb", "grdReklamasyon" },
-                g => Assert.IsType<System.Data.DataTable>(Ekran.Ui(() => Alan<GridControl>(liste, g).DataSource)));
+                g => Assert.IsType<System.Data.DataTable>(Ekran.Ui(() => Ekran.Alan<GridControl>(liste, g).DataSource)));
             Assert.Equal(mgb.Id, ((BaseTanimFormOzel)CiftTikla(liste, "grdMgb", "bilacik", "Oda kokuyor")).AnaModel.Id);
             var kayit = (FrmReklamasyonGiris)CiftTikla(liste, "grdReklamasyon", "mad", "BURAK HAREKET");
             Assert.Equal(r.Id, kayit.AnaModel.Id);
 
-            Ekran.Ui(() => Alan<DevExpress.XtraBars.Navigation.TabPane>(liste, "tabBtns").SelectedPage = Alan<DevExpress.XtraBars.Navigation.TabNavigationPage>(liste, "tabReklamasyon"));
+            Ekran.Ui(() => Ekran.Alan<DevExpress.XtraBars.Navigation.TabPane>(liste, "tabBtns").SelectedPage = Ekran.Alan<DevExpress.XtraBars.Navigation.TabNavigationPage>(liste, "tabReklamasyon"));
             Ekran.Tikla(liste, "btnReklamasyonYazdir");
             var cikti = System.IO.File.ReadAllText(DevExpress.XtraPrinting.TextExport.LastPrintFile);
             Assert.Contains("BURAK HAREKET", cikti);
@@ -306,7 +300,7 @@ namespace Velrevex.Crm.Tests
         /// <summary>Adds a line to the MGB record on screen: its notice and the department it goes to.</summary>
         static void MgbSatiri(Form form, string aciklama, int? departmanId)
         {
-            var uc = Alan<Velrevex.Base.Components.UserContol.OSBGirisUC>(form, "CrmYorumSiralarOSBGirisUC");
+            var uc = Ekran.Alan<Velrevex.Base.Components.UserContol.OSBGirisUC>(form, "CrmYorumSiralarOSBGirisUC");
             Ekran.Tikla(form, "btnSatırEkle");
             Ekran.Ui(() =>
             {
@@ -331,10 +325,10 @@ namespace Velrevex.Crm.Tests
 
             var form = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
             MisafirAra(form, "btnAra", "yorum");
-            Sec(Alan<LookUpEdit>(form, "lookUpEditBatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
-            Ekran.Ui(() => Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 1);
-            Assert.Equal(rez.Id, Ekran.Ui(() => ((Anket)Alan<GridControl>(form, "grdAnket").MainView.GetRow(0)).RezId));
-            Ekran.Ui(() => Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 0);
+            Sec(Ekran.Alan<LookUpEdit>(form, "lookUpEditBatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Ekran.Ui(() => Ekran.Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 1);
+            Assert.Equal(rez.Id, Ekran.Ui(() => ((Anket)Ekran.Alan<GridControl>(form, "grdAnket").MainView.GetRow(0)).RezId));
+            Ekran.Ui(() => Ekran.Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 0);
             MgbSatiri(form, "Havlu eksik", departman.Id);
             var sonraki = Ekran.Tikla(form, "Kaydet");
 
@@ -363,7 +357,7 @@ namespace Velrevex.Crm.Tests
 
             var form = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
             Ekran.Yaz(form, "checkEditAsya1", true);
-            var odaSecimi = Alan<LookUpEdit>(form, "lkpEditOda");
+            var odaSecimi = Ekran.Alan<LookUpEdit>(form, "lkpEditOda");
             Sec(odaSecimi, r => (int)r.GetType().GetProperty("Id").GetValue(r) == crmOda.Id);
             Assert.Equal("H201 - Gün Ziyaretçisi", Ekran.Ui(() => odaSecimi.Text));
             MgbSatiri(form, "Lobi gürültülü", null);
@@ -395,7 +389,7 @@ namespace Velrevex.Crm.Tests
 
             var form = Ekran.Tikla(Ekran.MenuTikla("Sağlık Kaydı Giriş"), "Yeni");
             MisafirAra(form, "btnAra", "saglik");
-            Sec(Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Sec(Ekran.Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
             Assert.StartsWith("SELIN SAGLIK", Ekran.Ui(() => Ekran.Bul<LabelControl>(form, "lblDetay").Text));
             Ekran.Yaz(form, "KayitTarihDateEditAsya", DateTime.Today);
             Ekran.Yaz(form, "KarantinaCheckEditAsya", true);
@@ -407,8 +401,8 @@ namespace Velrevex.Crm.Tests
             Assert.Contains("Karantina: Evet", PostaMetni("Misafir: SELIN SAGLIK"));
 
             MisafirAra(sonraki, "btnAra", "saglik");
-            Sec(Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
-            var kartlar = Ekran.Ui(() => Alan<FlowLayoutPanel>(sonraki, "saglikPanel").Controls.Cast<Control>().Select(k => Ekran.Bul<LabelControl>(k, "lblKayit").Text).ToList());
+            Sec(Ekran.Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            var kartlar = Ekran.Ui(() => Ekran.Alan<FlowLayoutPanel>(sonraki, "saglikPanel").Controls.Cast<Control>().Select(k => Ekran.Bul<LabelControl>(k, "lblKayit").Text).ToList());
             Assert.Contains("Ateş 38.5", Assert.Single(kartlar));
         }
 
@@ -430,12 +424,12 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
 
             var aid = Ekran.MenuTikla("Arrival - InHouse - Departure Listesi");
-            string[] Adlar(string grid) => Ekran.Ui(() => Enumerable.Range(0, Alan<GridControl>(aid, grid).MainView.RowCount)
-                .Select(i => ((Velrevex.Data.Model.Onburo.Views.AIDMusteriView)Alan<GridControl>(aid, grid).MainView.GetRow(i)).Adsoyad).ToArray());
+            string[] Adlar(string grid) => Ekran.Ui(() => Enumerable.Range(0, Ekran.Alan<GridControl>(aid, grid).MainView.RowCount)
+                .Select(i => ((Velrevex.Data.Model.Onburo.Views.AIDMusteriView)Ekran.Alan<GridControl>(aid, grid).MainView.GetRow(i)).Adsoyad).ToArray());
             Assert.Contains("GUL GELEN", Adlar("grdArrival"));
             Assert.Contains("GONUL GIDEN", Adlar("grdDeparture"));
             Assert.DoesNotContain("GONUL GIDEN", Adlar("grdArrival"));
-            var konaklayan = Ekran.Ui(() => Alan<Control>(aid, "tbIn").Controls.OfType<FrmAIDFiltre>().Single());
+            var konaklayan = Ekran.Ui(() => Ekran.Alan<Control>(aid, "tbIn").Controls.OfType<FrmAIDFiltre>().Single());
             Ekran.Ui(() =>
             {
                 Ekran.Bul<LookUpEdit>(konaklayan, "lkpVip").EditValue = vip.Id;
@@ -443,8 +437,8 @@ namespace Velrevex.Crm.Tests
             });
             Assert.Equal(new[] { "KAAN KALAN" }, Adlar("grdInhouse"));
 
-            HucreTikla(Alan<GridControl>(aid, "grdInhouse"), 0, "Adsoyad");
-            var detay = Ekran.Ui(() => Alan<Control>(aid, "tabInhouse").Controls.OfType<Velrevex.Base.Components.AIDWrapper>().Single());
+            HucreTikla(Ekran.Alan<GridControl>(aid, "grdInhouse"), 0, "Adsoyad");
+            var detay = Ekran.Ui(() => Ekran.Alan<Control>(aid, "tabInhouse").Controls.OfType<Velrevex.Base.Components.AIDWrapper>().Single());
             Assert.Contains("VIP: Çok Önemli", Ekran.Ui(() => detay.Controls.OfType<LabelControl>().Single().Text));
             var form = Ekran.Acilanlar(() => detay.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().First(b => b.Text == "Yeni Reklamasyon").PerformClick())
                 .OfType<FrmReklamasyonGiris>().Single();

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -62,21 +61,7 @@ namespace Velrevex.Crm.Tests
             return Interface.Data.ReadSrv<Operasyon>(x => x.OperasyonEk != null && x.OperasyonEk.aciklama == aciklama).Single();
         }
 
-        static T Alan<T>(object nesne, string ad)
-        {
-            for (var t = nesne.GetType(); t != null; t = t.BaseType)
-                if (t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) is FieldInfo f) return (T)f.GetValue(nesne);
-            return default(T);
-        }
-
         static int Satir(GridView gv, Func<object, bool> kosul) => Enumerable.Range(0, gv.DataRowCount).Where(h => kosul(gv.GetRow(h))).DefaultIfEmpty(-1).First();
-
-        /// <summary>Double-clicks the row and returns the window it opened.</summary>
-        static Form CiftTikla(VelrevexGridControl grid, int satir) => Ekran.Acilanlar(() =>
-        {
-            grid.gvListe.FocusedRowHandle = satir;
-            typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.gvListe, new object[] { EventArgs.Empty });
-        }).LastOrDefault();
 
         [Fact]
         public void OperasyonEkle_KaydederVeDepartmanaPostaGonderir()
@@ -148,16 +133,16 @@ namespace Velrevex.Crm.Tests
             var liste = Ekran.MenuTikla("Operasyonlar");
             Ekran.Yaz(liste, "txtTakipNo", op.No.ToString());
             Ekran.Tikla(liste, "btnFiltre");
-            var grid = Alan<VelrevexGridControl>(liste, "GdTum");
+            var grid = Ekran.Alan<VelrevexGridControl>(liste, "GdTum");
             Assert.Equal(new object[] { op.No }, Ekran.Ui(() => Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => grid.gvListe.GetRowCellValue(h, "Operasyon No")).ToArray()));
 
-            var form = (OperasyonEkleForm)CiftTikla(grid, 0);
+            var form = (OperasyonEkleForm)Ekran.CiftTikla(grid.gvListe, 0).LastOrDefault();
             Assert.Equal(op.Id, form.AnaModel.Id);
             Ekran.Kapat(form);
 
             Ekran.Tikla(liste, "btnTemizle");
             Ekran.Tikla(liste, "btnFiltre");
-            grid = Alan<VelrevexGridControl>(liste, "GdTum");
+            grid = Ekran.Alan<VelrevexGridControl>(liste, "GdTum");
             Assert.Equal(Interface.Data.ReadSrv<Operasyon>().Count, Ekran.Ui(() => grid.gvListe.DataRowCount));
             Ekran.Kapat(liste);
         }
@@ -171,7 +156,7 @@ namespace Velrevex.Crm.Tests
             int satir = Ekran.Ui(() => Satir(grid.gvListe, r => ((Operasyon)r).Id == op.Id));
             Assert.True(satir >= 0);
 
-            var form = CiftTikla(grid, satir);
+            var form = Ekran.CiftTikla(grid.gvListe, satir).LastOrDefault();
             Ekran.Tikla(form, "Kaydet");
             var durum = Ekran.Ui(() => ((Operasyon)grid.gvListe.GetRow(Satir(grid.gvListe, r => ((Operasyon)r).Id == op.Id))).OperasyonTarih.DurumText);
             Assert.Equal(OperasyonDurumu.Islemde, durum);
@@ -192,17 +177,17 @@ namespace Velrevex.Crm.Tests
             Assert.False(izin().Silinmis);
             Sec(form, "gridView2", dep.Id, "barButtonKullaniciIzin");
             Assert.True(izin().Silinmis);
-            Assert.Equal(-1, Ekran.Ui(() => Satir(Alan<GridView>(form, "gridView2"), r => ((Departman)r).Id == dep.Id)));
+            Assert.Equal(-1, Ekran.Ui(() => Satir(Ekran.Alan<GridView>(form, "gridView2"), r => ((Departman)r).Id == dep.Id)));
             Ekran.Kapat(form);
         }
 
         /// <summary>Checks the record's row in the grid and clicks the popup menu's button.</summary>
         static void Sec(Form form, string grid, int id, string buton) => Ekran.Ui(() =>
         {
-            var gv = Alan<GridView>(form, grid);
+            var gv = Ekran.Alan<GridView>(form, grid);
             gv.ClearSelection();
             gv.SelectRow(Satir(gv, r => ((EnBaseModel)r).Id == id));
-            Alan<BarButtonItem>(form, buton).PerformClick();
+            Ekran.Alan<BarButtonItem>(form, buton).PerformClick();
         });
 
         [Fact]
