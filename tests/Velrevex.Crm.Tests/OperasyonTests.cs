@@ -236,7 +236,7 @@ namespace Velrevex.Crm.Tests
             var op = Gir(Tanimlar("Sure", "1"), "Kapı kilidi bozuk");
             Yetki(OzelYetkiTipi.Kapakzaması, true);
             var liste = (FrmKayitListesi)Ekran.MenuTikla("Operasyon");
-            Ekran.Ui(() => { var gv = liste.velrevexGridControl1.gvListe; gv.FocusedRowHandle = Satir(gv, r => ((Operasyon)r).Id == op.Id); });
+            Ekran.Ui(() => TanimlamaTests.Odakla(liste, op.Id));
             var form = Ekran.Tikla(liste, "Aç");
             Ekran.Yaz(form, "OperasyonTarihPlanlamaZamaniTimeEdit", TimeSpan.Zero);
             Ekran.Tikla(form, "Kaydet");
