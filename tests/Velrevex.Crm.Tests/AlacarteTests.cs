@@ -259,9 +259,7 @@ namespace Velrevex.Crm.Tests
             var dosya = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "velrevex-print")).GetFiles("alacarte-rezervasyon-*").Single(f => f.LastWriteTime >= once.AddSeconds(-1));
             Assert.Contains(k.Misafirler[0].Soyadi, File.ReadAllText(dosya.FullName));
             Ekran.Tikla(form, "MailGonder");
-            var posta = Posta.Bekle("To: " + eposta).Replace("\r", "");
-            var govde = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(posta.Substring(posta.IndexOf("\n\n") + 2)));
-            Assert.Equal(File.ReadAllText(dosya.FullName), govde);
+            Assert.Equal(File.ReadAllText(dosya.FullName), Posta.Govde("To: " + eposta));
             Ekran.Kapat(form);
         }
         static void AyarKaydet(Form form) =>

@@ -368,15 +368,6 @@ namespace Velrevex.Crm.Tests
             Assert.Equal("Lobi gürültülü", mgb.CrmYorumSiralar.Single().Aciklama);
         }
 
-        /// <summary>The body (decoded) of a mail the local SMTP server kept that holds <paramref name="icerik"/>.</summary>
-        static string PostaMetni(string icerik) => UiThread.Bekle(() =>
-            System.IO.Directory.GetFiles(System.IO.Path.Combine(Environment.GetEnvironmentVariable("VELREVEX_MAILDIR"), "new")).Select(dosya =>
-            {
-                var metin = System.IO.File.ReadAllText(dosya).Replace("\r\n", "\n");
-                var govde = metin.Substring(metin.IndexOf("\n\n")).Trim();
-                return metin.Contains("Content-Transfer-Encoding: base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(govde)) : govde;
-            }).FirstOrDefault(m => m.Contains(icerik)), 20);
-
         /// <summary>
         /// A health record from the menu for a guest found by name, with the guest's card, saved with its mail; the next
         /// record for the same guest lists the saved one in the guest's history.
@@ -398,7 +389,7 @@ namespace Velrevex.Crm.Tests
 
             var kayit = Interface.Data.ReadSrv<CrmSaglik>(x => x.RezId == rez.Id).Single();
             Assert.Equal((musteri.Id, oda.Id, true, "Ateş 38.5"), (kayit.MusteriId.Value, kayit.OdaId.Value, kayit.Karantina, kayit.Aciklama));
-            Assert.Contains("Karantina: Evet", PostaMetni("Misafir: SELIN SAGLIK"));
+            Assert.Contains("Karantina: Evet", Posta.Govde("Misafir: SELIN SAGLIK"));
 
             MisafirAra(sonraki, "btnAra", "saglik");
             Sec(Ekran.Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
