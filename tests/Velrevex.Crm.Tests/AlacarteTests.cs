@@ -305,16 +305,8 @@ namespace Velrevex.Crm.Tests
             Restoran();
             KioskAyari();
             Ekran.Parametre(CrmParamTip.LastRezDay, "3");
-            var c = new VelrevexContext();
-            if (!c.Set<Dil>().Any(x => x.KisaKod == "tr"))   // no screen enters the kiosk's texts
+            UiThread.Kiosk(login =>
             {
-                c.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = new Dil { Kodu = "TR", Adi = "Türkçe", KisaKod = "tr" }, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
-                c.SaveChanges();
-            }
-            try
-            {
-                var kioskAna = UiThread.AnaFormBaslat("KIOSK");
-                var login = UiThread.AcikForm("FrmKioskLogin");
                 login.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(Ekran.Bul<BaseEdit>(login, "txtOda"), new object[] { EventArgs.Empty })));
                 var klavye = UiThread.AcikForm("FrmKioskKlavye");
@@ -339,14 +331,7 @@ namespace Velrevex.Crm.Tests
                 Assert.Equal(new[] { k.Misafirler[1].Id }, Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId));
                 menu.BeginInvoke(new Action(() => Ekran.Bul<Button>(menu, "btnCikis").PerformClick()));
                 UiThread.Bekle(() => Oda() == null ? "" : null);   // back on the login, emptied for the next guest
-                Ekran.Kapat(login);
-                UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                Ekran.Kapat(kioskAna());
-            }
-            finally
-            {
-                UiThread.CrmKullanicisinaDon();
-            }
+            });
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using Velrevex.Data.Context;
-using Velrevex.Data.Model.Crm;
 using Velrevex.Data.Model.Ortak;
 using Velrevex.Interface;
 using Xunit;
@@ -27,25 +25,11 @@ namespace Velrevex.Crm.Tests
         [Fact]
         public void Start_AsKioskUser_OpensKioskLoginFirst()
         {
-            var context = new VelrevexContext();
-            var dil = new Dil { Kodu = "TR", Adi = "Türkçe", KisaKod = "tr" };
-            context.Set<Dil>().Add(dil);
-            context.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = dil, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
-            context.SaveChanges();
-            try
+            UiThread.Kiosk(login =>
             {
-                var kioskAna = UiThread.AnaFormBaslat("KIOSK");
-                var login = UiThread.AcikForm("FrmKioskLogin");
                 Assert.Equal("KIOSK", OnburoParams.LoginUser.Kodu);
                 Assert.False(GenelStaticler.UpdateKabulet);
-                Ekran.Kapat(login);
-                UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                Ekran.Kapat(kioskAna());
-            }
-            finally
-            {
-                UiThread.CrmKullanicisinaDon();
-            }
+            });
         }
     }
 }

@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Velrevex.Data.Context;
+using Velrevex.Data.Model.Crm;
+using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.Crm.Tests
 {
@@ -36,6 +39,34 @@ namespace Velrevex.Crm.Tests
         {
             Environment.SetEnvironmentVariable("VELREVEX_LOGINUSER", null);
             Interface.OnburoParams.GirisYap("CRM");
+        }
+
+        /// <summary>
+        /// A kiosk: the Turkish kiosk texts (added when missing; no screen enters them), a main window signed in as KIOSK,
+        /// and <paramref name="girisEkraninda"/> run on its login window once it opens; then the login closes, the kiosk's
+        /// main window closes once the program takes updates again, and the configured user signs in again.
+        /// </summary>
+        public static void Kiosk(Action<Form> girisEkraninda)
+        {
+            var c = new VelrevexContext();
+            if (!c.Set<Dil>().Any(x => x.KisaKod == "tr"))
+            {
+                c.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = new Dil { Kodu = "TR", Adi = "Türkçe", KisaKod = "tr" }, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
+                c.SaveChanges();
+            }
+            try
+            {
+                var kioskAna = AnaFormBaslat("KIOSK");
+                var login = AcikForm("FrmKioskLogin");
+                girisEkraninda(login);
+                Ekran.Kapat(login);
+                Bekle(() => Interface.GenelStaticler.UpdateKabulet ? "" : null);
+                Ekran.Kapat(kioskAna());
+            }
+            finally
+            {
+                CrmKullanicisinaDon();
+            }
         }
 
         public static T Bekle<T>(Func<T> deger, int saniye = 60) where T : class
