@@ -29,24 +29,32 @@ start_db() {
     su postgres -c "createdb -O velrevex $db"
 }
 
+# listening PORT: something accepts connections on 127.0.0.1:PORT.
+listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+
+# start_on_port PORT CMD...: unless something listens on PORT already, CMD in the background (output discarded), then
+# up to 5 s for it to listen.
+start_on_port() {
+  local port=$1
+  shift
+  if ! listening "$port"; then
+    nohup "$@" >/dev/null 2>&1 &
+    for _ in $(seq 50); do listening "$port" && break; sleep 0.1; done
+  fi
+}
+
 # start_smtp PORT DIR: a local SMTP server (Debian's aiosmtpd) on PORT that keeps each mail it receives in the
 # Maildir DIR; it is the server the program's e-mail goes to.
 start_smtp() {
   local port=$1 dir=$2
   mkdir -p "$dir/new" "$dir/cur" "$dir/tmp"  # a Maildir: aiosmtpd makes its folders only when it makes the directory
-  if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
-    nohup /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$port" -c aiosmtpd.handlers.Mailbox "$dir" >/dev/null 2>&1 &
-    for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
-  fi
+  start_on_port "$port" /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$port" -c aiosmtpd.handlers.Mailbox "$dir"
 }
 
 # start_takvim PORT: the stand-in for the holiday calendar web API (stubs/Takvim/takvim.py) on PORT.
 start_takvim() {
   local port=$1
-  if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
-    nohup /usr/bin/python3 "$root/stubs/Takvim/takvim.py" "$port" >/dev/null 2>&1 &
-    for _ in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.1; done
-  fi
+  start_on_port "$port" /usr/bin/python3 "$root/stubs/Takvim/takvim.py" "$port"
 }
 
 build() {
