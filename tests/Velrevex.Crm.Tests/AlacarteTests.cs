@@ -53,19 +53,11 @@ namespace Velrevex.Crm.Tests
             Dugum("btnKökEkle", "Balık Evi");
             Dugum("btnAltEkle", "Akşam 19:00");
             Dugum("btnAltEkle", "Masa 1", 10);
-            Ekran.Ui(() => Ekran.Bul<Button>(form, "btnKaydet").PerformClick());
+            Ekran.Tikla(form, "Kaydet");
             Ekran.Kapat(form);
             var agac = Interface.Data.ReadSrv<RestoranBolumMasaTanim>(x => !x.Silinmis);
             masa = agac.Single(x => x.Adi == "Masa 1");
             restoran = agac.Single(x => x.Adi == "Balık Evi");
-        }
-
-        static void Param(CrmParamTip tip, string deger)
-        {
-            var c = new VelrevexContext();
-            var p = c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip });
-            p.Deger = deger;
-            c.SaveChanges();
         }
 
         /// <summary>Chooses the row of the lookup shown as <paramref name="yazi"/>, as a click in its popup does.</summary>
@@ -79,7 +71,7 @@ namespace Velrevex.Crm.Tests
         });
 
         /// <summary>Clicks the grid's row whose record matches.</summary>
-        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ui(grid, () =>
+        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ekran.Ui(grid, () =>
         {
             var v = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
             var h = Enumerable.Range(0, v.RowCount).First(i => v.GetRow(i) is T r && kosul(r));
@@ -136,12 +128,12 @@ namespace Velrevex.Crm.Tests
             var r = ElIleRezervasyon(k, ayrica: form =>
             {
                 Sekme(form, "Menü");
-                var menu = Modal(form, "btnSip", "FrmMenuKayit");
+                var menu = Ekran.Diyalog(form, "btnSip", "FrmMenuKayit");
                 Ekran.Yaz(menu, "lkpMenu", Interface.Data.ReadSrv<CrmMenuTanim>(x => x.Adi == "Balık Menüsü").Single().Id);
                 Ekran.Yaz(menu, "lkpYemek", yemek.Id);
                 Ekran.Yaz(menu, "txtAdet", "2");
-                Ekran.Ui(() => Ekran.Bul<Button>(menu, "btnEkle").PerformClick());
-                Ekran.Ui(() => Ekran.Bul<Button>(menu, "BtnAktar").PerformClick());
+                Ekran.Tikla(menu, "Ekle");
+                Ekran.Tikla(menu, "BtnAktar");
             });
             Assert.Equal((masa.Id, k.Oda.Id, k.Misafirler[0].Id, DateTime.Today.AddDays(1)), (r.RestoranBolumMasaTanimId, r.RezervasyonOdaId.Value, r.MusteriId.Value, r.RezervasyonTarih.Date));
             Assert.Equal(k.Misafirler.Select(m => m.Id), Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId).OrderBy(x => x));
@@ -182,9 +174,9 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
             c.Set<RezDetayEk>().Single(x => x.Id == k.Rez.Id).VipId = vip.Id;
             c.SaveChanges();
-            Param(CrmParamTip.UcretliRezervasyon, "1");
-            Param(CrmParamTip.CrmAlacarteUcretli, ((int)CrmAlacarteUcretliRez.AlacarteUcretli).ToString());
-            Param(CrmParamTip.CrmAlacarteRezTipindeUyariVer, ((int)CrmAlacarteRezTipindeUyariVer.Sorma).ToString());
+            Ekran.Parametre(CrmParamTip.UcretliRezervasyon, "1");
+            Ekran.Parametre(CrmParamTip.CrmAlacarteUcretli, ((int)CrmAlacarteUcretliRez.AlacarteUcretli).ToString());
+            Ekran.Parametre(CrmParamTip.CrmAlacarteRezTipindeUyariVer, ((int)CrmAlacarteRezTipindeUyariVer.Sorma).ToString());
             try
             {
                 var r = ElIleRezervasyon(k, 0, form => Ekran.Yaz(form, "UcretliCheckEditAsya", true));
@@ -194,16 +186,9 @@ namespace Velrevex.Crm.Tests
             }
             finally
             {
-                Param(CrmParamTip.UcretliRezervasyon, "0");
-                Param(CrmParamTip.CrmAlacarteUcretli, "0");
+                Ekran.Parametre(CrmParamTip.UcretliRezervasyon, "0");
+                Ekran.Parametre(CrmParamTip.CrmAlacarteUcretli, "0");
             }
-        }
-
-        /// <summary>Clicks the button without waiting for it (it opens a modal window) and returns the window it opened.</summary>
-        static Form Modal(Form form, string buton, string acilan)
-        {
-            form.BeginInvoke(new Action(() => (Ekran.Bul<Button>(form, "btn" + buton) ?? Ekran.Bul<Button>(form, buton)).PerformClick()));
-            return UiThread.AcikForm(acilan);
         }
 
         [Fact]
@@ -216,10 +201,10 @@ namespace Velrevex.Crm.Tests
             var liste = (FrmKayitListesi)Ekran.MenuTikla("Manuel Alacart Giriş");
             Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
             var form = Ekran.Tikla(liste, "Aç");
-            var sor = Modal(form, "Sil", "FrmRezervasyonSil");
+            var sor = Ekran.Diyalog(form, "Sil", "FrmRezervasyonSil");
             Ekran.Yaz(sor, "lookUpEditAsya1", sebep.Id);
             Ekran.Yaz(sor, "textEditAsya1", "Uçuşu değişti");
-            Ekran.Ui(() => Ekran.Bul<Button>(sor, "btniptal").PerformClick());
+            Ekran.Tikla(sor, "iptal");
             r = UiThread.Bekle(() => Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id && x.Silinmis).SingleOrDefault());
             Assert.Equal((sebep.Id, "Uçuşu değişti"), (r.CrmRezSilSebId.Value, r.RezSilSebepAciklama));
             Ekran.Kapat(liste);
@@ -231,8 +216,8 @@ namespace Velrevex.Crm.Tests
             var liste = (FrmKayitListesi)Ekran.MenuTikla("Manuel Alacart Giriş");
             Ekran.Ui(() => TanimlamaTests.Odakla(liste, r.Id));
             var form = Ekran.Tikla(liste, "Aç");
-            var sor = Modal(form, "Sil", "FrmRezervasyonSil");
-            Ekran.Ui(() => Ekran.Bul<Button>(sor, "btnvazgec").PerformClick());
+            var sor = Ekran.Diyalog(form, "Sil", "FrmRezervasyonSil");
+            Ekran.Tikla(sor, "vazgec");
             Assert.True(Ekran.Ui(() => form.Visible));
             Assert.False(Interface.Data.ReadSrv<Rezervasyon>(x => x.Id == r.Id).Single().Silinmis);
             Ekran.Kapat(form);
@@ -242,14 +227,14 @@ namespace Velrevex.Crm.Tests
         [Fact]
         public void KapasiteAsilinca_SorulurVeOnaylanincaKaydedilir()
         {
-            Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "True");
+            Ekran.Parametre(CrmParamTip.CrmAlacarteKapasiteKontrol, "True");
             try
             {
                 var r = ElIleRezervasyon(Konaklama(11), 2);   // 11 people on the day, the section and restaurant hold 10
                 Assert.Contains("İşlem Kayıt Edilirse Bölüm ve Restoran Eksi Kapasiteye Düşecek...\nKayıt Etmek İstediğinize Emin Misiniz ...", XtraMessageBox.ShownTexts);
                 Assert.Equal(11, r.RezervasyonPax);
             }
-            finally { Param(CrmParamTip.CrmAlacarteKapasiteKontrol, "False"); }
+            finally { Ekran.Parametre(CrmParamTip.CrmAlacarteKapasiteKontrol, "False"); }
         }
 
         [Fact]
@@ -274,9 +259,7 @@ namespace Velrevex.Crm.Tests
             var dosya = new DirectoryInfo(Path.Combine(Path.GetTempPath(), "velrevex-print")).GetFiles("alacarte-rezervasyon-*").Single(f => f.LastWriteTime >= once.AddSeconds(-1));
             Assert.Contains(k.Misafirler[0].Soyadi, File.ReadAllText(dosya.FullName));
             Ekran.Tikla(form, "MailGonder");
-            var posta = Posta.Bekle("To: " + eposta).Replace("\r", "");
-            var govde = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(posta.Substring(posta.IndexOf("\n\n") + 2)));
-            Assert.Equal(File.ReadAllText(dosya.FullName), govde);
+            Assert.Equal(File.ReadAllText(dosya.FullName), Posta.Govde("To: " + eposta));
             Ekran.Kapat(form);
         }
         static void AyarKaydet(Form form) =>
@@ -313,9 +296,6 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(kaynak.Id, Interface.Data.ReadSrv<CrmWebAyar>(x => !x.Silinmis).Single().CrmYorumKaynakId);
         }
 
-        /// <summary>Runs on the window's own thread (the kiosk has its own).</summary>
-        static void Ui(Control c, Action is_) => c.Invoke(is_);
-
         static void Sec(Form form, string grid, Func<object, bool> kosul) => SatirTikla(Ekran.Bul<GridControl>(form, grid), kosul);
 
         [Fact]
@@ -324,34 +304,26 @@ namespace Velrevex.Crm.Tests
             var k = Konaklama(2);
             Restoran();
             KioskAyari();
-            Param(CrmParamTip.LastRezDay, "3");
-            var c = new VelrevexContext();
-            if (!c.Set<Dil>().Any(x => x.KisaKod == "tr"))   // no screen enters the kiosk's texts
+            Ekran.Parametre(CrmParamTip.LastRezDay, "3");
+            UiThread.Kiosk(login =>
             {
-                c.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = new Dil { Kodu = "TR", Adi = "Türkçe", KisaKod = "tr" }, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
-                c.SaveChanges();
-            }
-            try
-            {
-                var kioskAna = UiThread.AnaFormBaslat("KIOSK");
-                var login = UiThread.AcikForm("FrmKioskLogin");
                 login.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(Ekran.Bul<BaseEdit>(login, "txtOda"), new object[] { EventArgs.Empty })));
                 var klavye = UiThread.AcikForm("FrmKioskKlavye");
                 foreach (var tus in k.Oda.Adi.Select(h => "tus" + h).Concat(new[] { "tusTamam" }))
-                    Ui(klavye, () => Ekran.Bul<Button>(klavye, tus).PerformClick());
+                    Ekran.Ui(klavye, () => Ekran.Bul<Button>(klavye, tus).PerformClick());
                 object Oda() => login.Invoke(new Func<object>(() => Ekran.Bul<BaseEdit>(login, "txtOda").EditValue));
                 UiThread.Bekle(Oda);
-                var menu = Modal(login, "Giris", "FrmKioskMenu");
-                var kiosk = Modal(menu, "Alacarte", "FrmKioskAlacarte");
+                var menu = Ekran.Diyalog(login, "Giris", "FrmKioskMenu");
+                var kiosk = Ekran.Diyalog(menu, "Alacarte", "FrmKioskAlacarte");
                 Sec(kiosk, "grid0", m => ((Musteri)m).Id == k.Misafirler[1].Id);
-                Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag0").PerformClick());
+                Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag0").PerformClick());
                 Sec(kiosk, "grid1", g => ((KioskGun)g).Tarih.Date == DateTime.Today.AddDays(1));
-                Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag1").PerformClick());
+                Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag1").PerformClick());
                 foreach (var (no, adi) in new[] { (2, restoran.Adi), (3, "Akşam 19:00"), (4, masa.Adi) })
                 {
                     Sec(kiosk, "grid" + no, d => ((RestoranBolumMasaTanim)d).Adi == adi);
-                    Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag" + no).PerformClick());
+                    Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag" + no).PerformClick());
                 }
                 var r = UiThread.Bekle(() => Interface.Data.ReadSrv<Rezervasyon>(x => x.RezId == k.Rez.Id).SingleOrDefault());
                 Assert.Equal((masa.Id, DateTime.Today.AddDays(1), k.Misafirler[1].Id, 1, OnburoParams.KullaniciId),
@@ -359,14 +331,7 @@ namespace Velrevex.Crm.Tests
                 Assert.Equal(new[] { k.Misafirler[1].Id }, Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId));
                 menu.BeginInvoke(new Action(() => Ekran.Bul<Button>(menu, "btnCikis").PerformClick()));
                 UiThread.Bekle(() => Oda() == null ? "" : null);   // back on the login, emptied for the next guest
-                UiThread.Kapat(login);
-                UiThread.Bekle(() => GenelStaticler.UpdateKabulet ? "" : null);
-                UiThread.Kapat(kioskAna());
-            }
-            finally
-            {
-                UiThread.CrmKullanicisinaDon();
-            }
+            });
         }
     }
 }

@@ -34,15 +34,6 @@ namespace Velrevex.Crm.Tests
             return (o, m, r);
         }
 
-        /// <summary>A parameter's value (the parameters have no screen here).</summary>
-        static void Parametre(CrmParamTip tip, string deger)
-        {
-            var c = new VelrevexContext();
-            var p = c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip, SirketId = 1 });
-            p.Deger = deger;
-            c.SaveChanges();
-        }
-
         static void SirketEpostasi()
         {
             var c = new VelrevexContext();
@@ -50,20 +41,10 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
         }
 
-        static T Alan<T>(Form f, string ad) => (T)f.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(f);
-
-        /// <summary>Clicks a button that opens a dialog and returns the dialog once it shows.</summary>
-        static Form Diyalog(Form form, string buton, string diyalog)
-        {
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            Ekran.Ui(() => form.BeginInvoke(new MethodInvoker(() => Ekran.Bul<Button>(form, buton).PerformClick())));
-            return UiThread.Bekle(() => Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).FirstOrDefault(f => (diyalog == null || f.Name == diyalog) && f.Visible)));
-        }
-
         /// <summary>The guest search: the name part typed, the guest's row chosen; the dialog closes.</summary>
         static void MisafirAra(Form form, string buton, string aranan)
         {
-            var ara = Diyalog(form, buton, "MusteriAra");
+            var ara = Ekran.Diyalog(form, buton, "MusteriAra");
             Ekran.Yaz(ara, "txtAra", aranan);
             Ekran.Tikla(ara, "btnAra");
             HucreTikla(Ekran.Bul<GridControl>(ara, "gridControl1"), 0, "Secim");
@@ -112,7 +93,7 @@ namespace Velrevex.Crm.Tests
             var yeni = new AnketTema { Kodu = "ALR", Adi = "Alerjen" };
             c.Set<AnketTemaDepartmanlar>().Add(new AnketTemaDepartmanlar { AnketTema = yeni, AnketSoru = departman });
             c.SaveChanges();
-            Parametre(CrmParamTip.AnketVarsayilanDil, "AN");
+            Ekran.Parametre(CrmParamTip.AnketVarsayilanDil, "AN");
             return tema = yeni;
         }
 
@@ -121,10 +102,10 @@ namespace Velrevex.Crm.Tests
         {
             Ekran.Yaz(form, "AnketTemaIdLookUpEditAsya", tema.Id);
             MisafirAra(form, "btnAra", aranan);
-            Sec(Alan<LookUpEdit>(form, "misafirlookbatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Sec(Ekran.Alan<LookUpEdit>(form, "misafirlookbatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
         }
 
-        static GridControl AnketSatirlari(Form form) => Alan<GridControl>(form, "AnketSiralarVelrevexEditableGridviewInheritance");
+        static GridControl AnketSatirlari(Form form) => Ekran.Alan<GridControl>(form, "AnketSiralarVelrevexEditableGridviewInheritance");
 
         /// <summary>A survey from the menu, answered by a digit key and saved; returns the screen that opens for the next one.</summary>
         static Form AnketGir(AnketTema tema, string aranan, Musteri musteri, char tus)
@@ -145,8 +126,8 @@ namespace Velrevex.Crm.Tests
         {
             var (oda, musteri, rez) = Konaklama("ZEYNEP ANKETCI", "A101");
             var tema = AnketTanimi();
-            Parametre(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId, tema.Id.ToString());
-            Parametre(CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR, "true");
+            Ekran.Parametre(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId, tema.Id.ToString());
+            Ekran.Parametre(CrmParamTip.CRM_MISAFIRE_ICIN_ANKET_BIR_KEZ_ALINIR, "true");
             SirketEpostasi();
 
             var sonraki = AnketGir(tema, "anketci", musteri, '1');
@@ -177,7 +158,7 @@ namespace Velrevex.Crm.Tests
                 r => r.StartsWith("KA104 / Kat A104|Restoran|Yemek lezzeti|1|1|0|0|0|1|"));
 
             var dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"istatistik-{Guid.NewGuid():N}.xlsx");
-            var kaydet = Diyalog(rapor, "btnKaydet", null);
+            var kaydet = Ekran.Diyalog(rapor, "btnKaydet");
             Ekran.Ui(() =>
             {
                 // Mono's save dialog: the file name box (the editable combo) and its Save button
@@ -255,7 +236,7 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
             int Bulunan(string menu)
             {
-                var ara = Diyalog(Ekran.Tikla(Ekran.MenuTikla(menu), "Yeni"), "btnAra", "MusteriAra");
+                var ara = Ekran.Diyalog(Ekran.Tikla(Ekran.MenuTikla(menu), "Yeni"), "btnAra", "MusteriAra");
                 Ekran.Yaz(ara, "txtAra", "bekleyen");
                 Ekran.Tikla(ara, "btnAra");
                 var sayi = Ekran.Ui(() => Ekran.Bul<GridControl>(ara, "gridControl1").MainView.RowCount);
@@ -266,7 +247,7 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(1, Bulunan("MGB Giriş"));
         }
 
-        static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;
+        static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Ekran.Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;
 
         static int Satir(DevExpress.XtraGrid.Views.Grid.GridView v, string kolon, object deger) =>
             Enumerable.Range(0, v.RowCount).Where(i => Equals(v.GetRowCellValue(i, kolon), deger)).DefaultIfEmpty(-1).First();
@@ -275,13 +256,7 @@ namespace Velrevex.Crm.Tests
         static Form CiftTikla(Form liste, string grid, string kolon, object deger)
         {
             var v = Liste(liste, grid);
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            Ekran.Ui(() =>
-            {
-                v.FocusedRowHandle = Satir(v, kolon, deger);
-                typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v, new object[] { EventArgs.Empty });
-            });
-            return Assert.Single(Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).ToList()));
+            return Assert.Single(Ekran.CiftTikla(v, Ekran.Ui(() => Satir(v, kolon, deger))));
         }
 
         /// <summary>
@@ -296,19 +271,19 @@ namespace Velrevex.Crm.Tests
             var r = Interface.Data.ReadSrv<Reklamasyon>(x => x.Aciklama == "Havuz soğuk").Single();
             var mgbFormu = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
             MisafirAra(mgbFormu, "btnAra", "hareket");
-            Sec(Alan<LookUpEdit>(mgbFormu, "lookUpEditBatu"), x => ((HistoryMusteriView)x).MusteriId == musteri.Id);
+            Sec(Ekran.Alan<LookUpEdit>(mgbFormu, "lookUpEditBatu"), x => ((HistoryMusteriView)x).MusteriId == musteri.Id);
             MgbSatiri(mgbFormu, "Oda kokuyor", null);
             Ekran.Tikla(mgbFormu, "Kaydet");
             var mgb = Interface.Data.ReadSrv<CrmYorumAna>(x => x.RezId == rez.Id).Single();
 
             var liste = Ekran.MenuTikla("Crm Hareketleri Listesi");
             Assert.All(new[] { "grdAnket", "grdSaglik", "grdAlacarte", "grdMgb", "grdReklamasyon" },
-                g => Assert.IsType<System.Data.DataTable>(Ekran.Ui(() => Alan<GridControl>(liste, g).DataSource)));
+                g => Assert.IsType<System.Data.DataTable>(Ekran.Ui(() => Ekran.Alan<GridControl>(liste, g).DataSource)));
             Assert.Equal(mgb.Id, ((BaseTanimFormOzel)CiftTikla(liste, "grdMgb", "bilacik", "Oda kokuyor")).AnaModel.Id);
             var kayit = (FrmReklamasyonGiris)CiftTikla(liste, "grdReklamasyon", "mad", "BURAK HAREKET");
             Assert.Equal(r.Id, kayit.AnaModel.Id);
 
-            Ekran.Ui(() => Alan<DevExpress.XtraBars.Navigation.TabPane>(liste, "tabBtns").SelectedPage = Alan<DevExpress.XtraBars.Navigation.TabNavigationPage>(liste, "tabReklamasyon"));
+            Ekran.Ui(() => Ekran.Alan<DevExpress.XtraBars.Navigation.TabPane>(liste, "tabBtns").SelectedPage = Ekran.Alan<DevExpress.XtraBars.Navigation.TabNavigationPage>(liste, "tabReklamasyon"));
             Ekran.Tikla(liste, "btnReklamasyonYazdir");
             var cikti = System.IO.File.ReadAllText(DevExpress.XtraPrinting.TextExport.LastPrintFile);
             Assert.Contains("BURAK HAREKET", cikti);
@@ -325,7 +300,7 @@ namespace Velrevex.Crm.Tests
         /// <summary>Adds a line to the MGB record on screen: its notice and the department it goes to.</summary>
         static void MgbSatiri(Form form, string aciklama, int? departmanId)
         {
-            var uc = Alan<Velrevex.Base.Components.UserContol.OSBGirisUC>(form, "CrmYorumSiralarOSBGirisUC");
+            var uc = Ekran.Alan<Velrevex.Base.Components.UserContol.OSBGirisUC>(form, "CrmYorumSiralarOSBGirisUC");
             Ekran.Tikla(form, "btnSatırEkle");
             Ekran.Ui(() =>
             {
@@ -350,10 +325,10 @@ namespace Velrevex.Crm.Tests
 
             var form = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
             MisafirAra(form, "btnAra", "yorum");
-            Sec(Alan<LookUpEdit>(form, "lookUpEditBatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
-            Ekran.Ui(() => Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 1);
-            Assert.Equal(rez.Id, Ekran.Ui(() => ((Anket)Alan<GridControl>(form, "grdAnket").MainView.GetRow(0)).RezId));
-            Ekran.Ui(() => Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 0);
+            Sec(Ekran.Alan<LookUpEdit>(form, "lookUpEditBatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Ekran.Ui(() => Ekran.Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 1);
+            Assert.Equal(rez.Id, Ekran.Ui(() => ((Anket)Ekran.Alan<GridControl>(form, "grdAnket").MainView.GetRow(0)).RezId));
+            Ekran.Ui(() => Ekran.Alan<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup1").SelectedTabPageIndex = 0);
             MgbSatiri(form, "Havlu eksik", departman.Id);
             var sonraki = Ekran.Tikla(form, "Kaydet");
 
@@ -382,7 +357,7 @@ namespace Velrevex.Crm.Tests
 
             var form = Ekran.Tikla(Ekran.MenuTikla("MGB Giriş"), "Yeni");
             Ekran.Yaz(form, "checkEditAsya1", true);
-            var odaSecimi = Alan<LookUpEdit>(form, "lkpEditOda");
+            var odaSecimi = Ekran.Alan<LookUpEdit>(form, "lkpEditOda");
             Sec(odaSecimi, r => (int)r.GetType().GetProperty("Id").GetValue(r) == crmOda.Id);
             Assert.Equal("H201 - Gün Ziyaretçisi", Ekran.Ui(() => odaSecimi.Text));
             MgbSatiri(form, "Lobi gürültülü", null);
@@ -392,15 +367,6 @@ namespace Velrevex.Crm.Tests
             Assert.Equal((null, null, null, personel.Id), (mgb.OdaId, mgb.MusteriId, mgb.RezId, mgb.CrmPersonelId));
             Assert.Equal("Lobi gürültülü", mgb.CrmYorumSiralar.Single().Aciklama);
         }
-
-        /// <summary>The body (decoded) of a mail the local SMTP server kept that holds <paramref name="icerik"/>.</summary>
-        static string PostaMetni(string icerik) => UiThread.Bekle(() =>
-            System.IO.Directory.GetFiles(System.IO.Path.Combine(Environment.GetEnvironmentVariable("VELREVEX_MAILDIR"), "new")).Select(dosya =>
-            {
-                var metin = System.IO.File.ReadAllText(dosya).Replace("\r\n", "\n");
-                var govde = metin.Substring(metin.IndexOf("\n\n")).Trim();
-                return metin.Contains("Content-Transfer-Encoding: base64") ? System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(govde)) : govde;
-            }).FirstOrDefault(m => m.Contains(icerik)), 20);
 
         /// <summary>
         /// A health record from the menu for a guest found by name, with the guest's card, saved with its mail; the next
@@ -414,7 +380,7 @@ namespace Velrevex.Crm.Tests
 
             var form = Ekran.Tikla(Ekran.MenuTikla("Sağlık Kaydı Giriş"), "Yeni");
             MisafirAra(form, "btnAra", "saglik");
-            Sec(Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Sec(Ekran.Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
             Assert.StartsWith("SELIN SAGLIK", Ekran.Ui(() => Ekran.Bul<LabelControl>(form, "lblDetay").Text));
             Ekran.Yaz(form, "KayitTarihDateEditAsya", DateTime.Today);
             Ekran.Yaz(form, "KarantinaCheckEditAsya", true);
@@ -423,11 +389,11 @@ namespace Velrevex.Crm.Tests
 
             var kayit = Interface.Data.ReadSrv<CrmSaglik>(x => x.RezId == rez.Id).Single();
             Assert.Equal((musteri.Id, oda.Id, true, "Ateş 38.5"), (kayit.MusteriId.Value, kayit.OdaId.Value, kayit.Karantina, kayit.Aciklama));
-            Assert.Contains("Karantina: Evet", PostaMetni("Misafir: SELIN SAGLIK"));
+            Assert.Contains("Karantina: Evet", Posta.Govde("Misafir: SELIN SAGLIK"));
 
             MisafirAra(sonraki, "btnAra", "saglik");
-            Sec(Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
-            var kartlar = Ekran.Ui(() => Alan<FlowLayoutPanel>(sonraki, "saglikPanel").Controls.Cast<Control>().Select(k => Ekran.Bul<LabelControl>(k, "lblKayit").Text).ToList());
+            Sec(Ekran.Alan<LookUpEdit>(sonraki, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            var kartlar = Ekran.Ui(() => Ekran.Alan<FlowLayoutPanel>(sonraki, "saglikPanel").Controls.Cast<Control>().Select(k => Ekran.Bul<LabelControl>(k, "lblKayit").Text).ToList());
             Assert.Contains("Ateş 38.5", Assert.Single(kartlar));
         }
 
@@ -449,12 +415,12 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
 
             var aid = Ekran.MenuTikla("Arrival - InHouse - Departure Listesi");
-            string[] Adlar(string grid) => Ekran.Ui(() => Enumerable.Range(0, Alan<GridControl>(aid, grid).MainView.RowCount)
-                .Select(i => ((Velrevex.Data.Model.Onburo.Views.AIDMusteriView)Alan<GridControl>(aid, grid).MainView.GetRow(i)).Adsoyad).ToArray());
+            string[] Adlar(string grid) => Ekran.Ui(() => Enumerable.Range(0, Ekran.Alan<GridControl>(aid, grid).MainView.RowCount)
+                .Select(i => ((Velrevex.Data.Model.Onburo.Views.AIDMusteriView)Ekran.Alan<GridControl>(aid, grid).MainView.GetRow(i)).Adsoyad).ToArray());
             Assert.Contains("GUL GELEN", Adlar("grdArrival"));
             Assert.Contains("GONUL GIDEN", Adlar("grdDeparture"));
             Assert.DoesNotContain("GONUL GIDEN", Adlar("grdArrival"));
-            var konaklayan = Ekran.Ui(() => Alan<Control>(aid, "tbIn").Controls.OfType<FrmAIDFiltre>().Single());
+            var konaklayan = Ekran.Ui(() => Ekran.Alan<Control>(aid, "tbIn").Controls.OfType<FrmAIDFiltre>().Single());
             Ekran.Ui(() =>
             {
                 Ekran.Bul<LookUpEdit>(konaklayan, "lkpVip").EditValue = vip.Id;
@@ -462,12 +428,11 @@ namespace Velrevex.Crm.Tests
             });
             Assert.Equal(new[] { "KAAN KALAN" }, Adlar("grdInhouse"));
 
-            HucreTikla(Alan<GridControl>(aid, "grdInhouse"), 0, "Adsoyad");
-            var detay = Ekran.Ui(() => Alan<Control>(aid, "tabInhouse").Controls.OfType<Velrevex.Base.Components.AIDWrapper>().Single());
+            HucreTikla(Ekran.Alan<GridControl>(aid, "grdInhouse"), 0, "Adsoyad");
+            var detay = Ekran.Ui(() => Ekran.Alan<Control>(aid, "tabInhouse").Controls.OfType<Velrevex.Base.Components.AIDWrapper>().Single());
             Assert.Contains("VIP: Çok Önemli", Ekran.Ui(() => detay.Controls.OfType<LabelControl>().Single().Text));
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            Ekran.Ui(() => detay.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().First(b => b.Text == "Yeni Reklamasyon").PerformClick());
-            var form = Ekran.Ui(() => Application.OpenForms.Cast<Form>().Except(once).OfType<FrmReklamasyonGiris>().Single());
+            var form = Ekran.Acilanlar(() => detay.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<SimpleButton>().First(b => b.Text == "Yeni Reklamasyon").PerformClick())
+                .OfType<FrmReklamasyonGiris>().Single();
             Assert.Equal(("B102", "KAAN KALAN"), (Metin(form, "txtOda"), Metin(form, "txtAdSoyad")));
             Ekran.Yaz(form, "AciklamaMemoEditAsya", "Geç check-in");
             Ekran.Tikla(form, "Kaydet");

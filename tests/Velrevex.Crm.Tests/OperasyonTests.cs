@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -48,13 +47,6 @@ namespace Velrevex.Crm.Tests
             c.SaveChanges();
         }
 
-        static void Param(CrmParamTip tip, string deger)
-        {
-            var c = new VelrevexContext();
-            (c.Set<CrmParam>().FirstOrDefault(x => x.Tip == tip) ?? c.Set<CrmParam>().Add(new CrmParam { Tip = tip })).Deger = deger;
-            c.SaveChanges();
-        }
-
         /// <summary>A new operation from the menu's operation list, saved in its edit screen.</summary>
         static Operasyon Gir(Tanim t, string aciklama)
         {
@@ -69,28 +61,12 @@ namespace Velrevex.Crm.Tests
             return Interface.Data.ReadSrv<Operasyon>(x => x.OperasyonEk != null && x.OperasyonEk.aciklama == aciklama).Single();
         }
 
-        static T Alan<T>(object nesne, string ad)
-        {
-            for (var t = nesne.GetType(); t != null; t = t.BaseType)
-                if (t.GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) is FieldInfo f) return (T)f.GetValue(nesne);
-            return default(T);
-        }
-
         static int Satir(GridView gv, Func<object, bool> kosul) => Enumerable.Range(0, gv.DataRowCount).Where(h => kosul(gv.GetRow(h))).DefaultIfEmpty(-1).First();
-
-        /// <summary>Double-clicks the row and returns the window it opened.</summary>
-        static Form CiftTikla(VelrevexGridControl grid, int satir) => Ekran.Ui(() =>
-        {
-            var once = Application.OpenForms.Cast<Form>().ToList();
-            grid.gvListe.FocusedRowHandle = satir;
-            typeof(DevExpress.XtraGrid.Views.Base.BaseView).GetMethod("RaiseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.gvListe, new object[] { EventArgs.Empty });
-            return Application.OpenForms.Cast<Form>().Except(once).LastOrDefault();
-        });
 
         [Fact]
         public void OperasyonEkle_KaydederVeDepartmanaPostaGonderir()
         {
-            Param(CrmParamTip.MailOperGonder, "true");
+            Ekran.Parametre(CrmParamTip.MailOperGonder, "true");
             var t = Tanimlar("Ekle");
             var op = Gir(t, "Koridor lambası yanmıyor");
             Assert.True(op.No > 0);
@@ -157,16 +133,16 @@ namespace Velrevex.Crm.Tests
             var liste = Ekran.MenuTikla("Operasyonlar");
             Ekran.Yaz(liste, "txtTakipNo", op.No.ToString());
             Ekran.Tikla(liste, "btnFiltre");
-            var grid = Alan<VelrevexGridControl>(liste, "GdTum");
+            var grid = Ekran.Alan<VelrevexGridControl>(liste, "GdTum");
             Assert.Equal(new object[] { op.No }, Ekran.Ui(() => Enumerable.Range(0, grid.gvListe.DataRowCount).Select(h => grid.gvListe.GetRowCellValue(h, "Operasyon No")).ToArray()));
 
-            var form = (OperasyonEkleForm)CiftTikla(grid, 0);
+            var form = (OperasyonEkleForm)Ekran.CiftTikla(grid.gvListe, 0).LastOrDefault();
             Assert.Equal(op.Id, form.AnaModel.Id);
             Ekran.Kapat(form);
 
             Ekran.Tikla(liste, "btnTemizle");
             Ekran.Tikla(liste, "btnFiltre");
-            grid = Alan<VelrevexGridControl>(liste, "GdTum");
+            grid = Ekran.Alan<VelrevexGridControl>(liste, "GdTum");
             Assert.Equal(Interface.Data.ReadSrv<Operasyon>().Count, Ekran.Ui(() => grid.gvListe.DataRowCount));
             Ekran.Kapat(liste);
         }
@@ -180,7 +156,7 @@ namespace Velrevex.Crm.Tests
             int satir = Ekran.Ui(() => Satir(grid.gvListe, r => ((Operasyon)r).Id == op.Id));
             Assert.True(satir >= 0);
 
-            var form = CiftTikla(grid, satir);
+            var form = Ekran.CiftTikla(grid.gvListe, satir).LastOrDefault();
             Ekran.Tikla(form, "Kaydet");
             var durum = Ekran.Ui(() => ((Operasyon)grid.gvListe.GetRow(Satir(grid.gvListe, r => ((Operasyon)r).Id == op.Id))).OperasyonTarih.DurumText);
             Assert.Equal(OperasyonDurumu.Islemde, durum);
@@ -201,17 +177,17 @@ namespace Velrevex.Crm.Tests
             Assert.False(izin().Silinmis);
             Sec(form, "gridView2", dep.Id, "barButtonKullaniciIzin");
             Assert.True(izin().Silinmis);
-            Assert.Equal(-1, Ekran.Ui(() => Satir(Alan<GridView>(form, "gridView2"), r => ((Departman)r).Id == dep.Id)));
+            Assert.Equal(-1, Ekran.Ui(() => Satir(Ekran.Alan<GridView>(form, "gridView2"), r => ((Departman)r).Id == dep.Id)));
             Ekran.Kapat(form);
         }
 
         /// <summary>Checks the record's row in the grid and clicks the popup menu's button.</summary>
         static void Sec(Form form, string grid, int id, string buton) => Ekran.Ui(() =>
         {
-            var gv = Alan<GridView>(form, grid);
+            var gv = Ekran.Alan<GridView>(form, grid);
             gv.ClearSelection();
             gv.SelectRow(Satir(gv, r => ((EnBaseModel)r).Id == id));
-            Alan<BarButtonItem>(form, buton).PerformClick();
+            Ekran.Alan<BarButtonItem>(form, buton).PerformClick();
         });
 
         [Fact]
@@ -260,13 +236,13 @@ namespace Velrevex.Crm.Tests
             var op = Gir(Tanimlar("Sure", "1"), "Kapı kilidi bozuk");
             Yetki(OzelYetkiTipi.Kapakzaması, true);
             var liste = (FrmKayitListesi)Ekran.MenuTikla("Operasyon");
-            Ekran.Ui(() => { var gv = liste.velrevexGridControl1.gvListe; gv.FocusedRowHandle = Satir(gv, r => ((Operasyon)r).Id == op.Id); });
+            Ekran.Ui(() => TanimlamaTests.Odakla(liste, op.Id));
             var form = Ekran.Tikla(liste, "Aç");
             Ekran.Yaz(form, "OperasyonTarihPlanlamaZamaniTimeEdit", TimeSpan.Zero);
             Ekran.Tikla(form, "Kaydet");
             Ekran.Kapat(liste);
             Yetki(OzelYetkiTipi.Kapakzaması, false);
-            Param(CrmParamTip.AryaGroup, "0");
+            Ekran.Parametre(CrmParamTip.AryaGroup, "0");
             Yetki(OzelYetkiTipi.IpMac, true);
             Func<Form> ana = null;
             try
@@ -278,8 +254,8 @@ namespace Velrevex.Crm.Tests
             finally
             {
                 Yetki(OzelYetkiTipi.IpMac, false);
-                Param(CrmParamTip.AryaGroup, "5");
-                UiThread.Kapat(UiThread.Bekle(() => ana?.Invoke() is Form f && f.IsHandleCreated ? f : null));
+                Ekran.Parametre(CrmParamTip.AryaGroup, "5");
+                Ekran.Kapat(UiThread.Bekle(() => ana?.Invoke() is Form f && f.IsHandleCreated ? f : null));
                 GenelStaticler.RForm = (IRForm)program.AnaForm;
             }
         }
