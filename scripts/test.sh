@@ -9,8 +9,8 @@ export VELREVEX_MAILDIR=${VELREVEX_MAILDIR:-/tmp/velrevex-mail-$VELREVEX_SMTP_PO
 takvim_port=$((VELREVEX_SMTP_PORT + 1000))
 export VELREVEX_GOOGLEAPI=http://127.0.0.1:$takvim_port
 install_missing
-su postgres -c "dropdb --if-exists $db" 2>/dev/null || true
 start_db "$db"
+su postgres -c "dropdb --force $db && createdb -O velrevex $db"  # fresh: after the start, so a stopped server's database goes too
 start_smtp "$VELREVEX_SMTP_PORT" "$VELREVEX_MAILDIR"
 start_takvim "$takvim_port"
 build
