@@ -201,10 +201,16 @@ namespace Velrevex.Crm.Tests
         static string Metin(Form f, string editor) => Ekran.Ui(() => Ekran.Bul<BaseEdit>(f, editor).Text);
 
         /// <summary>A complaint from the menu for the guest found by name; returns the screen that opens for the next one.</summary>
-        static Form ReklamasyonGir(string aranan, string aciklama)
+        static Form ReklamasyonGir(string aranan, string aciklama, int? sikayet = null)
         {
             var form = Ekran.Tikla(Ekran.MenuTikla("Reklamasyon Giriş"), "Yeni");
             MisafirAra(form, "btnAra", aranan);
+            if (sikayet != null)
+            {
+                var turler = Ekran.Ui(() => Ekran.Bul<LookUpEdit>(form, "SikayetIdLookUpEditAsya").Properties.DataSource as System.Collections.IEnumerable);
+                Assert.Contains(turler.OfType<IstipiTum>(), x => x.Id == sikayet);
+                Ekran.Yaz(form, "SikayetIdLookUpEditAsya", sikayet);
+            }
             Ekran.Yaz(form, "AciklamaMemoEditAsya", aciklama);
             Ekran.Yaz(form, "ReklamasyonTutarTextEdit", 150m);
             return Ekran.Tikla(form, "Kaydet");
@@ -216,10 +222,13 @@ namespace Velrevex.Crm.Tests
         {
             var (oda, musteri, rez) = Konaklama("ALI SIKAYET", "A105");
             SirketEpostasi();
+            var c = new VelrevexContext();
+            var tur = c.Set<IstipiTum>().Add(new IstipiTum { Adi = "Klima Arızası", Istipi = Istipi.Talep });
+            c.SaveChanges();
 
-            var sonraki = ReklamasyonGir("sikayet", "Klima çalışmıyor");
+            var sonraki = ReklamasyonGir("sikayet", "Klima çalışmıyor", tur.Id);
             var r = Interface.Data.ReadSrv<Reklamasyon>(x => x.RezId == rez.Id).Single();
-            Assert.Equal((musteri.Id, oda.Id, "Klima çalışmıyor", 150m), (r.MusteriId.Value, r.OdaId.Value, r.Aciklama, r.ReklamasyonTutar.Value));
+            Assert.Equal((musteri.Id, oda.Id, "Klima çalışmıyor", 150m, tur.Id), (r.MusteriId.Value, r.OdaId.Value, r.Aciklama, r.ReklamasyonTutar.Value, r.SikayetId));
             Posta.Bekle("Reklamasyon: ALI SIKAYET");
             Assert.IsType<FrmReklamasyonGiris>(sonraki);
             MisafirAra(sonraki, "btnAra", "sikayet");

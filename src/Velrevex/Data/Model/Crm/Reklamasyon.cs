@@ -10,8 +10,11 @@ namespace Velrevex.Data.Model.Crm
         public Musteri Musteri { get; set; }
         public int? RezId { get; set; }
         public int? OdaId { get; set; }
+        // şikayet / talep türü: iş tipi ağacından (ekranın lookup'ları bu navigasyonlardan listelenir)
         public int? SikayetId { get; set; }
+        public IstipiTum Sikayet { get; set; }
         public int? TalepId { get; set; }
+        public IstipiTum Talep { get; set; }
         public string Aciklama { get; set; }
         public string GeriDonus { get; set; }
         public decimal? ReklamasyonTutar { get; set; }
