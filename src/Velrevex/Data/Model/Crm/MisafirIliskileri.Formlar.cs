@@ -57,7 +57,7 @@ namespace Velrevex.Data.Model.Crm
         public static string ShowFilterScreen(ref IAsyaParam param) =>
             CrmYazdir.Yazdir<Reklamasyon>("Reklamasyon", param, "Idler", new[] { "Tarih", "Misafir", "Oda", "Şikayet", "Talep", "Tutar", "Açıklama", "Geri Dönüş" },
                 r => new[] { new[] { $"{r.KayitTarih:dd.MM.yyyy HH:mm}", CrmEposta.MusteriAdi(r.MusteriId), CrmEposta.OdaAdi(r.OdaId),
-                    Interface.Data.ReadRam<IstipiTum>(r.SikayetId)?.Adi, Interface.Data.ReadRam<IstipiTum>(r.TalepId)?.Adi, r.ReklamasyonTutar?.ToString("N2"), r.Aciklama, r.GeriDonus } });
+                    r.Sikayet?.Adi, r.Talep?.Adi, r.ReklamasyonTutar?.ToString("N2"), r.Aciklama, r.GeriDonus } });
     }
 
     static class CrmYazdir
