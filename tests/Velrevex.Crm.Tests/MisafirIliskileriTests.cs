@@ -407,6 +407,49 @@ namespace Velrevex.Crm.Tests
         }
 
         /// <summary>
+        /// A health record names its institution, two symptoms and a diagnosis from their lists (rows the hotel's other
+        /// programs enter); the activity list names them, and reopened from there, the record shows them again.
+        /// </summary>
+        [Fact]
+        public void SaglikKaydi_KurumSemptomVeTeshisListelerdenSecilir()
+        {
+            var (oda, musteri, rez) = Konaklama("DENIZ KURUM", "A109");
+            var c = new VelrevexContext();
+            var kurum = c.Set<CrmKurum>().Add(new CrmKurum { Kodu = "DH", Adi = "Devlet Hastanesi" });
+            c.Set<CrmSaglikSemptom>().AddRange(new[] { "Ateş", "Öksürük", "Baş ağrısı" }.Select(a => new CrmSaglikSemptom { Adi = a }));
+            c.Set<CrmSaglikTeshis>().AddRange(new[] { "Grip", "Zatürre" }.Select(a => new CrmSaglikTeshis { Adi = a }));
+            c.SaveChanges();
+
+            var form = Ekran.Tikla(Ekran.MenuTikla("Sağlık Kaydı Giriş"), "Yeni");
+            MisafirAra(form, "btnAra", "kurum");
+            Sec(Ekran.Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
+            Ekran.Yaz(form, "KayitTarihDateEditAsya", DateTime.Today);
+            Sec(Ekran.Alan<LookUpEdit>(form, "CrmKurumIdLookUpEditAsya"), r => ((CrmKurum)r).Id == kurum.Id);
+            Isaretle(form, "CrmSaglikSemptomlarPopupContainerEditAsya", "Ateş", "Öksürük");
+            Isaretle(form, "CrmSaglikTeshislerPopupContainerEditAsya", "Grip");
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(kurum.Id, Interface.Data.ReadSrv<CrmSaglik>(x => x.RezId == rez.Id).Single().CrmKurumId);
+
+            var liste = Ekran.MenuTikla("Crm Hareketleri Listesi");
+            var v = Liste(liste, "grdSaglik");
+            Assert.Equal(("Ateş, Öksürük", "Grip"), Ekran.Ui(() =>
+                (v.GetRowCellValue(Satir(v, "kurumadi", "Devlet Hastanesi"), "semptomlar"), v.GetRowCellValue(Satir(v, "kurumadi", "Devlet Hastanesi"), "teshisler"))));
+            var acilan = CiftTikla(liste, "grdSaglik", "kurumadi", "Devlet Hastanesi");
+            Assert.Equal(("Devlet Hastanesi", "Ateş, Öksürük", "Grip"), Ekran.Ui(() => (Ekran.Bul<BaseEdit>(acilan, "CrmKurumIdLookUpEditAsya").Text,
+                Ekran.Bul<BaseEdit>(acilan, "CrmSaglikSemptomlarPopupContainerEditAsya").EditValue, Ekran.Bul<BaseEdit>(acilan, "CrmSaglikTeshislerPopupContainerEditAsya").EditValue)));
+        }
+
+        /// <summary>Ticks the named rows of the popup's check list and closes it.</summary>
+        static void Isaretle(Form form, string editor, params string[] adlar) => Ekran.Ui(() =>
+        {
+            var e = Ekran.Bul<PopupContainerEdit>(form, editor);
+            e.ShowPopup();
+            var liste = e.Properties.PopupControl.Controls.OfType<CheckedListBox>().Single();
+            for (int i = 0; i < liste.Items.Count; i++) liste.SetItemChecked(i, adlar.Contains(((Velrevex.Data.Model.BaseModelTanim)liste.Items[i]).Adi));
+            e.ClosePopup();
+        });
+
+        /// <summary>
         /// The arrival, in-house and departure lists from the menu for the front-office day, the in-house list narrowed
         /// to a VIP code; a guest's row shows the stay in the detail panel, whose button opens a complaint for that guest
         /// and lists it once saved.

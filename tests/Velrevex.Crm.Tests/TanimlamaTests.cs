@@ -118,7 +118,15 @@ namespace Velrevex.Crm.Tests
         [Fact]
         public void RestoranBolumMasa() => AgacDongusu<RestoranBolumMasaTanim>("Restoran Bölüm Masa Tanımlama", x => x.UstKirilimId);
 
+        /// <summary>The link's currency, chosen from the currencies the front office enters.</summary>
         [Fact]
-        public void AlacarteDepozitoBaglantilari() => KayitDongusu<AlacarteDepBaglanti>("Alacarte Önbüro Departman Bağlantısı Tanımlama", "AdiTextEditAsya", x => x.Adi, "Balık", "Balık Restoran");
+        public void AlacarteDepozitoBaglantilari()
+        {
+            var context = new VelrevexContext();
+            var dovizler = new[] { new Doviz { Kodu = "EUR", Adi = "Euro" }, new Doviz { Kodu = "USD", Adi = "Dolar" } };
+            context.Set<Doviz>().AddRange(dovizler);
+            context.SaveChanges();
+            KayitDongusu<AlacarteDepBaglanti>("Alacarte Önbüro Departman Bağlantısı Tanımlama", "DovizIdLookUpEditAsya", x => x.DovizId, dovizler[0].Id, dovizler[1].Id);
+        }
     }
 }

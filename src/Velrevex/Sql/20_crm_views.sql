@@ -94,8 +94,7 @@ left join kullanici sk on sk.id = e.sorumlukullaniciid
 left join crmdepartman bd on bd.id = e.bildirencrmdepartmanid
 left join crmdepartman sd on sd.id = e.sorumlucrmdepartmanid;
 
--- Health records. Symptoms and diagnoses are the record's own id lists; no table names the institution
--- (crmkurumid), so kurumadi is empty.
+-- Health records. Symptoms and diagnoses are the record's own comma separated id lists, shown by their names.
 drop view if exists viewhrksaglik;
 create view viewhrksaglik as
 select c.id,
@@ -104,9 +103,11 @@ select c.id,
        m.ad as misafiradi,
        m.soyadi as misafirsoyadi,
        o.adi as odaadi,
-       c.crmsaglikteshisler as teshisler,
-       c.crmsagliksemptomlar as semptomlar,
-       null::text as kurumadi,
+       (select string_agg(t.adi, ', ' order by t.adi) from crmsaglikteshis t
+         where t.id::text = any(string_to_array(c.crmsaglikteshisler, ','))) as teshisler,
+       (select string_agg(s.adi, ', ' order by s.adi) from crmsagliksemptom s
+         where s.id::text = any(string_to_array(c.crmsagliksemptomlar, ','))) as semptomlar,
+       ku.adi as kurumadi,
        k.adi as kullaniciadsoyad,
        c.karantina,
        c.silinmis
@@ -114,7 +115,8 @@ from crmsaglik c
 left join musteri m on m.id = c.musteriid
 left join oda o on o.id = c.odaid
 left join odakonum ok on ok.id = o.odakonumid
-left join kullanici k on k.id = c.izciid;
+left join kullanici k on k.id = c.izciid
+left join crmkurum ku on ku.id = c.crmkurumid;
 
 -- Complaints and requests; the complaint and request types are istipitum rows.
 drop view if exists viewhrkreklamasyon;

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
+using Velrevex.Data.Model;
 
 namespace Velrevex.Base.Components
 {
@@ -19,13 +21,51 @@ namespace Velrevex.Base.Components
     public class CheckedComboBoxEditAsya : CheckedComboBoxEdit { }
     public class VelrevexLabel : LabelControl { }
 
-    /// <summary>A popup container editor whose list comes from <see cref="DataSource"/>.</summary>
+    /// <summary>
+    /// A popup container editor whose chosen ids are <see cref="DataSource"/>. Bound by its DataSource to a record's id
+    /// list named as the plural of an entity (<c>CrmSaglikSemptomlar</c>: <c>CrmSaglikSemptom</c>), its popup lists that
+    /// entity's records to tick (<see cref="PopupSecim.dsyukle"/>); the ticked ids go back to the record on closing.
+    /// </summary>
     public class PopupContainerEditAsya : PopupContainerEdit
     {
-        public PopupContainerEditAsya() : base(new RepositoryItemPopupContainerEditAsya()) { }
+        object dataSource;
+
+        public PopupContainerEditAsya() : base(new RepositoryItemPopupContainerEditAsya())
+        {
+            CloseUp += (s, e) =>
+            {
+                if (!e.AcceptValue || Properties.PopupControl == null) return;
+                dataSource = Properties.SeciliListe();
+                DataBindings["DataSource"]?.WriteValue();
+            };
+        }
+
         public new RepositoryItemPopupContainerEditAsya Properties => (RepositoryItemPopupContainerEditAsya)base.Properties;
+
         /// <summary>The chosen ids, comma separated (as the record stores them).</summary>
-        public object DataSource { get; set; }
+        public object DataSource
+        {
+            get => dataSource;
+            set { dataSource = value; Isaretle(); }
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            var alan = DataBindings["DataSource"]?.BindingMemberInfo.BindingField;
+            if (Properties.PopupControl != null || alan == null) return;
+            var ad = Regex.Replace(alan, "(lar|ler)$", "");
+            var tip = Velrevex.Data.Context.EntityMeta.AllEntities().FirstOrDefault(t => t.Name == ad && typeof(BaseModelTanim).IsAssignableFrom(t));
+            if (tip == null) return;
+            typeof(PopupSecim).GetMethod(nameof(PopupSecim.dsyukle)).MakeGenericMethod(tip).Invoke(null, new object[] { Properties });
+            Isaretle();
+        }
+
+        /// <summary>Ticks the chosen ids in the popup's list and shows their names.</summary>
+        void Isaretle()
+        {
+            if (Properties.PopupControl != null) EditValue = Properties.Isaretle(Properties.SeciliListeIdList());
+        }
     }
 
     public class RepositoryItemPopupContainerEditAsya : DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit

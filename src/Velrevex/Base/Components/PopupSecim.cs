@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -24,8 +25,17 @@ namespace Velrevex.Base.Components
             properties.QueryResultValue += Sonuc;
         }
 
-        static void Sonuc(object sender, QueryResultValueEventArgs e) =>
-            e.Value = string.Join(", ", Liste(((PopupContainerEdit)sender).Properties).CheckedItems.Cast<BaseModelTanim>().Select(x => x.Adi));
+        static void Sonuc(object sender, QueryResultValueEventArgs e) => e.Value = Adlar(Liste(((PopupContainerEdit)sender).Properties));
+
+        static string Adlar(CheckedListBox liste) => string.Join(", ", liste.CheckedItems.Cast<BaseModelTanim>().Select(x => x.Adi));
+
+        /// <summary>Ticks the records of those ids (and only those); the names the editor shows for them.</summary>
+        public static string Isaretle(this RepositoryItemPopupContainerEdit properties, ICollection<int> idler)
+        {
+            var liste = Liste(properties);
+            for (int i = 0; i < liste.Items.Count; i++) liste.SetItemChecked(i, idler.Contains(((EnBaseModel)liste.Items[i]).Id));
+            return Adlar(liste);
+        }
 
         static CheckedListBox Liste(RepositoryItemPopupContainerEdit properties) =>
             properties.PopupControl?.Controls.OfType<CheckedListBox>().FirstOrDefault();

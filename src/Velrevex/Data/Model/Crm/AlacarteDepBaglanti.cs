@@ -15,6 +15,7 @@ namespace Velrevex.Data.Model.Crm
         public decimal? FreTutar { get; set; }
         public decimal? BebTutar { get; set; }
         public int? DovizId { get; set; }
+        public Doviz Doviz { get; set; }
         public int? CrmAlRezFolyoUcretTipi { get; set; }
     }
 }

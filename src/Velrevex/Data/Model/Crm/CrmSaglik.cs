@@ -15,6 +15,7 @@ namespace Velrevex.Data.Model.Crm
         public int? RezId { get; set; }
         public int? OdaId { get; set; }
         public int? CrmKurumId { get; set; }
+        public CrmKurum CrmKurum { get; set; }
         // seçili semptom Id'leri (virgülle)
         public string CrmSaglikSemptomlar { get; set; }
         // seçili teşhis Id'leri (virgülle)

@@ -1,0 +1,7 @@
+namespace Velrevex.Data.Model.Onburo
+{
+    // ön büro döviz cinsi
+    public class Doviz : BaseModelTanim
+    {
+    }
+}
