@@ -94,6 +94,12 @@ namespace DevExpress.XtraBars.Docking
         public void DockTo(DockPanel panel) { }
         public void Restore() => Show();
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        /// <summary>A control added to the panel itself goes into its ControlContainer, which would cover it otherwise.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (!(e.Control is ControlContainer)) ControlContainer?.Controls.Add(e.Control);
+        }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

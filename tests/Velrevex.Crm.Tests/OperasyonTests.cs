@@ -148,6 +148,22 @@ namespace Velrevex.Crm.Tests
         }
 
         [Fact]
+        public void FrmOperasyon_ListeEkrandaGorunur()
+        {
+            var liste = Ekran.MenuTikla("Operasyonlar");
+            var grid = Ekran.Alan<VelrevexGridControl>(liste, "GdTum");
+            Control ust = Ekran.Ui(() =>
+            {
+                Control c = liste, alt;
+                var nokta = grid.PointToScreen(new System.Drawing.Point(grid.Width / 2, grid.Height / 2));
+                while ((alt = c.GetChildAtPoint(c.PointToClient(nokta))) != null) c = alt;
+                return c;
+            });
+            Assert.True(ust == grid || grid.Contains(ust));
+            Ekran.Kapat(liste);
+        }
+
+        [Fact]
         public void OperasyonForm_YeniKayitVeDurumDegisinceYenilenir()
         {
             var liste = Ekran.MenuTikla("OperasyonForm");
