@@ -62,6 +62,7 @@ namespace Velrevex.Crm.Alacart
                     OdaLookUpDoldur(secilen.OdaId.Value);
                 }
                 lookupbatu.EditValue = secilen.MusteriId;
+                LkpEditRezAd_CloseUp(lookupbatu, new DevExpress.XtraEditors.Controls.CloseUpEventArgs(secilen.MusteriId));
             }
         }
 

@@ -80,14 +80,18 @@ namespace Velrevex.Crm.Tests
         });
 
         /// <summary>A booking by hand (for tomorrow): the room, its first guest, every guest ticked, the table; saved.</summary>
-        static Rezervasyon ElIleRezervasyon((Oda Oda, Rez Rez, Musteri[] Misafirler) k, int gun = 1, Action<Form> ayrica = null)
+        static Rezervasyon ElIleRezervasyon((Oda Oda, Rez Rez, Musteri[] Misafirler) k, int gun = 1, Action<Form> ayrica = null, bool misafirAra = false)
         {
             Restoran();
             var liste = Ekran.MenuTikla("Manuel Alacart Giriş");
             var form = Ekran.Tikla(liste, "Yeni");
             Ekran.Yaz(form, "RezervasyonTarihDateEditAsya", DateTime.Today.AddDays(gun));
-            Sec(form, "lkpEditOdaNo", k.Oda.Adi);
-            Sec(form, "lookupbatu", k.Misafirler[0].Adsoyad);
+            if (misafirAra) MisafirIliskileriTests.MisafirAra(form, "btnAra", k.Misafirler[0].Adsoyad);
+            else
+            {
+                Sec(form, "lkpEditOdaNo", k.Oda.Adi);
+                Sec(form, "lookupbatu", k.Misafirler[0].Adsoyad);
+            }
             Ekran.Ui(() => Ekran.Bul<CheckedComboBoxEdit>(form, "checkedComboBoxEditAsya1").CheckAll());
             SatirTikla<Data.Model.Crm.Views.ViewRestoranDoluluk>(Ekran.Bul<GridControl>(form, "gridControl1"), r => r.MasaId == masa.Id);
             ayrica?.Invoke(form);
@@ -139,6 +143,14 @@ namespace Velrevex.Crm.Tests
             Assert.Equal(k.Misafirler.Select(m => m.Id), Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId).OrderBy(x => x));
             Assert.Equal(2, r.RezervasyonPax);
             Assert.Equal((yemek.Id, 2), Interface.Data.ReadSrv<CrmRezervasyonMenu>(x => x.RezervasyonId == r.Id).Select(x => (x.MenuYemekId.Value, x.Adet)).Single());
+        }
+
+        [Fact]
+        public void ElIleRezervasyon_MisafirAraIleSecilenMisafirAdiylaKaydedilir()
+        {
+            var k = Konaklama(1);
+            var r = ElIleRezervasyon(k, misafirAra: true);
+            Assert.Equal((k.Misafirler[0].Id, k.Misafirler[0].Ad, k.Misafirler[0].Soyadi), (r.MusteriId.Value, r.RezervasyonAd, r.RezervasyonSoyad));
         }
 
         [Fact]

@@ -42,7 +42,7 @@ namespace Velrevex.Crm.Tests
         }
 
         /// <summary>The guest search: the name part typed, the guest's row chosen; the dialog closes.</summary>
-        static void MisafirAra(Form form, string buton, string aranan)
+        internal static void MisafirAra(Form form, string buton, string aranan)
         {
             var ara = Ekran.Diyalog(form, buton, "MusteriAra");
             Ekran.Yaz(ara, "txtAra", aranan);
