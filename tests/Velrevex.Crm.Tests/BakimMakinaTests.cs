@@ -153,6 +153,29 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
+        /// <summary>A card and a slip reopened show the values saved in their parts (BakimStokEk, BakimMakinaAna, BakimMakinaEk).</summary>
+        [Fact]
+        public void AcilanKayit_ParcalarindakiDegerleriGosterir()
+        {
+            var kart = Kart(Tip(10, Enum.GetValues(typeof(DayOfWeek)).Cast<DayOfWeek>().ToArray()));
+            var kartlar = (Base.Forms.FrmKayitListesi)Ekran.MenuTikla("Bakım Stok Tanımlama");
+            Ekran.Ui(() => TanimlamaTests.Odakla(kartlar, kart.Id));
+            var form = Ekran.Tikla(kartlar, "Aç");
+            object Deger(string editor) => Ekran.Ui(() => Ekran.Bul<BaseEdit>(form, editor).EditValue);
+            Assert.Equal((DateTime.Today, "30", kart.BakimStokEk.GarantiBaslangic), (Deger("BakimStokEkOmurBaslangicDateEditAsya"), Deger("BakimStokEkMakinaOmruTextEditAsya")?.ToString(), Deger("BakimStokEkGarantiBaslangicDateEditAsya")));
+            Ekran.Kapat(form);
+            Ekran.Kapat(kartlar);
+
+            var liste = Ekran.MenuTikla(Liste);
+            Plan(liste, kart);
+            var fis = Satirlar(liste, kart, 3).First();
+            Ekran.Tikla(CiftTikla(liste, fis), "Kaydet");
+            form = CiftTikla(liste, fis);
+            Assert.Equal(("Plan " + kart.Adi, true), (Deger("BakimMakinaAnaAciklamaMemoEditAsya"), Deger("BakimMakinaEkokunduCheckEditAsya")));
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
         /// <summary>A slip's "all slips" tab lists its plan's slips by date; "delete all" soft-deletes them and the list drops them.</summary>
         [Fact]
         public void Plan_TumFislerSekmesiVeSilme()

@@ -83,7 +83,7 @@ namespace Velrevex.Base.Forms
         /// <summary>
         /// Mono leaves a nested binding ("BakimMakinaAna.Aciklama") on the record its binding source held when the binding
         /// was made: each such binding's inner binding source is pointed at its member again, outer ones first (its bindings
-        /// suspended meanwhile, as the source briefly lists the outer record).
+        /// suspended meanwhile, as the source briefly lists the outer record), then its bindings read the member's values.
         /// </summary>
         void IcBaglamalariYenile()
         {
@@ -97,6 +97,7 @@ namespace Velrevex.Base.Forms
                 ic.DataMember = "";
                 ic.DataMember = uye;
                 ic.CurrencyManager.ResumeBinding();
+                ic.ResetBindings(false);
             }
             IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
             foreach (var b in Alt(this).SelectMany(c => c.DataBindings.Cast<Binding>()).ToList())
