@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Velrevex.Data.Model.Ortak;
@@ -29,7 +30,9 @@ namespace Velrevex.Crm.Tests
             {
                 Assert.Equal("KIOSK", OnburoParams.LoginUser.Kodu);
                 Assert.False(GenelStaticler.UpdateKabulet);
+                Assert.Equal(("Giriş Tarihi", "Oda No", "Giriş"), Ekran.Ui(login, () => (Ekran.Bul<Control>(login, "lblCin").Text, Ekran.Bul<Control>(login, "lblOda").Text, Ekran.Bul<Control>(login, "btnGiris").Text)));
             });
+            Assert.Subset(Interface.Data.ReadSrv<Dil>(x => !x.Silinmis).Select(x => x.KisaKod).ToHashSet(), new[] { "tr", "gb", "de", "ru" }.ToHashSet());
         }
     }
 }

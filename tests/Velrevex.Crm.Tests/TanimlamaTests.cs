@@ -81,15 +81,13 @@ namespace Velrevex.Crm.Tests
         }
 
         /// <summary>A new permission takes its code and name from the chosen user's guest card.</summary>
+        /// <summary>The seeded users, each with its customer row, are given and changed.</summary>
         [Fact]
         public void OperasyonListeIzinleri()
         {
-            var context = new VelrevexContext();
-            var kullanicilar = new[] { "Ayşe Kaya", "Ali Veli" }.Select(ad => new Kullanici { Kodu = ad.Substring(0, 3).ToUpper(), Adi = ad, Musteri = new Musteri { Adsoyad = ad } }).ToArray();
-            context.Set<Kullanici>().AddRange(kullanicilar);
-            context.SaveChanges();
+            var kullanicilar = Interface.Data.ReadSrv<Kullanici>(x => x.Kodu == "CRM" || x.Kodu == "KIOSK").OrderBy(x => x.Kodu).ToArray();
             KayitDongusu<ATkpListeIzin>("Operasyon Takip Liste Görüntüleme İzinleri", "KullaniciIdLookUpEditAsya", x => x.KullaniciId, kullanicilar[0].Id, kullanicilar[1].Id);
-            Assert.Contains(Interface.Data.ReadSrv<ATkpListeIzin>(), x => x.KullaniciId == kullanicilar[1].Id && x.Adi == "Ayşe Kaya");
+            Assert.Contains(Interface.Data.ReadSrv<ATkpListeIzin>(), x => x.KullaniciId == kullanicilar[1].Id && x.Adi == "CRM Kullanıcısı");
         }
 
         /// <summary>A hierarchy screen: a root and a child under it are saved; deleting the root deletes the child too.</summary>

@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using Velrevex.Data.Context;
-using Velrevex.Data.Model.Crm;
-using Velrevex.Data.Model.Ortak;
 
 namespace Velrevex.Crm.Tests
 {
@@ -42,18 +39,12 @@ namespace Velrevex.Crm.Tests
         }
 
         /// <summary>
-        /// A kiosk: the Turkish kiosk texts (added when missing; no screen enters them), a main window signed in as KIOSK,
-        /// and <paramref name="girisEkraninda"/> run on its login window once it opens; then the login closes, the kiosk's
-        /// main window closes once the program takes updates again, and the configured user signs in again.
+        /// A kiosk: a main window signed in as KIOSK, and <paramref name="girisEkraninda"/> run on its login window once it
+        /// opens; then the login closes, the kiosk's main window closes once the program takes updates again, and the
+        /// configured user signs in again.
         /// </summary>
         public static void Kiosk(Action<Form> girisEkraninda)
         {
-            var c = new VelrevexContext();
-            if (!c.Set<Dil>().Any(x => x.KisaKod == "tr"))
-            {
-                c.Set<CrmGenelInfo>().Add(new CrmGenelInfo { Dil = new Dil { Kodu = "TR", Adi = "Türkçe", KisaKod = "tr" }, Giris = "Giriş", Cin = "Giriş Tarihi", OdaNo = "Oda No" });
-                c.SaveChanges();
-            }
             try
             {
                 var kioskAna = AnaFormBaslat("KIOSK");
