@@ -66,6 +66,8 @@ namespace Velrevex.Crm
             kayit.BitisSaati = Convert.ToDateTime(tsBitisSaati.EditValue?.ToString()).TimeOfDay;
             kayit.KullanimSuresi = Convert.ToInt32(txtKullanim.EditValue);
             kayit.KioskCalSaatKont = (bool)KioskCalSaatKontCheckEditAsya.EditValue;
+            kayit.KlavyeGoster = (bool)KlavyeGosterCheckEditAsya.EditValue;
+            kayit.MusaitKontrol = (bool)MusaitKontrolCheckEditAsya.EditValue;
             kayit.KioskCalBasSaat = Convert.ToDateTime(KioskCalBasSaatTimeSpanEdit.EditValue?.ToString()).TimeOfDay;
             kayit.KioskCalBitSaat = Convert.ToDateTime(KioskCalBitSaatTimeSpanEdit.EditValue?.ToString()).TimeOfDay;
 

@@ -277,15 +277,12 @@ namespace Velrevex.Crm.Tests
         static void AyarKaydet(Form form) =>
             Ekran.Ui(() => Ekran.Bul<Button>(Ekran.Bul<Control>(form, "velrevexDataLayoutControl1"), "btnKaydet").PerformClick());
 
-        /// <summary>The kiosk's settings through their screen: the first save makes the row, the next one its bound fields.</summary>
+        /// <summary>The kiosk's settings through their screen: the first save makes the row with every field.</summary>
         static void KioskAyari()
         {
-            if (Interface.Data.ReadSrv<CrmKioskAyar>(x => !x.Silinmis && x.KlavyeGoster).Any()) return;
+            if (Interface.Data.ReadSrv<CrmKioskAyar>(x => !x.Silinmis).Any()) return;
             var form = Ekran.MenuTikla("Kiosk Ayarları");
             Ekran.Yaz(form, "txtOtelAdi", "Deniz Otel");
-            AyarKaydet(form);
-            Ekran.Kapat(form);
-            form = Ekran.MenuTikla("Kiosk Ayarları");
             Ekran.Yaz(form, "KlavyeGosterCheckEditAsya", true);
             Ekran.Yaz(form, "MusaitKontrolCheckEditAsya", true);
             AyarKaydet(form);
