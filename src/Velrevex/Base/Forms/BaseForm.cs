@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
@@ -57,8 +58,34 @@ namespace Velrevex.Base.Forms
             dockbtn.Visibility = DockVisibility.Visible;
             Controls.Add(panel1);
             ResumeLayout(false);
+            // The strip docks before what a screen adds (a tree filling the screen at Load), so it covers none of it.
+            ControlAdded += (s, e) => dockbtn.SendToBack();
             Load += (s, e) => { funcButon1.Kur(); UpdateEklemeler?.Invoke(); };
             FormClosed += (s, e) => UpdateCıkarmalar?.Invoke();
+        }
+
+        /// <summary>
+        /// Once the screen has built itself, it grows to show its strip's buttons on one row and what its scrolling panels
+        /// hold (the fields of an edit screen), within the screen's working area.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            PerformLayout();
+            var serit = funcButon1.Controls.Cast<Control>().Sum(b => b.Width + b.Margin.Horizontal) + funcButon1.Padding.Horizontal;
+            var genis = serit - funcButon1.ClientSize.Width;
+            var yuksek = 0;
+            foreach (var p in Controls.OfType<ScrollableControl>().Where(c => c.AutoScroll && c.Visible))
+            {
+                var icler = p.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                if (icler.Count == 0) continue;
+                genis = Math.Max(genis, icler.Max(c => c.Right) - p.AutoScrollPosition.X + 8 - p.ClientSize.Width);
+                yuksek = Math.Max(yuksek, icler.Max(c => c.Bottom) - p.AutoScrollPosition.Y + 8 - p.ClientSize.Height);
+            }
+            var alan = Screen.FromControl(this).WorkingArea;
+            var cerceve = Size - ClientSize;
+            ClientSize = new Size(Math.Min(alan.Width - cerceve.Width, ClientSize.Width + Math.Max(0, genis)), Math.Min(alan.Height - cerceve.Height, ClientSize.Height + yuksek));
+            Location = new Point(Math.Max(alan.Left, Math.Min(Left, alan.Right - Width)), Math.Max(alan.Top, Math.Min(Top, alan.Bottom - Height)));
         }
 
         /// <summary>The screen's actions as the strip shows them: caption, the action's interface (or null), handler.</summary>

@@ -21,6 +21,7 @@ namespace Velrevex.Base.Forms
             this.ekran = ekran;
             Name = "FrmKayitListesi";
             Text = ekran.Baslik;
+            ClientSize = new System.Drawing.Size(1000, 600);
             Controls.Add(velrevexGridControl1);
             velrevexGridControl1.BringToFront();
             var pre = (IAsyaPredicate)GetType().GetMethod(nameof(Silinmemisler)).MakeGenericMethod(ekran.Entity).Invoke(null, null);
