@@ -8,7 +8,10 @@ using Velrevex.IoC;
 
 namespace Velrevex.Base.Forms
 {
-    /// <summary>Opens screens: an entity's edit screen on a record, a list screen as it is.</summary>
+    /// <summary>
+    /// Opens screens: an entity's edit screen on a record, a list screen as it is; each is owned by the window it was opened
+    /// from, so it shows in front of that window.
+    /// </summary>
     public static class FormAcici
     {
         /// <summary>The edit screen bound to <paramref name="entityTipi"/>, opened on the record <paramref name="id"/> (0: a new one).</summary>
@@ -19,7 +22,7 @@ namespace Velrevex.Base.Forms
             var idler = new Dictionary<Type, int>();
             if (id != 0) idler[entityTipi] = id;
             var form = (Form)Activator.CreateInstance(formTipi, new LinkIViewModel(entityTipi, idler, param ?? new BasitParams()));
-            form.Show();
+            form.Show(Form.ActiveForm);
             return form;
         }
 
@@ -47,7 +50,7 @@ namespace Velrevex.Base.Forms
         {
             var form = ekran.Entity != null ? new FrmKayitListesi(ekran) : (Form)Activator.CreateInstance(ekran.Form);
             ekran.Acilis?.Invoke(form);
-            form.Show();
+            form.Show(Form.ActiveForm);
             return form;
         }
     }
