@@ -112,6 +112,34 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(form);
         }
 
+        static bool Icinde(Control c, Control kap) => Ekran.Ui(() => kap.RectangleToScreen(kap.ClientRectangle).Contains(c.RectangleToScreen(c.ClientRectangle)));
+
+        /// <summary>A record list shows its Yeni; the edit screen it opens, in front of the list, shows Kaydet and every field unscrolled.</summary>
+        [Fact]
+        public void ListeVeDuzenlemeEkraniSigar()
+        {
+            var liste = Ekran.MenuTikla("Bakım Stok Tanımlama");
+            Assert.True(Icinde(Ekran.Bul<Button>(liste, "btnYeni"), liste));
+            var form = Ekran.Tikla(liste, "Yeni");
+            Assert.Same(liste, Ekran.Ui(() => form.Owner));
+            Assert.True(Icinde(Ekran.Bul<Button>(form, "btnKaydet"), form));
+            var alan = Ekran.Bul<Control>(form, "velrevexDataLayoutControl1");
+            Assert.All(Ekran.Ui(() => alan.Controls.OfType<DevExpress.XtraEditors.BaseEdit>().Where(e => e.Visible).ToList()), e => Assert.True(Icinde(e, alan), e.Name));
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
+        /// <summary>A tree screen's own buttons show above its action strip, not under it.</summary>
+        [Fact]
+        public void AgacButonlariSeridinUstunde()
+        {
+            var form = Ekran.MenuTikla("Restoran Bölüm Masa Tanımlama");
+            var serit = Ekran.Alan<Control>(form, "dockbtn");
+            foreach (var b in new[] { "btnKökEkle", "btnAltEkle", "btnSil", "btnKaydet" }.Select(ad => Ekran.Bul<Button>(form, ad)))
+                Assert.True(Icinde(b, form) && Ekran.Ui(() => b.RectangleToScreen(b.ClientRectangle).Bottom <= serit.RectangleToScreen(serit.ClientRectangle).Top), b.Name);
+            Ekran.Kapat(form);
+        }
+
         [Fact]
         public void CrmDepartmanlari() => AgacDongusu<CrmDepartman>("Crm Departman Tanımlama", x => x.UstKirilimId);
 

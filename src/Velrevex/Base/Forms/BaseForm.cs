@@ -48,7 +48,7 @@ namespace Velrevex.Base.Forms
             panel1 = new Panel { Dock = DockStyle.Right, Width = 0, Name = "panel1" };
             panel1.Controls.Add(listBoxControl1);
             dockManager1 = new DockManager { Form = this };
-            dockbtn = new DockPanel { Name = "dockbtn", Text = "", Height = 60 };
+            dockbtn = new DockPanel { Name = "dockbtn", Text = "", Height = 66 };
             dockbtn_Container = new ControlContainer { Name = "dockbtn_Container" };
             funcButon1 = new FuncButon(this) { Dock = DockStyle.Fill, Name = "funcButon1" };
             dockbtn_Container.Controls.Add(funcButon1);
@@ -65,12 +65,14 @@ namespace Velrevex.Base.Forms
         }
 
         /// <summary>
-        /// Once the screen has built itself, it grows to show its strip's buttons on one row and what its scrolling panels
-        /// hold (the fields of an edit screen), within the screen's working area.
+        /// Once the screen has built itself, its message list stays shut until a message comes, and the screen grows to show
+        /// its strip's buttons on one row and what its scrolling panels hold (the fields of an edit screen), within the
+        /// screen's working area.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (listBoxControl1.Items.Count == 0) panel1.Width = 0;
             PerformLayout();
             var serit = funcButon1.Controls.Cast<Control>().Sum(b => b.Width + b.Margin.Horizontal) + funcButon1.Padding.Horizontal;
             var genis = serit - funcButon1.ClientSize.Width;

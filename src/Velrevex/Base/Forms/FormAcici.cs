@@ -14,15 +14,18 @@ namespace Velrevex.Base.Forms
     /// </summary>
     public static class FormAcici
     {
-        /// <summary>The edit screen bound to <paramref name="entityTipi"/>, opened on the record <paramref name="id"/> (0: a new one).</summary>
-        public static Form DuzenlemeAc(Type entityTipi, int id, IAsyaParam param)
+        /// <summary>
+        /// The edit screen bound to <paramref name="entityTipi"/>, opened on the record <paramref name="id"/> (0: a new one), owned by
+        /// <paramref name="sahip"/> (null: the active window).
+        /// </summary>
+        public static Form DuzenlemeAc(Type entityTipi, int id, IAsyaParam param, Form sahip = null)
         {
             var formTipi = CompositionRoot.Get(entityTipi)
                 ?? throw new InvalidOperationException($"{entityTipi.Name} için ekran yok");
             var idler = new Dictionary<Type, int>();
             if (id != 0) idler[entityTipi] = id;
             var form = (Form)Activator.CreateInstance(formTipi, new LinkIViewModel(entityTipi, idler, param ?? new BasitParams()));
-            form.Show(Form.ActiveForm);
+            form.Show(sahip ?? Form.ActiveForm);
             return form;
         }
 

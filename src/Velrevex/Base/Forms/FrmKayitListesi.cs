@@ -35,7 +35,7 @@ namespace Velrevex.Base.Forms
         {
             yield return ("Kapat", null, OnKapat);
             yield return ("Aç", null, (s, e) => FormAcici.Calistir(velrevexGridControl1.Glink.defaultislem, velrevexGridControl1.gvListe.GetFocusedRow()));
-            yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(ekran.Entity, 0, null));
+            yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(ekran.Entity, 0, null, this));
         }
     }
 }
