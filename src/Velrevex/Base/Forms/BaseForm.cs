@@ -77,7 +77,8 @@ namespace Velrevex.Base.Forms
             var serit = funcButon1.Controls.Cast<Control>().Sum(b => b.Width + b.Margin.Horizontal) + funcButon1.Padding.Horizontal;
             var genis = serit - funcButon1.ClientSize.Width;
             var yuksek = 0;
-            foreach (var p in Controls.OfType<ScrollableControl>().Where(c => c.AutoScroll && c.Visible))
+            IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
+            foreach (var p in Alt(this).OfType<ScrollableControl>().Where(c => c.AutoScroll && c.Visible))
             {
                 var icler = p.Controls.Cast<Control>().Where(c => c.Visible).ToList();
                 if (icler.Count == 0) continue;
