@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
@@ -47,7 +48,7 @@ namespace Velrevex.Base.Forms
             panel1 = new Panel { Dock = DockStyle.Right, Width = 0, Name = "panel1" };
             panel1.Controls.Add(listBoxControl1);
             dockManager1 = new DockManager { Form = this };
-            dockbtn = new DockPanel { Name = "dockbtn", Text = "", Height = 60 };
+            dockbtn = new DockPanel { Name = "dockbtn", Text = "", Height = 66 };
             dockbtn_Container = new ControlContainer { Name = "dockbtn_Container" };
             funcButon1 = new FuncButon(this) { Dock = DockStyle.Fill, Name = "funcButon1" };
             dockbtn_Container.Controls.Add(funcButon1);
@@ -57,8 +58,37 @@ namespace Velrevex.Base.Forms
             dockbtn.Visibility = DockVisibility.Visible;
             Controls.Add(panel1);
             ResumeLayout(false);
+            // The strip docks before what a screen adds (a tree filling the screen at Load), so it covers none of it.
+            ControlAdded += (s, e) => dockbtn.SendToBack();
             Load += (s, e) => { funcButon1.Kur(); UpdateEklemeler?.Invoke(); };
             FormClosed += (s, e) => UpdateCıkarmalar?.Invoke();
+        }
+
+        /// <summary>
+        /// Once the screen has built itself, its message list stays shut until a message comes, and the screen grows to show
+        /// its strip's buttons on one row and what its scrolling panels hold (the fields of an edit screen), within the
+        /// screen's working area.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (listBoxControl1.Items.Count == 0) panel1.Width = 0;
+            PerformLayout();
+            var serit = funcButon1.Controls.Cast<Control>().Sum(b => b.Width + b.Margin.Horizontal) + funcButon1.Padding.Horizontal;
+            var genis = serit - funcButon1.ClientSize.Width;
+            var yuksek = 0;
+            IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
+            foreach (var p in Alt(this).OfType<ScrollableControl>().Where(c => c.AutoScroll && c.Visible))
+            {
+                var icler = p.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                if (icler.Count == 0) continue;
+                genis = Math.Max(genis, icler.Max(c => c.Right) - p.AutoScrollPosition.X + 8 - p.ClientSize.Width);
+                yuksek = Math.Max(yuksek, icler.Max(c => c.Bottom) - p.AutoScrollPosition.Y + 8 - p.ClientSize.Height);
+            }
+            var alan = Screen.FromControl(this).WorkingArea;
+            var cerceve = Size - ClientSize;
+            ClientSize = new Size(Math.Min(alan.Width - cerceve.Width, ClientSize.Width + Math.Max(0, genis)), Math.Min(alan.Height - cerceve.Height, ClientSize.Height + yuksek));
+            Location = new Point(Math.Max(alan.Left, Math.Min(Left, alan.Right - Width)), Math.Max(alan.Top, Math.Min(Top, alan.Bottom - Height)));
         }
 
         /// <summary>The screen's actions as the strip shows them: caption, the action's interface (or null), handler.</summary>

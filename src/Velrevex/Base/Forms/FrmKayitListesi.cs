@@ -21,6 +21,7 @@ namespace Velrevex.Base.Forms
             this.ekran = ekran;
             Name = "FrmKayitListesi";
             Text = ekran.Baslik;
+            ClientSize = new System.Drawing.Size(1000, 600);
             Controls.Add(velrevexGridControl1);
             velrevexGridControl1.BringToFront();
             var pre = (IAsyaPredicate)GetType().GetMethod(nameof(Silinmemisler)).MakeGenericMethod(ekran.Entity).Invoke(null, null);
@@ -34,7 +35,7 @@ namespace Velrevex.Base.Forms
         {
             yield return ("Kapat", null, OnKapat);
             yield return ("Aç", null, (s, e) => FormAcici.Calistir(velrevexGridControl1.Glink.defaultislem, velrevexGridControl1.gvListe.GetFocusedRow()));
-            yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(ekran.Entity, 0, null));
+            yield return ("Yeni", typeof(IEkle), (s, e) => FormAcici.DuzenlemeAc(ekran.Entity, 0, null, this));
         }
     }
 }
