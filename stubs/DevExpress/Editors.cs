@@ -427,6 +427,8 @@ namespace DevExpress.XtraEditors
         static readonly EditorButton implicitCombo = new EditorButton(ButtonPredefines.Combo);
         ToolStripDropDown dropDown;
         Control popupContent;
+        /// <summary>Leaves the keys (arrows, Enter, Home ...) to the list in it: Mono's drop-down, the keyboard's target while open, takes them first.</summary>
+        sealed class PopupDropDown : ToolStripDropDown { protected override bool ProcessDialogKey(Keys keyData) => false; }
         bool closing;
         public PopupBaseEdit() : this(new RepositoryItemPopupBase()) { }
         protected PopupBaseEdit(RepositoryItemPopupBase properties) : base(properties) { }
@@ -472,7 +474,7 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupContent();
             if (popupContent == null) return;
             if (popupContent.Width < Width) popupContent.Width = Width;
-            dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+            dropDown = new PopupDropDown { AutoSize = true, Padding = Padding.Empty };
             var host = new ToolStripControlHost(popupContent) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupContent.Size };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) => { if (!closing) ClosePopupCore(AcceptOnOuterClose, PopupCloseMode.Normal); };
@@ -498,6 +500,8 @@ namespace DevExpress.XtraEditors
                 var dd = dropDown; var content = popupContent;
                 dropDown = null; popupContent = null;
                 if (dd.Visible) dd.Close();
+                // Mono's Close leaves the drop-down the keyboard's target, which its message loop then reads after the Dispose.
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dd, false);
                 OnPopupClosedCore(content);
                 dd.Dispose();
                 if (e.AcceptValue) SetEditValueByUser(e.Value);
@@ -604,7 +608,9 @@ namespace DevExpress.XtraEditors
                 if (current < 0 && ValueHelper.ValuesEqual(Properties.GetRowKey(r.Key), EditValue)) current = lv.Items.Count - 1;
             }
             if (current >= 0) { lv.Items[current].Selected = true; lv.Items[current].Focused = true; }
-            lv.Size = new Size(width, Math.Max(24, Math.Min(rows.Count, 12) * 18 + (lv.HeaderStyle == ColumnHeaderStyle.None ? 6 : 26)));
+            // Room for the rows in the list's font, the header, and a scroll bar when the columns are wider than the list.
+            bool wide = lv.Columns.Cast<ColumnHeader>().Sum(c => c.Width) > width - 4 - (rows.Count > 12 ? SystemInformation.VerticalScrollBarWidth : 0);
+            lv.Size = new Size(width, Math.Max(1, Math.Min(rows.Count, 12)) * (lv.Font.Height + 8) + (lv.HeaderStyle == ColumnHeaderStyle.None ? 6 : lv.Font.Height + 18) + (wide ? SystemInformation.HorizontalScrollBarHeight : 0));
             lv.MouseClick += (s, e) => { var it = lv.GetItemAt(e.X, e.Y); if (it != null) Choose(it.Tag); };
             lv.KeyDown += (s, e) =>
             {
