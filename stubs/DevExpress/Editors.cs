@@ -143,6 +143,8 @@ namespace DevExpress.XtraEditors
         {
             if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || !string.Equals(b.PropertyName, "EditValue", StringComparison.OrdinalIgnoreCase)) return;
             b.Format += (s, a) => bindingPush = true;
+            // An empty editor writes an empty property (a value type's default), not DBNull, which the binding can't write and so keeps the focus.
+            b.Parse += (s, a) => { if (ValueHelper.IsNull(a.Value)) a.Value = a.DesiredType.IsValueType && Nullable.GetUnderlyingType(a.DesiredType) == null ? Activator.CreateInstance(a.DesiredType) : null; };
             if (b.DataSource is IBindingList list)
                 list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged || a.ListChangedType == ListChangedType.Reset) ReadBinding(b); };
             else if (b.DataSource is INotifyPropertyChanged npc)
@@ -474,7 +476,7 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupContent();
             if (popupContent == null) return;
             if (popupContent.Width < Width) popupContent.Width = Width;
-            dropDown = new PopupDropDown { AutoSize = true, Padding = Padding.Empty };
+            dropDown = new PopupDropDown { AutoSize = true, Padding = Padding.Empty, Font = popupContent.Font }; // the font its content was measured in
             var host = new ToolStripControlHost(popupContent) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupContent.Size };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) => { if (!closing) ClosePopupCore(AcceptOnOuterClose, PopupCloseMode.Normal); };

@@ -14,7 +14,24 @@ namespace Velrevex.Base.Components
     public class DateEditAsya : DateEdit { }
     public class VelrevexDateEdit : DateEdit { }
     public class CheckEditAsya : CheckEdit { }
-    public class ComboBoxEditAsya : ComboBoxEdit { }
+    /// <summary>A combo box; with no items of its own it lists the values of the enum its EditValue is bound to.</summary>
+    public class ComboBoxEditAsya : ComboBoxEdit
+    {
+        protected override void OnCreateControl()
+        {
+            var b = DataBindings["EditValue"];
+            System.ComponentModel.PropertyDescriptor p = null;
+            var props = b == null || Properties.Items.Count > 0 ? null : ListBindingHelper.GetListItemProperties(b.DataSource);
+            foreach (var ad in b?.BindingMemberInfo.BindingMember.Split('.') ?? new string[0])
+            {
+                p = props?.Find(ad, true);
+                props = p == null ? null : System.ComponentModel.TypeDescriptor.GetProperties(p.PropertyType);
+            }
+            var tip = p == null ? null : Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+            if (tip != null && tip.IsEnum) foreach (var v in Enum.GetValues(tip)) Properties.Items.Add(v);
+            base.OnCreateControl();
+        }
+    }
     public partial class LookUpEditAsya : LookUpEdit { }
     public class CheckedComboBoxEditAsya : CheckedComboBoxEdit { }
     public class VelrevexLabel : LabelControl { }
