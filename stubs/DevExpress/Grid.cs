@@ -46,7 +46,8 @@ namespace DevExpress.XtraGrid
     /// <summary>
     /// A grid: shows its MainView (created as a GridView when none is set) over DataSource in a DataGridView.
     /// DataGridView row r is row handle r (0..RowCount-1); when the view allows a new item row, one more empty row at the end
-    /// stands for GridControl.NewItemRowHandle and typing into it adds a row (AddNewRow). Columns are the view's visible columns by VisibleIndex.
+    /// stands for GridControl.NewItemRowHandle and typing into it adds a row (AddNewRow), also while a row added before is not yet
+    /// committed (that row shows among the rows above it). Columns are the view's visible columns by VisibleIndex.
     /// </summary>
     public partial class GridControl : BaseControl
     {
@@ -501,7 +502,7 @@ namespace DevExpress.XtraGrid
             var c = ColumnAt(e.ColumnIndex);
             if (v == null || c == null) return;
             int h = HandleFromGridRow(e.RowIndex);
-            object value = h == NewItemRowHandle && v.GetRow(h) == null ? null : v.GetRowCellValue(h, c);
+            object value = e.RowIndex == PlaceholderRow(v) ? null : v.GetRowCellValue(h, c);
             var col = grid.Columns[e.ColumnIndex];
             if (col is DataGridViewCheckBoxColumn)
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ce ? ce.GetCheckState(value) == CheckState.Checked : value is bool b && b;
@@ -517,7 +518,7 @@ namespace DevExpress.XtraGrid
             var col = grid.Columns[e.ColumnIndex];
             if (col is DataGridViewCheckBoxColumn || col is DataGridViewImageColumn || col is DataGridViewButtonColumn) return;
             int h = HandleFromGridRow(e.RowIndex);
-            if (h == NewItemRowHandle && v.GetRow(h) == null) { e.Value = ""; e.FormattingApplied = true; return; }
+            if (e.RowIndex == PlaceholderRow(v)) { e.Value = ""; e.FormattingApplied = true; return; }
             e.Value = v.GetDisplayText(v.GetDataSourceRowIndex(h), c, v.GetRowCellValue(h, c));
             e.FormattingApplied = true;
         }
@@ -527,7 +528,7 @@ namespace DevExpress.XtraGrid
             var c = ColumnAt(e.ColumnIndex);
             if (v == null || c == null) return;
             int h = HandleFromGridRow(e.RowIndex);
-            if (h == NewItemRowHandle && v.GetRow(h) == null) { v.AddNewRow(); h = NewItemRowHandle; }
+            if (e.RowIndex == PlaceholderRow(v)) { v.AddNewRow(); h = NewItemRowHandle; }
             object value = e.Value;
             if (grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && c.ColumnEdit is RepositoryItemCheckEdit ce)
                 value = ce.GetValue(value is bool b && b ? CheckState.Checked : CheckState.Unchecked);
@@ -565,7 +566,7 @@ namespace DevExpress.XtraGrid
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(ShownView is GridView gv) || !gv.HasCellStyleHandlers) return;
             var c = ColumnAt(e.ColumnIndex);
             int h = HandleFromGridRow(e.RowIndex);
-            if (c == null || h == InvalidRowHandle || (h == NewItemRowHandle && gv.GetRow(h) == null)) return;
+            if (c == null || h == InvalidRowHandle || e.RowIndex == PlaceholderRow(gv)) return;
             bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
             var app = new AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor, Font = e.CellStyle.Font };
             var origBack = app.BackColor; var origFore = app.ForeColor; var origFont = app.Font;
@@ -672,7 +673,7 @@ namespace DevExpress.XtraGrid
                         if (!ce.AcceptValue) return;
                         chosen = ce.Value;
                     }
-                    int target = h == NewItemRowHandle && v.GetRow(h) == null ? AddRowFor(v) : h;
+                    int target = gridRow == PlaceholderRow(v) ? AddRowFor(v) : h;
                     if (v.SetRowCellValue(target, c, chosen)) RaiseInplaceChanged(c, chosen);
                 };
                 menu.Items.Add(mi);

@@ -68,6 +68,13 @@ namespace Velrevex.Base.Components.UserContol
 
         public GridView GetView() => (MainView as GridView) ?? gvListe;
 
+        /// <summary>Its view shows a new-item row (at the bottom) unless the screen turns it off (<see cref="InitNewRow"/>).</summary>
+        public override DevExpress.XtraGrid.Views.Base.BaseView MainView
+        {
+            get => base.MainView;
+            set { if (value is GridView g) g.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom; base.MainView = value; }
+        }
+
         /// <summary>
         /// Once the Designer has added its columns and its binding source is ready, the columns and lookups are built
         /// (a screen may reach them before it shows).
