@@ -609,7 +609,7 @@ namespace DevExpress.XtraEditors
                 lv.Items.Add(item);
                 if (current < 0 && ValueHelper.ValuesEqual(Properties.GetRowKey(r.Key), EditValue)) current = lv.Items.Count - 1;
             }
-            if (current >= 0) { lv.Items[current].Selected = true; lv.Items[current].Focused = true; }
+            if (lv.Items.Count > 0) { current = Math.Max(current, 0); lv.Items[current].Selected = true; lv.Items[current].Focused = true; } // the chosen row, else the first
             // Room for the rows in the list's font, the header, and a scroll bar when the columns are wider than the list.
             bool wide = lv.Columns.Cast<ColumnHeader>().Sum(c => c.Width) > width - 4 - (rows.Count > 12 ? SystemInformation.VerticalScrollBarWidth : 0);
             lv.Size = new Size(width, Math.Max(1, Math.Min(rows.Count, 12)) * (lv.Font.Height + 8) + (lv.HeaderStyle == ColumnHeaderStyle.None ? 6 : lv.Font.Height + 18) + (wide ? SystemInformation.HorizontalScrollBarHeight : 0));
@@ -1021,6 +1021,7 @@ namespace DevExpress.XtraEditors
                 case ImageAlignToText.RightCenter: case ImageAlignToText.RightTop: case ImageAlignToText.RightBottom: TextImageRelation = TextImageRelation.TextBeforeImage; break;
                 case ImageAlignToText.TopCenter: case ImageAlignToText.TopLeft: case ImageAlignToText.TopRight: TextImageRelation = TextImageRelation.ImageAboveText; break;
                 case ImageAlignToText.BottomCenter: case ImageAlignToText.BottomLeft: case ImageAlignToText.BottomRight: TextImageRelation = TextImageRelation.TextAboveImage; break;
+                default: TextImageRelation = TextImageRelation.ImageBeforeText; break; // the image beside the text, not over it
             }
         }
         protected override void OnCreateControl()

@@ -410,12 +410,7 @@ namespace DevExpress.XtraGrid
                 }
                 finally { syncing = false; }
             };
-            grid.SelectionChanged += (s, e) =>
-            {
-                var v = ShownView;
-                if (syncing || v == null || !v.OptionsSelection.MultiSelect) return;
-                v.SetSelectionFromGrid(grid.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleFromGridRow(r.Index)));
-            };
+            grid.SelectionChanged += (s, e) => { if (!syncing) TakeGridSelection(ShownView); };
             grid.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -604,10 +599,16 @@ namespace DevExpress.XtraGrid
             columnsDirty = true;
             v.EndSort();
         }
+        /// <summary>A multi-select view takes the grid's selected rows (also on a click on the row the grid showed selected already).</summary>
+        void TakeGridSelection(ColumnView v)
+        {
+            if (v != null && v.OptionsSelection.MultiSelect) v.SetSelectionFromGrid(grid.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleFromGridRow(r.Index)));
+        }
         void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var v = ShownView;
             if (v == null || e.RowIndex < 0) return;
+            TakeGridSelection(v);
             var c = ColumnAt(e.ColumnIndex);
             int h = HandleFromGridRow(e.RowIndex);
             var args = new DXMouseEventArgs(e.Button, e.Clicks, e.X + grid.Left + SafeCellX(e), e.Y + grid.Top + SafeCellY(e), e.Delta);
