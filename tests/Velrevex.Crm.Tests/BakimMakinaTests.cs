@@ -101,6 +101,17 @@ namespace Velrevex.Crm.Tests
             }
         });
 
+        /// <summary>The plan's Bakım Stok lookup, entered and left empty, lets the focus go (an empty value is one the user may leave).</summary>
+        [Fact]
+        public void Plan_BosBakimStokAlaniBirakilir()
+        {
+            var liste = Ekran.MenuTikla(Liste);
+            var form = Ekran.Tikla(liste, "Yeni");
+            Assert.True(Ekran.Ui(() => Ekran.Bul<BaseEdit>(form, "BakimStokIdLookUpEditAsya").DoValidate()));
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
         /// <summary>
         /// Saving a new plan writes one slip per interval of the type over the card's life, each moved back to an allowed
         /// weekday, all under one plan; the open list shows them, new ones coloured as new.

@@ -52,6 +52,17 @@ namespace Velrevex.Crm.Tests
             return v.UpdateCurrentRow();
         });
 
+        /// <summary>Types <paramref name="metin"/> into the movement grid's cell of <paramref name="alan"/> on grid row <paramref name="satir"/>, as a user does.</summary>
+        static void HucreyeYaz(Form kart, int satir, string alan, string metin)
+        {
+            var dgv = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid").DataGridView;
+            dgv.Focus();
+            dgv.CurrentCell = dgv[dgv.Columns.Cast<DataGridViewColumn>().First(c => ((GridColumn)c.Tag).FieldName == alan).Index, satir];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = metin;
+            dgv.EndEdit();
+        }
+
         /// <summary>A click on the cell of the grid column whose editor is <paramref name="editor"/>.</summary>
         static void HucreTikla(GridControl gc, RepositoryItem editor, int satir)
         {
@@ -145,6 +156,28 @@ namespace Velrevex.Crm.Tests
             Assert.Contains("KF-100", metin);
             Assert.Contains("1. Bulundu", metin);
             Assert.Contains("2. Teslim", metin);
+            Ekran.Kapat(kart);
+            Ekran.Kapat(liste);
+        }
+
+        /// <summary>The movement grid offers a new-item row: two movements typed into it, one after the other, are saved with the card.</summary>
+        [Fact]
+        public void Hareketler_YeniSatiraYazilir()
+        {
+            var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-400");
+            foreach (var (satir, tip, yapan) in new[] { (0, KayipHrkTip.Bulundu, "Ali"), (1, KayipHrkTip.Teslim, "Veli") })
+                Ekran.Ui(() =>
+                {
+                    HucreyeYaz(kart, satir, "Tarih", Bugun.AddDays(satir - 2).ToShortDateString());
+                    HucreyeYaz(kart, satir, "Tip", tip.ToString());
+                    HucreyeYaz(kart, satir, "IslemiYapan", yapan);
+                });
+            Ekran.Tikla(kart, "Kaydet");
+            var id = Interface.Data.ReadSrv<Kayip>(k => k.FormNo == "KF-400").Single().Id;
+            Assert.Equal(new[] { (1, KayipHrkTip.Bulundu, "Ali"), (2, KayipHrkTip.Teslim, "Veli") },
+                Interface.Data.ReadSrv<Kayiphrk>(h => h.KayipId == id).OrderBy(h => h.SiraNo).Select(h => (h.SiraNo, h.Tip, h.IslemiYapan)));
             Ekran.Kapat(kart);
             Ekran.Kapat(liste);
         }

@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Velrevex.Base.Components;
 using Velrevex.Base.Forms;
 using Velrevex.Data.Context;
 using Velrevex.Data.Model;
@@ -60,6 +62,50 @@ namespace Velrevex.Crm.Tests
 
         [Fact]
         public void SanalOdalar() => KayitDongusu<CrmOda>("Crm Oda Tanımlama", "AdiTextEdit", x => x.Adi, "H101", "H102");
+
+        /// <summary>
+        /// A hotel chosen in the Referans lookup's popup (with Enter, as with a click) is saved with the room; the closed popup
+        /// no longer holds the keyboard (Mono's message loop read the disposed popup at the next click and ended the program).
+        /// </summary>
+        [Fact]
+        public void SanalOda_ReferansPopuptanSecilir()
+        {
+            var context = new VelrevexContext();
+            var otel = context.Set<OnbReferans>().Add(new OnbReferans { Kodu = "PO", Adi = "Popup Otel" });
+            context.SaveChanges();
+            var liste = Ekran.MenuTikla("Crm Oda Tanımlama");
+            var form = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(form, "AdiTextEdit", "H201");
+            Ekran.Ui(() =>
+            {
+                var lookup = Ekran.Bul<DevExpress.XtraEditors.LookUpEdit>(form, "OnbReferansIdLookUpEditAsya");
+                lookup.ShowPopup();
+                var satirlar = Ekran.Alan<ListView>(lookup, "popupContent");
+                satirlar.Items.Cast<ListViewItem>().Single(i => i.Text == otel.Adi).Selected = true;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(satirlar, new object[] { new KeyEventArgs(Keys.Enter) });
+            });
+            Assert.Null(Ekran.Ui(() => typeof(Application).GetProperty("KeyboardCapture", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(otel.Id, Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H201").Single().OnbReferansId);
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
+        /// <summary>Ömür Tipi, a combo bound to an enum property, lists the enum's values; the one chosen is saved.</summary>
+        [Fact]
+        public void BakimStok_OmurTipiListesi()
+        {
+            var liste = Ekran.MenuTikla("Bakım Stok Tanımlama");
+            var form = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(form, "AdiTextEditAsya", "Kompresör");
+            var combo = Ekran.Bul<ComboBoxEditAsya>(form, "comboBoxEditAsya1");
+            Assert.Equal(Enum.GetValues(typeof(omurtipi)).Cast<object>(), Ekran.Ui(() => combo.Properties.Items.ToList()));
+            Ekran.Ui(() => combo.SelectedIndex = combo.Properties.Items.IndexOf(omurtipi.Ay));
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(omurtipi.Ay, Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Kompresör").Single().BakimStokEk.Omurtipi);
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
 
         [Fact]
         public void AtizaTakipSablonlari() => KayitDongusu<ArizaTakipSablon>("Arıza Takip Şablonu", "AdiMemoEditAsya", x => x.Adi, "Lamba yanmıyor", "Lamba arızası");
