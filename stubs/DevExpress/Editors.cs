@@ -539,7 +539,7 @@ namespace DevExpress.XtraEditors
         {
             var lb = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             foreach (var i in Properties.Items) lb.Items.Add(Properties.GetDisplayText(i));
-            lb.SelectedIndex = SelectedIndex;
+            lb.SelectedIndex = Properties.Items.Count > 0 ? Math.Max(SelectedIndex, 0) : -1; // the chosen item, else the first (as the lookups)
             lb.Height = Math.Max(1, Math.Min(Properties.Items.Count, Math.Max(Properties.DropDownRows, 1))) * lb.ItemHeight + 4;
             lb.Width = Width;
             lb.MouseClick += (s, e) => { if (lb.SelectedIndex >= 0) AcceptPopupValue(Properties.Items[lb.SelectedIndex]); };

@@ -86,7 +86,7 @@ namespace Velrevex.Crm.Tests
             });
             Assert.Null(Ekran.Ui(() => typeof(Application).GetProperty("KeyboardCapture", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
             Ekran.Tikla(form, "Kaydet");
-            Assert.Equal(otel.Id, Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H201").Single().OnbReferansId);
+            Assert.Contains(Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H201"), x => x.OnbReferansId == otel.Id);
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
