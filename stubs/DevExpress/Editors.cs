@@ -143,6 +143,8 @@ namespace DevExpress.XtraEditors
         {
             if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || !string.Equals(b.PropertyName, "EditValue", StringComparison.OrdinalIgnoreCase)) return;
             b.Format += (s, a) => bindingPush = true;
+            // An empty editor writes an empty property (a value type's default), not DBNull, which the binding can't write and so keeps the focus.
+            b.Parse += (s, a) => { if (ValueHelper.IsNull(a.Value)) a.Value = a.DesiredType.IsValueType && Nullable.GetUnderlyingType(a.DesiredType) == null ? Activator.CreateInstance(a.DesiredType) : null; };
             if (b.DataSource is IBindingList list)
                 list.ListChanged += (s, a) => { if (a.ListChangedType == ListChangedType.ItemChanged || a.ListChangedType == ListChangedType.Reset) ReadBinding(b); };
             else if (b.DataSource is INotifyPropertyChanged npc)
@@ -427,6 +429,8 @@ namespace DevExpress.XtraEditors
         static readonly EditorButton implicitCombo = new EditorButton(ButtonPredefines.Combo);
         ToolStripDropDown dropDown;
         Control popupContent;
+        /// <summary>Leaves the keys (arrows, Enter, Home ...) to the list in it: Mono's drop-down, the keyboard's target while open, takes them first.</summary>
+        sealed class PopupDropDown : ToolStripDropDown { protected override bool ProcessDialogKey(Keys keyData) => false; }
         bool closing;
         public PopupBaseEdit() : this(new RepositoryItemPopupBase()) { }
         protected PopupBaseEdit(RepositoryItemPopupBase properties) : base(properties) { }
@@ -472,7 +476,7 @@ namespace DevExpress.XtraEditors
             popupContent = CreatePopupContent();
             if (popupContent == null) return;
             if (popupContent.Width < Width) popupContent.Width = Width;
-            dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+            dropDown = new PopupDropDown { AutoSize = true, Padding = Padding.Empty, Font = popupContent.Font }; // the font its content was measured in
             var host = new ToolStripControlHost(popupContent) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupContent.Size };
             dropDown.Items.Add(host);
             dropDown.Closed += (s, e) => { if (!closing) ClosePopupCore(AcceptOnOuterClose, PopupCloseMode.Normal); };
@@ -498,6 +502,8 @@ namespace DevExpress.XtraEditors
                 var dd = dropDown; var content = popupContent;
                 dropDown = null; popupContent = null;
                 if (dd.Visible) dd.Close();
+                // Mono's Close leaves the drop-down the keyboard's target, which its message loop then reads after the Dispose.
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dd, false);
                 OnPopupClosedCore(content);
                 dd.Dispose();
                 if (e.AcceptValue) SetEditValueByUser(e.Value);
@@ -533,7 +539,7 @@ namespace DevExpress.XtraEditors
         {
             var lb = new ListBox { IntegralHeight = false, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             foreach (var i in Properties.Items) lb.Items.Add(Properties.GetDisplayText(i));
-            lb.SelectedIndex = SelectedIndex;
+            lb.SelectedIndex = Properties.Items.Count > 0 ? Math.Max(SelectedIndex, 0) : -1; // the chosen item, else the first (as the lookups)
             lb.Height = Math.Max(1, Math.Min(Properties.Items.Count, Math.Max(Properties.DropDownRows, 1))) * lb.ItemHeight + 4;
             lb.Width = Width;
             lb.MouseClick += (s, e) => { if (lb.SelectedIndex >= 0) AcceptPopupValue(Properties.Items[lb.SelectedIndex]); };
@@ -603,8 +609,10 @@ namespace DevExpress.XtraEditors
                 lv.Items.Add(item);
                 if (current < 0 && ValueHelper.ValuesEqual(Properties.GetRowKey(r.Key), EditValue)) current = lv.Items.Count - 1;
             }
-            if (current >= 0) { lv.Items[current].Selected = true; lv.Items[current].Focused = true; }
-            lv.Size = new Size(width, Math.Max(24, Math.Min(rows.Count, 12) * 18 + (lv.HeaderStyle == ColumnHeaderStyle.None ? 6 : 26)));
+            if (lv.Items.Count > 0) { current = Math.Max(current, 0); lv.Items[current].Selected = true; lv.Items[current].Focused = true; } // the chosen row, else the first
+            // Room for the rows in the list's font, the header, and a scroll bar when the columns are wider than the list.
+            bool wide = lv.Columns.Cast<ColumnHeader>().Sum(c => c.Width) > width - 4 - (rows.Count > 12 ? SystemInformation.VerticalScrollBarWidth : 0);
+            lv.Size = new Size(width, Math.Max(1, Math.Min(rows.Count, 12)) * (lv.Font.Height + 8) + (lv.HeaderStyle == ColumnHeaderStyle.None ? 6 : lv.Font.Height + 18) + (wide ? SystemInformation.HorizontalScrollBarHeight : 0));
             lv.MouseClick += (s, e) => { var it = lv.GetItemAt(e.X, e.Y); if (it != null) Choose(it.Tag); };
             lv.KeyDown += (s, e) =>
             {
@@ -1013,6 +1021,7 @@ namespace DevExpress.XtraEditors
                 case ImageAlignToText.RightCenter: case ImageAlignToText.RightTop: case ImageAlignToText.RightBottom: TextImageRelation = TextImageRelation.TextBeforeImage; break;
                 case ImageAlignToText.TopCenter: case ImageAlignToText.TopLeft: case ImageAlignToText.TopRight: TextImageRelation = TextImageRelation.ImageAboveText; break;
                 case ImageAlignToText.BottomCenter: case ImageAlignToText.BottomLeft: case ImageAlignToText.BottomRight: TextImageRelation = TextImageRelation.TextAboveImage; break;
+                default: TextImageRelation = TextImageRelation.ImageBeforeText; break; // the image beside the text, not over it
             }
         }
         protected override void OnCreateControl()
