@@ -432,6 +432,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Leaves the keys (arrows, Enter, Home ...) to the list in it: Mono's drop-down, the keyboard's target while open, takes them first.</summary>
         sealed class PopupDropDown : ToolStripDropDown { protected override bool ProcessDialogKey(Keys keyData) => false; }
         bool closing;
+        DateTime shutByClickAt;   // Mono's drop-down shuts at the mouse press on its own editor, whose click then must not open it again
         public PopupBaseEdit() : this(new RepositoryItemPopupBase()) { }
         protected PopupBaseEdit(RepositoryItemPopupBase properties) : base(properties) { }
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
@@ -472,14 +473,18 @@ namespace DevExpress.XtraEditors
 
         public virtual void ShowPopup()
         {
-            if (IsPopupOpen || !Enabled || ReadOnly || !Properties.RaiseQueryPopUpAndBeforePopup(this)) return;
+            if (IsPopupOpen || !Enabled || ReadOnly || (DateTime.UtcNow - shutByClickAt).TotalMilliseconds < 500 || !Properties.RaiseQueryPopUpAndBeforePopup(this)) return;
             popupContent = CreatePopupContent();
             if (popupContent == null) return;
             if (popupContent.Width < Width) popupContent.Width = Width;
             dropDown = new PopupDropDown { AutoSize = true, Padding = Padding.Empty, Font = popupContent.Font }; // the font its content was measured in
             var host = new ToolStripControlHost(popupContent) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = popupContent.Size };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => { if (!closing) ClosePopupCore(AcceptOnOuterClose, PopupCloseMode.Normal); };
+            dropDown.Closed += (s, e) =>
+            {
+                if (e.CloseReason == ToolStripDropDownCloseReason.AppClicked && RectangleToScreen(ClientRectangle).Contains(MousePosition)) shutByClickAt = DateTime.UtcNow;
+                if (!closing) ClosePopupCore(AcceptOnOuterClose, PopupCloseMode.Normal);
+            };
             dropDown.Show(this, new Point(0, Height));
             popupContent.Focus();
             Properties.RaisePopup(this, EventArgs.Empty);
@@ -505,6 +510,8 @@ namespace DevExpress.XtraEditors
                 // Mono's Close leaves the drop-down the keyboard's target, which its message loop then reads after the Dispose.
                 typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dd, false);
                 OnPopupClosedCore(content);
+                // Mono's host disposes its control with it (also when finalized): a kept content (a popup container's control) leaves it first.
+                if (!content.IsDisposed) { GC.SuppressFinalize(dd.Items[0]); dd.Items.Clear(); }
                 dd.Dispose();
                 if (e.AcceptValue) SetEditValueByUser(e.Value);
                 Properties.RaiseClosed(this, new ClosedEventArgs(mode));
@@ -913,6 +920,13 @@ namespace DevExpress.XtraEditors
     {
         public PopupContainerControl() { Visible = false; }
         public PopupContainerEdit OwnerEdit { get; internal set; }
+        /// <summary>Open, Enter or F4 closes it taking its value, Escape leaving the value.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (OwnerEdit == null || !OwnerEdit.IsPopupOpen || (keyData != Keys.Enter && keyData != Keys.F4 && keyData != Keys.Escape)) return base.ProcessDialogKey(keyData);
+            if (keyData == Keys.Escape) OwnerEdit.CancelPopup(); else OwnerEdit.ClosePopup();
+            return true;
+        }
     }
 
     /// <summary>Shows Properties.PopupControl in its popup; on closing QueryResultValue gives the new value.</summary>
