@@ -942,6 +942,8 @@ namespace DevExpress.XtraEditors
         protected override bool TypesIntoValue => false;
         protected override bool AcceptOnOuterClose => true;
         protected override object GetPopupValue() => Properties.RaiseQueryResultValue(this, EditValue);
+        /// <summary>Opens the popup with the keyboard on its first control (Mono's Select there leaves it on the drop-down).</summary>
+        public override void ShowPopup() { base.ShowPopup(); if (IsPopupOpen) Properties.PopupControl.GetNextControl(null, true)?.Focus(); }
         protected override Control CreatePopupContent()
         {
             var pc = Properties.PopupControl;
