@@ -425,7 +425,8 @@ namespace Velrevex.Crm.Tests
             Sec(Ekran.Alan<LookUpEdit>(form, "tarlookUpEdit"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
             Ekran.Yaz(form, "KayitTarihDateEditAsya", DateTime.Today);
             Sec(Ekran.Alan<LookUpEdit>(form, "CrmKurumIdLookUpEditAsya"), r => ((CrmKurum)r).Id == kurum.Id);
-            Isaretle(form, "CrmSaglikSemptomlarPopupContainerEditAsya", "Ateş", "Öksürük");
+            Isaretle(form, "CrmSaglikSemptomlarPopupContainerEditAsya", "Ateş");
+            Isaretle(form, "CrmSaglikSemptomlarPopupContainerEditAsya", "Ateş", "Öksürük");   // opened again, it lists them again
             Isaretle(form, "CrmSaglikTeshislerPopupContainerEditAsya", "Grip");
             Ekran.Tikla(form, "Kaydet");
             Assert.Equal(kurum.Id, Interface.Data.ReadSrv<CrmSaglik>(x => x.RezId == rez.Id).Single().CrmKurumId);
