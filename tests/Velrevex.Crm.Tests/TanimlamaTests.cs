@@ -75,7 +75,7 @@ namespace Velrevex.Crm.Tests
             context.SaveChanges();
             var liste = Ekran.MenuTikla("Crm Oda Tanımlama");
             var form = Ekran.Tikla(liste, "Yeni");
-            Ekran.Yaz(form, "AdiTextEdit", "H201");
+            Ekran.Yaz(form, "AdiTextEdit", "H202");
             Ekran.Ui(() =>
             {
                 var lookup = Ekran.Bul<DevExpress.XtraEditors.LookUpEdit>(form, "OnbReferansIdLookUpEditAsya");
@@ -86,7 +86,7 @@ namespace Velrevex.Crm.Tests
             });
             Assert.Null(Ekran.Ui(() => typeof(Application).GetProperty("KeyboardCapture", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
             Ekran.Tikla(form, "Kaydet");
-            Assert.Contains(Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H201"), x => x.OnbReferansId == otel.Id);
+            Assert.Equal(otel.Id, Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H202").Single().OnbReferansId);
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
