@@ -740,7 +740,7 @@ namespace DevExpress.XtraEditors
             || DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d) ? d : (object)null);
         protected override Control CreatePopupContent()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont }; // a drop-down's font: in the 8.25 pt default Mono draws no days
             if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
             if (Properties.MinValue != DateTime.MinValue) cal.MinDate = Properties.MinValue;
             if (Properties.MaxValue != DateTime.MinValue && Properties.MaxValue > cal.MinDate) cal.MaxDate = Properties.MaxValue;
