@@ -477,7 +477,7 @@ namespace DevExpress.XtraGrid
                 }
             };
             grid.KeyUp += (s, e) => { ShownView?.RaiseKeyUp(e); if (!e.Handled) OnKeyUp(e); };
-            grid.KeyPress += (s, e) => { ShownView?.RaiseKeyPress(e); if (!e.Handled) OnKeyPress(e); };
+            grid.KeyPress += (s, e) => { EditorKeyPress?.Invoke(this, e); if (!e.Handled) ShownView?.RaiseKeyPress(e); if (!e.Handled) OnKeyPress(e); }; // the editor key events also fire for the grid itself (Anket Giriş answers by a digit on a read-only grid)
             grid.EditingControlShowing += (s, e) =>
             {
                 e.Control.KeyPress -= OnEditorKeyPress; e.Control.KeyPress += OnEditorKeyPress;

@@ -68,9 +68,9 @@ namespace Velrevex.Crm.Tests
             typeof(LookUpEditBase).GetMethod("Choose", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(edit, new[] { row });
         });
 
-        /// <summary>A key typed into the grid's cell editor.</summary>
+        /// <summary>A key typed on the grid's focused row (the survey's grid is read-only: no cell editor opens).</summary>
         static void Tus(GridControl grid, char tus) => Ekran.Ui(() =>
-            typeof(GridControl).GetMethod("OnEditorKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { grid, new KeyPressEventArgs(tus) }));
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid.DataGridView, new object[] { new KeyPressEventArgs(tus) }));
 
         static AnketTema tema;
 
@@ -100,7 +100,7 @@ namespace Velrevex.Crm.Tests
         /// <summary>The guest chosen through the guest search and the room's guest list, for a new survey of the theme.</summary>
         static void AnketMisafiri(Form form, AnketTema tema, string aranan, Musteri musteri)
         {
-            Ekran.Yaz(form, "AnketTemaIdLookUpEditAsya", tema.Id);
+            Sec(Ekran.Alan<LookUpEdit>(form, "AnketTemaIdLookUpEditAsya"), r => ((AnketTema)r).Id == tema.Id);
             MisafirAra(form, "btnAra", aranan);
             Sec(Ekran.Alan<LookUpEdit>(form, "misafirlookbatu"), r => ((HistoryMusteriView)r).MusteriId == musteri.Id);
         }
