@@ -744,12 +744,13 @@ namespace DevExpress.XtraEditors
             if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
             if (Properties.MinValue != DateTime.MinValue) cal.MinDate = Properties.MinValue;
             if (Properties.MaxValue != DateTime.MinValue && Properties.MaxValue > cal.MinDate) cal.MaxDate = Properties.MaxValue;
-            cal.DateSelected += (s, e) =>
+            Action<DateTime> choose = day =>
             {
                 var time = EditValue is DateTime old ? old.TimeOfDay : TimeSpan.Zero;
-                AcceptPopupValue(e.Start.Date + time);
+                AcceptPopupValue(day.Date + time);
             };
-            cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) CancelPopup(); };
+            cal.DateSelected += (s, e) => choose(e.Start);
+            cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) CancelPopup(); else if (e.KeyCode == Keys.Enter) choose(cal.SelectionStart); }; // Enter takes the day the arrows moved to
             return cal;
         }
     }
