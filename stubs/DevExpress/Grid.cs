@@ -647,7 +647,8 @@ namespace DevExpress.XtraGrid
         void ShowListMenu(ColumnView v, int h, GridColumn c, int gridRow)
         {
             var columnItem = c.ColumnEdit;
-            var editor = InplaceEditor(columnItem, v.GetRowCellValue(h, c));
+            var current = gridRow == PlaceholderRow(v) ? null : v.GetRowCellValue(h, c); // the new-item row holds nothing yet (not the row added before)
+            var editor = InplaceEditor(columnItem, current);
             if (columnItem is RepositoryItemPopupBase pb && !pb.RaiseQueryPopUpAndBeforePopup(editor)) return;
             var item = editor.Properties;
             var choices = new List<KeyValuePair<object, string>>();
@@ -663,7 +664,7 @@ namespace DevExpress.XtraGrid
             foreach (var ch in choices)
             {
                 var key = ch.Key;
-                var mi = new ToolStripMenuItem(ch.Value) { Checked = ValueHelper.ValuesEqual(key, v.GetRowCellValue(h, c)) };
+                var mi = new ToolStripMenuItem(ch.Value) { Checked = ValueHelper.ValuesEqual(key, current) };
                 mi.Click += (s, e) =>
                 {
                     object chosen = key;
