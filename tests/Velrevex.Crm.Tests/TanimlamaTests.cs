@@ -111,6 +111,28 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
+        /// <summary>Garanti Bitis taken from its calendar with the keyboard: Enter takes the day the arrows moved to, and it is saved.</summary>
+        [Fact]
+        public void BakimStok_GarantiBitisiTakvimdenEnterIle()
+        {
+            var liste = Ekran.MenuTikla("Bakım Stok Tanımlama");
+            var form = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(form, "AdiTextEditAsya", "Klima");
+            var gun = DateTime.Today.AddDays(7);
+            Ekran.Ui(() =>
+            {
+                var tarih = Ekran.Bul<DateEditAsya>(form, "BakimStokEkGarantiBitisDateEditAsya");
+                tarih.ShowPopup();
+                var takvim = Ekran.Alan<MonthCalendar>(tarih, "popupContent");
+                takvim.SetDate(gun);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(takvim, new object[] { new KeyEventArgs(Keys.Enter) });
+            });
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(gun, Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Klima").Single().BakimStokEk.GarantiBitis);
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
         [Fact]
         public void AtizaTakipSablonlari() => KayitDongusu<ArizaTakipSablon>("Arıza Takip Şablonu", "AdiMemoEditAsya", x => x.Adi, "Lamba yanmıyor", "Lamba arızası");
 
