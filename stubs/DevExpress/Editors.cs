@@ -747,16 +747,17 @@ namespace DevExpress.XtraEditors
             || DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out d) ? d : (object)null);
         protected override Control CreatePopupContent()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = SystemFonts.MenuFont }; // a drop-down's font: in the 8.25 pt default Mono draws no days
             if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
             if (Properties.MinValue != DateTime.MinValue) cal.MinDate = Properties.MinValue;
             if (Properties.MaxValue != DateTime.MinValue && Properties.MaxValue > cal.MinDate) cal.MaxDate = Properties.MaxValue;
-            cal.DateSelected += (s, e) =>
+            Action<DateTime> choose = day =>
             {
                 var time = EditValue is DateTime old ? old.TimeOfDay : TimeSpan.Zero;
-                AcceptPopupValue(e.Start.Date + time);
+                AcceptPopupValue(day.Date + time);
             };
-            cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) CancelPopup(); };
+            cal.DateSelected += (s, e) => choose(e.Start);
+            cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) CancelPopup(); else if (e.KeyCode == Keys.Enter) choose(cal.SelectionStart); }; // Enter takes the day the arrows moved to
             return cal;
         }
     }

@@ -75,7 +75,7 @@ namespace Velrevex.Crm.Tests
             context.SaveChanges();
             var liste = Ekran.MenuTikla("Crm Oda Tanımlama");
             var form = Ekran.Tikla(liste, "Yeni");
-            Ekran.Yaz(form, "AdiTextEdit", "H201");
+            Ekran.Yaz(form, "AdiTextEdit", "H202");
             Ekran.Ui(() =>
             {
                 var lookup = Ekran.Bul<DevExpress.XtraEditors.LookUpEdit>(form, "OnbReferansIdLookUpEditAsya");
@@ -86,12 +86,15 @@ namespace Velrevex.Crm.Tests
             });
             Assert.Null(Ekran.Ui(() => typeof(Application).GetProperty("KeyboardCapture", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)));
             Ekran.Tikla(form, "Kaydet");
-            Assert.Contains(Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H201"), x => x.OnbReferansId == otel.Id);
+            Assert.Equal(otel.Id, Interface.Data.ReadSrv<CrmOda>(x => x.Adi == "H202").Single().OnbReferansId);
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
 
-        /// <summary>Ömür Tipi, a combo bound to an enum property, lists the enum's values; the one chosen is saved.</summary>
+        /// <summary>
+        /// Ömür Tipi, a combo bound to an enum property, lists the enum's values; the one chosen is saved. The second Ömür Tipi
+        /// combo, whose layout item is hidden, does not show (it lay over Garanti Bitis).
+        /// </summary>
         [Fact]
         public void BakimStok_OmurTipiListesi()
         {
@@ -99,10 +102,33 @@ namespace Velrevex.Crm.Tests
             var form = Ekran.Tikla(liste, "Yeni");
             Ekran.Yaz(form, "AdiTextEditAsya", "Kompresör");
             var combo = Ekran.Bul<ComboBoxEditAsya>(form, "comboBoxEditAsya1");
+            Assert.False(Ekran.Ui(() => Ekran.Bul<ComboBoxEditAsya>(form, "BakimStokEkOmurtipiComboBoxEditAsya").Visible));
             Assert.Equal(Enum.GetValues(typeof(omurtipi)).Cast<object>(), Ekran.Ui(() => combo.Properties.Items.ToList()));
             Ekran.Ui(() => combo.SelectedIndex = combo.Properties.Items.IndexOf(omurtipi.Ay));
             Ekran.Tikla(form, "Kaydet");
             Assert.Equal(omurtipi.Ay, Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Kompresör").Single().BakimStokEk.Omurtipi);
+            Ekran.Kapat(form);
+            Ekran.Kapat(liste);
+        }
+
+        /// <summary>Garanti Bitis taken from its calendar with the keyboard: Enter takes the day the arrows moved to, and it is saved.</summary>
+        [Fact]
+        public void BakimStok_GarantiBitisiTakvimdenEnterIle()
+        {
+            var liste = Ekran.MenuTikla("Bakım Stok Tanımlama");
+            var form = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(form, "AdiTextEditAsya", "Klima");
+            var gun = DateTime.Today.AddDays(7);
+            Ekran.Ui(() =>
+            {
+                var tarih = Ekran.Bul<DateEditAsya>(form, "BakimStokEkGarantiBitisDateEditAsya");
+                tarih.ShowPopup();
+                var takvim = Ekran.Alan<MonthCalendar>(tarih, "popupContent");
+                takvim.SetDate(gun);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(takvim, new object[] { new KeyEventArgs(Keys.Enter) });
+            });
+            Ekran.Tikla(form, "Kaydet");
+            Assert.Equal(gun, Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Klima").Single().BakimStokEk.GarantiBitis);
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
