@@ -173,7 +173,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
-        /// <summary>A tree screen's own buttons show above its action strip, not under it.</summary>
+        /// <summary>A tree screen's own buttons show above its action strip, not under it; a chosen node's fields show whole.</summary>
         [Fact]
         public void AgacButonlariSeridinUstunde()
         {
@@ -181,6 +181,8 @@ namespace Velrevex.Crm.Tests
             var serit = Ekran.Alan<Control>(form, "dockbtn");
             foreach (var b in new[] { "btnKökEkle", "btnAltEkle", "btnSil", "btnKaydet" }.Select(ad => Ekran.Bul<Button>(form, ad)))
                 Assert.True(Icinde(b, form) && Ekran.Ui(() => b.RectangleToScreen(b.ClientRectangle).Bottom <= serit.RectangleToScreen(serit.ClientRectangle).Top), b.Name);
+            Ekran.Tikla(form, "KökEkle");
+            Assert.True(Icinde(Ekran.Bul<Control>(form, "Adi"), Ekran.Bul<Control>(form, "alanlar")));
             Ekran.Kapat(form);
         }
 

@@ -49,7 +49,7 @@ namespace Velrevex.Base.Components
 
         public VelrevexTreeListTanim()
         {
-            var bolme = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 300 };
+            var bolme = new SplitContainer { Width = 1000, SplitterDistance = 300, FixedPanel = FixedPanel.Panel1, Dock = DockStyle.Fill };
             bolme.Panel1.Controls.Add(agac);
             bolme.Panel2.Controls.Add(alanlar);
             var butonlar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40 };
