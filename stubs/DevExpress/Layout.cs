@@ -371,7 +371,7 @@ namespace DevExpress.XtraLayout
             try
             {
                 var all = Root.Flatten().ToList();
-                var liveItems = new HashSet<LayoutControlItem>(all.OfType<LayoutControlItem>());
+                var liveItems = new HashSet<LayoutControlItem>(all.OfType<LayoutControlItem>().Concat(HiddenItems.OfType<LayoutControlItem>()));
                 foreach (var dead in captions.Keys.Where(k => !liveItems.Contains(k)).ToList()) { Controls.Remove(captions[dead]); captions[dead].Dispose(); captions.Remove(dead); }
                 PlaceFlowItems(all.OfType<LayoutControlItem>().ToList());
                 foreach (var item in liveItems) UpdateItem(item);

@@ -158,7 +158,7 @@ namespace Velrevex.Crm.Tests
 
         static bool Icinde(Control c, Control kap) => Ekran.Ui(() => kap.RectangleToScreen(kap.ClientRectangle).Contains(c.RectangleToScreen(c.ClientRectangle)));
 
-        /// <summary>A record list shows its Yeni; the edit screen it opens, in front of the list, shows Kaydet and every field unscrolled.</summary>
+        /// <summary>A record list shows its Yeni; the edit screen it opens, in front of the list, shows Kaydet and every field unscrolled, and not the editor of a hidden item (which covered Garanti Bitiş).</summary>
         [Fact]
         public void ListeVeDuzenlemeEkraniSigar()
         {
@@ -169,6 +169,7 @@ namespace Velrevex.Crm.Tests
             Assert.True(Icinde(Ekran.Bul<Button>(form, "btnKaydet"), form));
             var alan = Ekran.Bul<Control>(form, "velrevexDataLayoutControl1");
             Assert.All(Ekran.Ui(() => alan.Controls.OfType<DevExpress.XtraEditors.BaseEdit>().Where(e => e.Visible).ToList()), e => Assert.True(Icinde(e, alan), e.Name));
+            Assert.False(Ekran.Ui(() => Ekran.Bul<Control>(form, "BakimStokEkOmurtipiComboBoxEditAsya").Visible));
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
