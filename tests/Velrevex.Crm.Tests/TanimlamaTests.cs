@@ -184,7 +184,7 @@ namespace Velrevex.Crm.Tests
 
         static bool Icinde(Control c, Control kap) => Ekran.Ui(() => kap.RectangleToScreen(kap.ClientRectangle).Contains(c.RectangleToScreen(c.ClientRectangle)));
 
-        /// <summary>A record list shows its Yeni; the edit screen it opens, in front of the list, shows Kaydet and every field unscrolled.</summary>
+        /// <summary>A record list shows its Yeni; the edit screen it opens, in front of the list, shows Kaydet and every field unscrolled, and not the editor of a hidden item (which covered Garanti Bitiş).</summary>
         [Fact]
         public void ListeVeDuzenlemeEkraniSigar()
         {
@@ -195,11 +195,12 @@ namespace Velrevex.Crm.Tests
             Assert.True(Icinde(Ekran.Bul<Button>(form, "btnKaydet"), form));
             var alan = Ekran.Bul<Control>(form, "velrevexDataLayoutControl1");
             Assert.All(Ekran.Ui(() => alan.Controls.OfType<DevExpress.XtraEditors.BaseEdit>().Where(e => e.Visible).ToList()), e => Assert.True(Icinde(e, alan), e.Name));
+            Assert.False(Ekran.Ui(() => Ekran.Bul<Control>(form, "BakimStokEkOmurtipiComboBoxEditAsya").Visible));
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
 
-        /// <summary>A tree screen's own buttons show above its action strip, not under it.</summary>
+        /// <summary>A tree screen's own buttons show above its action strip, not under it; a chosen node's fields show whole.</summary>
         [Fact]
         public void AgacButonlariSeridinUstunde()
         {
@@ -207,6 +208,8 @@ namespace Velrevex.Crm.Tests
             var serit = Ekran.Alan<Control>(form, "dockbtn");
             foreach (var b in new[] { "btnKökEkle", "btnAltEkle", "btnSil", "btnKaydet" }.Select(ad => Ekran.Bul<Button>(form, ad)))
                 Assert.True(Icinde(b, form) && Ekran.Ui(() => b.RectangleToScreen(b.ClientRectangle).Bottom <= serit.RectangleToScreen(serit.ClientRectangle).Top), b.Name);
+            Ekran.Tikla(form, "KökEkle");
+            Assert.True(Icinde(Ekran.Bul<Control>(form, "Adi"), Ekran.Bul<Control>(form, "alanlar")));
             Ekran.Kapat(form);
         }
 
