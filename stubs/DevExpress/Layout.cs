@@ -375,7 +375,6 @@ namespace DevExpress.XtraLayout
                 foreach (var dead in captions.Keys.Where(k => !liveItems.Contains(k)).ToList()) { Controls.Remove(captions[dead]); captions[dead].Dispose(); captions.Remove(dead); }
                 PlaceFlowItems(all.OfType<LayoutControlItem>().ToList());
                 foreach (var item in liveItems) UpdateItem(item);
-                foreach (var item in HiddenItems.OfType<LayoutControlItem>().Where(i => i.Control != null && !liveItems.Contains(i))) item.Control.Visible = false; // out of the root: its control stays at its designer place otherwise, over other fields
                 foreach (var tg in all.OfType<TabbedGroup>()) UpdateTabs(tg);
                 foreach (var dead in tabs.Keys.Where(k => !all.Contains(k)).ToList()) { Controls.Remove(tabs[dead]); tabs[dead].Dispose(); tabs.Remove(dead); }
                 framed.Clear();

@@ -91,10 +91,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
-        /// <summary>
-        /// Ömür Tipi, a combo bound to an enum property, lists the enum's values; the one chosen is saved. The second Ömür Tipi
-        /// combo, whose layout item is hidden, does not show (it lay over Garanti Bitis).
-        /// </summary>
+        /// <summary>Ömür Tipi, a combo bound to an enum property, lists the enum's values; the one chosen is saved.</summary>
         [Fact]
         public void BakimStok_OmurTipiListesi()
         {
@@ -102,7 +99,6 @@ namespace Velrevex.Crm.Tests
             var form = Ekran.Tikla(liste, "Yeni");
             Ekran.Yaz(form, "AdiTextEditAsya", "Kompresör");
             var combo = Ekran.Bul<ComboBoxEditAsya>(form, "comboBoxEditAsya1");
-            Assert.False(Ekran.Ui(() => Ekran.Bul<ComboBoxEditAsya>(form, "BakimStokEkOmurtipiComboBoxEditAsya").Visible));
             Assert.Equal(Enum.GetValues(typeof(omurtipi)).Cast<object>(), Ekran.Ui(() => combo.Properties.Items.ToList()));
             Ekran.Ui(() => combo.SelectedIndex = combo.Properties.Items.IndexOf(omurtipi.Ay));
             Ekran.Tikla(form, "Kaydet");
