@@ -167,11 +167,14 @@ namespace Velrevex.Crm.Tests
             var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
             var kart = Ekran.Tikla(liste, "Yeni");
             Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-400");
+            // İşlem Tipi, an enum column with no editor of its own, lists the enum's values.
+            Assert.Equal(Enum.GetValues(typeof(KayipHrkTip)).Cast<object>(),
+                Ekran.Ui(() => ((RepositoryItemComboBox)Hareketler(kart).Columns["Tip"].ColumnEdit).Items.Cast<object>().ToList()));
             foreach (var (satir, tip, yapan) in new[] { (0, KayipHrkTip.Bulundu, "Ali"), (1, KayipHrkTip.Teslim, "Veli") })
                 Ekran.Ui(() =>
                 {
                     HucreyeYaz(kart, satir, "Tarih", Bugun.AddDays(satir - 2).ToShortDateString());
-                    HucreyeYaz(kart, satir, "Tip", tip.ToString());
+                    Hareketler(kart).SetRowCellValue(satir, "Tip", tip);
                     HucreyeYaz(kart, satir, "IslemiYapan", yapan);
                 });
             Ekran.Tikla(kart, "Kaydet");
@@ -211,7 +214,7 @@ namespace Velrevex.Crm.Tests
 
             kart = Ac(liste, id);
             var grid = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid");
-            var sil = grid.GetView().Columns.Select(c => c.ColumnEdit).OfType<RepositoryItemButtonEdit>().First(b => b.Buttons[0].Caption == "Sil");
+            var sil = grid.GetView().Columns.Select(c => c.ColumnEdit).OfType<RepositoryItemButtonEdit>().First(b => b.Buttons.Count > 0 && b.Buttons[0].Caption == "Sil");
             Ekran.Ui(() => HucreTikla(grid, sil, 0));
             Assert.StartsWith("Yalnız son hareket silinebilir", SonMesaj());
             Ekran.Ui(() => HucreTikla(grid, sil, 1));

@@ -122,6 +122,15 @@ namespace Velrevex.Base.Components.UserContol
                 var kolon = view.Columns[p.Name];
                 if (kolon == null) continue;
                 if (!Velrevex.Data.Context.EntityMeta.IsScalar(p.PropertyType) || gizliKolonlar.Contains(p.Name)) kolon.Visible = false;
+                var enumTipi = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                if (enumTipi.IsEnum && kolon.ColumnEdit == null)
+                {
+                    // An enum column with no editor of its own lists the enum's values.
+                    var combo = new RepositoryItemComboBox();
+                    foreach (var deger in Enum.GetValues(enumTipi)) combo.Items.Add(deger);
+                    RepositoryItems.Add(combo);
+                    kolon.ColumnEdit = combo;
+                }
                 var nav = tip.GetProperty(p.Name.EndsWith("Id") ? p.Name.Substring(0, p.Name.Length - 2) : "");
                 if (nav == null || !typeof(EnBaseModel).IsAssignableFrom(nav.PropertyType)) continue;
                 var hedef = donusumler.TryGetValue(nav.Name, out var donusum) ? donusum : nav.PropertyType;
