@@ -432,6 +432,7 @@ namespace DevExpress.XtraGrid
             grid.ColumnHeaderMouseClick += OnColumnHeaderClick;
             grid.CellMouseDown += (s, e) =>
             {
+                if (!grid.Focused) grid.Focus();
                 var v = ShownView;
                 if (v == null || e.RowIndex < 0 || e.Button != MouseButtons.Right) return;
                 int h = HandleFromGridRow(e.RowIndex);
