@@ -433,9 +433,6 @@ namespace DevExpress.XtraEditors
         sealed class PopupDropDown : ToolStripDropDown { protected override bool ProcessDialogKey(Keys keyData) => false; }
         bool closing;
         DateTime shutByClickAt;   // Mono's drop-down shuts at the mouse press on its own editor, whose click then must not open it again
-        /// <summary>Mono's Close leaves a drop-down the keyboard's target, which its message loop then reads (also after the Dispose).</summary>
-        internal static void ReleaseKeyboard(ToolStrip closed) =>
-            typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(closed, false);
         public PopupBaseEdit() : this(new RepositoryItemPopupBase()) { }
         protected PopupBaseEdit(RepositoryItemPopupBase properties) : base(properties) { }
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
@@ -510,7 +507,8 @@ namespace DevExpress.XtraEditors
                 var dd = dropDown; var content = popupContent;
                 dropDown = null; popupContent = null;
                 if (dd.Visible) dd.Close();
-                ReleaseKeyboard(dd);
+                // Mono's Close leaves the drop-down the keyboard's target, which its message loop then reads after the Dispose.
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dd, false);
                 OnPopupClosedCore(content);
                 // Mono's host disposes its control with it (also when finalized): a kept content (a popup container's control) leaves it first.
                 if (!content.IsDisposed) { GC.SuppressFinalize(dd.Items[0]); dd.Items.Clear(); }

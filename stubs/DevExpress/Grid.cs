@@ -700,7 +700,7 @@ namespace DevExpress.XtraGrid
                     menu.Items.Add(mi);
                 }
             }
-            menu.Closed += (s, e) => { PopupBaseEdit.ReleaseKeyboard(menu); if (IsHandleCreated) BeginInvoke(new MethodInvoker(menu.Dispose)); };
+            menu.Closed += (s, e) => { if (IsHandleCreated) BeginInvoke(new MethodInvoker(menu.Dispose)); };
             Rectangle rect;
             try { rect = grid.GetCellDisplayRectangle(GridColumnIndex(c), gridRow, false); } catch (Exception) { rect = Rectangle.Empty; }
             menu.Show(grid, new Point(rect.Left, rect.Bottom));
