@@ -91,9 +91,12 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
-        /// <summary>Ömür Tipi, a combo bound to an enum property, lists the enum's values; the one chosen is saved.</summary>
+        /// <summary>
+        /// Ömür Tipi, a combo bound to an enum property, lists the enum's values; Garanti Bitis is taken from its calendar with
+        /// the keyboard (Enter takes the day the arrows moved to); both are saved.
+        /// </summary>
         [Fact]
-        public void BakimStok_OmurTipiListesi()
+        public void BakimStok_OmurTipiVeGarantiBitisiSecilir()
         {
             var liste = Ekran.MenuTikla("Bakım Stok Tanımlama");
             var form = Ekran.Tikla(liste, "Yeni");
@@ -101,19 +104,6 @@ namespace Velrevex.Crm.Tests
             var combo = Ekran.Bul<ComboBoxEditAsya>(form, "comboBoxEditAsya1");
             Assert.Equal(Enum.GetValues(typeof(omurtipi)).Cast<object>(), Ekran.Ui(() => combo.Properties.Items.ToList()));
             Ekran.Ui(() => combo.SelectedIndex = combo.Properties.Items.IndexOf(omurtipi.Ay));
-            Ekran.Tikla(form, "Kaydet");
-            Assert.Equal(omurtipi.Ay, Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Kompresör").Single().BakimStokEk.Omurtipi);
-            Ekran.Kapat(form);
-            Ekran.Kapat(liste);
-        }
-
-        /// <summary>Garanti Bitis taken from its calendar with the keyboard: Enter takes the day the arrows moved to, and it is saved.</summary>
-        [Fact]
-        public void BakimStok_GarantiBitisiTakvimdenEnterIle()
-        {
-            var liste = Ekran.MenuTikla("Bakım Stok Tanımlama");
-            var form = Ekran.Tikla(liste, "Yeni");
-            Ekran.Yaz(form, "AdiTextEditAsya", "Klima");
             var gun = DateTime.Today.AddDays(7);
             Ekran.Ui(() =>
             {
@@ -124,7 +114,8 @@ namespace Velrevex.Crm.Tests
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(takvim, new object[] { new KeyEventArgs(Keys.Enter) });
             });
             Ekran.Tikla(form, "Kaydet");
-            Assert.Equal(gun, Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Klima").Single().BakimStokEk.GarantiBitis);
+            var ek = Interface.Data.ReadSrv<BakimStok>(x => x.Adi == "Kompresör").Single().BakimStokEk;
+            Assert.Equal((omurtipi.Ay, (DateTime?)gun), (ek.Omurtipi, ek.GarantiBitis));
             Ekran.Kapat(form);
             Ekran.Kapat(liste);
         }
