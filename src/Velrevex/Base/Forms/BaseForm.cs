@@ -77,8 +77,7 @@ namespace Velrevex.Base.Forms
             var serit = funcButon1.Controls.Cast<Control>().Sum(b => b.Width + b.Margin.Horizontal) + funcButon1.Padding.Horizontal;
             var genis = serit - funcButon1.ClientSize.Width;
             var yuksek = 0;
-            IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
-            foreach (var p in Alt(this).OfType<ScrollableControl>().Where(c => c.AutoScroll && c.Visible))
+            foreach (var p in AltKontroller(this).OfType<ScrollableControl>().Where(c => c.AutoScroll && c.Visible))
             {
                 var icler = p.Controls.Cast<Control>().Where(c => c.Visible).ToList();
                 if (icler.Count == 0) continue;
@@ -90,6 +89,9 @@ namespace Velrevex.Base.Forms
             ClientSize = new Size(Math.Min(alan.Width - cerceve.Width, ClientSize.Width + Math.Max(0, genis)), Math.Min(alan.Height - cerceve.Height, ClientSize.Height + yuksek));
             Location = new Point(Math.Max(alan.Left, Math.Min(Left, alan.Right - Width)), Math.Max(alan.Top, Math.Min(Top, alan.Bottom - Height)));
         }
+
+        /// <summary>Every control inside <paramref name="kap"/>, at any depth.</summary>
+        protected static IEnumerable<Control> AltKontroller(Control kap) => kap.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AltKontroller(c)));
 
         /// <summary>The screen's actions as the strip shows them: caption, the action's interface (or null), handler.</summary>
         protected internal virtual IEnumerable<(string Baslik, Type Islem, EventHandler Calistir)> Islemler()

@@ -99,8 +99,7 @@ namespace Velrevex.Base.Forms
                 ic.CurrencyManager.ResumeBinding();
                 ic.ResetBindings(false);
             }
-            IEnumerable<Control> Alt(Control k) => k.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Alt(c)));
-            foreach (var b in Alt(this).SelectMany(c => c.DataBindings.Cast<Binding>()).ToList())
+            foreach (var b in AltKontroller(this).SelectMany(c => c.DataBindings.Cast<Binding>()).ToList())
                 if (b.BindingMemberInfo.BindingPath != "" && (b.BindingManagerBase as CurrencyManager)?.List is BindingSource ic) Yenile(ic);
         }
 
