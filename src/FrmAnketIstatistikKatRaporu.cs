@@ -266,9 +266,9 @@ namespace Velrevex.Crm
             {
                 DataRow row = dt.NewRow();
                 row[0] = k.Adi;
-                // Floor header row. Only the name and a cevaptip of 1 are set; the question and
-                // department ids stay empty.
-                row[1] = 1;
+                // Floor header row. Only the name is set, with a cevaptip of 0 that no answer set's
+                // id has; the question and department ids stay empty.
+                row[1] = 0;
                 dt.Rows.Add(row);
 
                 // Only top-level questions are walked here, and each one emits its child questions

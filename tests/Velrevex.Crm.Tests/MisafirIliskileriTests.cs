@@ -84,7 +84,6 @@ namespace Velrevex.Crm.Tests
             if (tema != null) return tema;
             var c = new VelrevexContext();
             var dil = c.Set<Dil>().Add(new Dil { Kodu = "AN", Adi = "Anket Dili" });
-            c.Set<Cevap>().Add(new Cevap { Kodu = "PUAN", Adi = "Puan", Silinmis = true });
             c.SaveChanges();
             var cevap = new Cevap { Kodu = "MEM", Adi = "Memnuniyet" };
             c.Set<CevapIcerik>().AddRange(new[] { new CevapIcerik { Cevap = cevap, Adi = "İyi", Sira = 1 }, new CevapIcerik { Cevap = cevap, Adi = "Kötü", Sira = 2 } });
@@ -141,13 +140,14 @@ namespace Velrevex.Crm.Tests
             Assert.Contains("ZEYNEP ANKETCI \n\nMisafirler için daha önce anket girilmiş.", XtraMessageBox.ShownTexts);
         }
 
-        /// <summary>The floor statistics of a survey entered on the floor, and their export to the file the user names.</summary>
+        /// <summary>The floor statistics of a survey entered on the floor (its answer set is the database's first, id 1), and their export to the file the user names.</summary>
         [Fact]
         public void AnketIstatistigi_KatBazindaListelenirVeDisaAktarilir()
         {
             var (oda, musteri, rez) = Konaklama("ISIL ISTATISTIK", "A104");
             var tema = AnketTanimi();
             AnketGir(tema, "istatistik", musteri, '2');
+            Assert.Equal(1, Interface.Data.ReadSrv<Cevap>(x => x.Kodu == "MEM").Single().Id);
 
             var rapor = Ekran.MenuTikla("Kat Karşılaştırmalı Anket İstatistik Raporu");
             Ekran.Yaz(rapor, "lkpAnketTema", tema.Id);
