@@ -49,8 +49,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class ColumnViewOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
+        internal Action Changed;
+        bool editable = true, readOnly;
+        public bool Editable { get => editable; set { if (editable == value) return; editable = value; Changed?.Invoke(); } }
+        public bool ReadOnly { get => readOnly; set { if (readOnly == value) return; readOnly = value; Changed?.Invoke(); } }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
         public bool KeepFocusedRowOnUpdate { get; set; } = true;
@@ -71,6 +73,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public partial class ColumnViewOptionsView
     {
+        internal Action Changed;
         public bool ShowViewCaption { get; set; }
         public DefaultBoolean ShowButtons { get; set; }
     }
@@ -357,6 +360,8 @@ namespace DevExpress.XtraGrid.Views.Base
         protected ColumnView(ColumnViewOptionsView optionsView, ColumnViewOptionsBehavior optionsBehavior, ColumnViewOptionsSelection optionsSelection)
         {
             OptionsView = optionsView; OptionsBehavior = optionsBehavior; OptionsSelection = optionsSelection;
+            // options set after the view has its rows (a new-item row, editing) take effect at once
+            optionsView.Changed = optionsBehavior.Changed = () => OnLayoutChanged(true);
             Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
             FormatRules.Changed += (s, e) => GridControl?.InvalidateGrid();
@@ -953,7 +958,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowIndicator { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowFooter { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
+        NewItemRowPosition newItemRowPosition;
+        public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set { if (newItemRowPosition == value) return; newItemRowPosition = value; Changed?.Invoke(); } }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
         public bool AllowCellMerge { get; set; }

@@ -187,7 +187,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
-        /// <summary>A slip's "all slips" tab lists its plan's slips by date; "delete all" soft-deletes them and the list drops them.</summary>
+        /// <summary>A slip's "all slips" tab lists its plan's slips by date, read-only; "delete all" soft-deletes them and the list drops them.</summary>
         [Fact]
         public void Plan_TumFislerSekmesiVeSilme()
         {
@@ -201,10 +201,13 @@ namespace Velrevex.Crm.Tests
             {
                 var tc = Alt(form).OfType<TabControl>().Single();
                 tc.SelectedTab = tc.TabPages.Cast<TabPage>().Single(p => p.Text == "Tüm Bakım Fişleri");
-                var gv = Ekran.Bul<GridControl>(form, "velrevexEditableGridviewInheritance1").MainView as DevExpress.XtraGrid.Views.Grid.GridView;
-                return Enumerable.Range(0, gv.DataRowCount).Select(i => ((BakimMakina)gv.GetRow(i)).Id).ToList();
+                var gc = Ekran.Bul<GridControl>(form, "velrevexEditableGridviewInheritance1");
+                var gv = gc.MainView as DevExpress.XtraGrid.Views.Grid.GridView;
+                return (Enumerable.Range(0, gv.DataRowCount).Select(i => ((BakimMakina)gv.GetRow(i)).Id).ToList(), gc.DataGridView.RowCount, gc.DataGridView.ReadOnly);
             });
-            Assert.Equal(fisler.Select(x => x.Id), sekme);
+            // read-only, with no new-item row under the slips (the screen turns both off after giving the rows)
+            Assert.Equal(fisler.Select(x => x.Id), sekme.Item1);
+            Assert.Equal((3, true), (sekme.Item2, sekme.Item3));
 
             // the first row's "Görüntüle" opens that slip in a dialog of its own
             var goster = Ekran.Diyalog(form, () =>
