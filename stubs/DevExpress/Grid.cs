@@ -389,6 +389,7 @@ namespace DevExpress.XtraGrid
         DXMouseEventArgs ToControlArgs(MouseEventArgs e) => new DXMouseEventArgs(e.Button, e.Clicks, e.X + grid.Left, e.Y + grid.Top, e.Delta);
 
         // ---- DataGridView -> view ----
+        int[] rightClickKeeps;
         void HookGrid()
         {
             grid.DataError += (s, e) => { e.ThrowException = false; };
@@ -451,11 +452,22 @@ namespace DevExpress.XtraGrid
                 OnDoubleClick(args);
                 OnMouseDoubleClick(args);
             };
-            grid.MouseDown += (s, e) => { var a = ToControlArgs(e); ShownView?.RaiseMouseDown(a); OnMouseDown(a); };
+            grid.MouseDown += (s, e) =>
+            {
+                var a = ToControlArgs(e);
+                var v = ShownView;
+                // a right click on one of the chosen rows keeps them all chosen (the grid's own press leaves just that row)
+                int h = e.Button == MouseButtons.Right && v != null && v.OptionsSelection.MultiSelect ? HandleFromGridRow(grid.HitTest(e.X, e.Y).RowIndex) : InvalidRowHandle;
+                rightClickKeeps = h != InvalidRowHandle && v.IsRowSelected(h) ? v.GetSelectedRows() : null;
+                v?.RaiseMouseDown(a);
+                OnMouseDown(a);
+            };
             grid.MouseMove += (s, e) => { var a = ToControlArgs(e); ShownView?.RaiseMouseMove(a); };
             grid.MouseUp += (s, e) =>
             {
                 var a = ToControlArgs(e);
+                foreach (var r in rightClickKeeps ?? new int[0]) ShownView?.SelectRow(r);
+                rightClickKeeps = null;
                 ShownView?.RaiseMouseUp(a);
                 OnMouseUp(a);
                 if (e.Button == MouseButtons.Right && ShownView is GridView gv)

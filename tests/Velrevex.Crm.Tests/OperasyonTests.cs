@@ -183,14 +183,28 @@ namespace Velrevex.Crm.Tests
         public void ArizaTakipIzin_KullaniciyaDepartmanVerirVeGeriAlir()
         {
             var dep = Tanimlar("Izin").Departman;
+            var dep2 = Tanimlar("Izin2").Departman;
             var form = Ekran.MenuTikla("FrmArizaTakipIzin");
             Ekran.Yaz(form, "lkpKullanici", OnburoParams.KullaniciId);
             Ekran.Yaz(form, "lkpTablo", (int)IzinTablosu.Departman);
             Ekran.Tikla(form, "btnListele");
             Func<ArizaTakipIzin> izin = () => Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.KullaniciId == OnburoParams.KullaniciId && x.TabloIdsi == 1 && x.SatirIdsi == dep.Id).SingleOrDefault();
 
-            Sec(form, "gridView1", dep.Id, "barButtonAktar");
+            // two rows chosen, a right click on one of them opens the menu: Aktar gives both
+            Ekran.Ui(() =>
+            {
+                var gv = Ekran.Alan<GridView>(form, "gridView1");
+                gv.ClearSelection();
+                foreach (var d in new[] { dep2, dep }) gv.SelectRow(Satir(gv, r => ((EnBaseModel)r).Id == d.Id));
+                var dgv = gv.GridControl.DataGridView;
+                var hucre = dgv.GetCellDisplayRectangle(0, Satir(gv, r => ((EnBaseModel)r).Id == dep.Id), false);
+                var sag = new MouseEventArgs(MouseButtons.Right, 1, hucre.X + 5, hucre.Y + 5, 0);
+                foreach (var olay in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(DataGridView).GetMethod(olay, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(dgv, new object[] { sag });
+                Ekran.Alan<BarButtonItem>(form, "barButtonAktar").PerformClick();
+            });
             Assert.False(izin().Silinmis);
+            Assert.Single(Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.KullaniciId == OnburoParams.KullaniciId && x.TabloIdsi == 1 && x.SatirIdsi == dep2.Id && !x.Silinmis));
             Sec(form, "gridView2", dep.Id, "barButtonKullaniciIzin");
             Assert.True(izin().Silinmis);
             Assert.Equal(-1, Ekran.Ui(() => Satir(Ekran.Alan<GridView>(form, "gridView2"), r => ((Departman)r).Id == dep.Id)));
