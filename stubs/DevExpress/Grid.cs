@@ -407,6 +407,8 @@ namespace DevExpress.XtraGrid
                 {
                     v.SetFocusedColumnFromGrid(ColumnAt(grid.CurrentCell.ColumnIndex));
                     int h = HandleFromGridRow(grid.CurrentCell.RowIndex);
+                    // the new-item row under a row added before: that row is left first (checked and committed)
+                    if (h == NewItemRowHandle && v.FocusedRowHandle == h && grid.CurrentCell.RowIndex != GridRowFromHandle(h) && !v.UpdateCurrentRow()) { SyncFocus(v); return; }
                     if (h != v.FocusedRowHandle) v.FocusedRowHandle = h;
                 }
                 finally { syncing = false; }

@@ -596,6 +596,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 int h = value;
                 if (h != GridControl.NewItemRowHandle && (h < 0 || h >= order.Count)) h = order.Count == 0 ? GridControl.InvalidRowHandle : (h < 0 ? (h == GridControl.InvalidRowHandle ? h : 0) : order.Count - 1);
                 if (h == focusedHandle) { GridControl?.SyncFocus(this); return; }
+                // the row being left is checked first (ValidateRow); one that is not valid keeps the focus
+                if (!ValidateFocusedRow()) { GridControl?.SyncFocus(this); return; }
                 CommitNewRowIfLeaving(h);
                 SetFocusedCore(h, focusedHandle, focusedRowObject, true);
             }
@@ -763,6 +765,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- editing rows ----
         bool rowModified;
+        /// <summary>Whether the focused row's values were changed since it took the focus (not yet checked by ValidateRow).</summary>
+        public bool FocusedRowModified => rowModified;
         /// <summary>Adds a new row to the data source, focuses it (as NewItemRowHandle) and raises InitNewRow.</summary>
         public virtual void AddNewRow()
         {
@@ -827,7 +831,13 @@ namespace DevExpress.XtraGrid.Views.Base
             int h = focusedHandle;
             var e = new ValidateRowEventArgs(h, GetRow(h));
             ValidateRow(this, e);
-            if (e.Valid) { rowModified = false; return true; }
+            if (e.Valid)
+            {
+                rowModified = false;
+                // a handler that dropped the row from the list (a new row given up) leaves the rows to be read again
+                if (!ReferenceEquals(GetRow(h), e.Row)) { if (h == GridControl.NewItemRowHandle) newRowIndex = -1; RefreshData(); }
+                return true;
+            }
             var ie = new InvalidRowExceptionEventArgs(string.IsNullOrEmpty(e.ErrorText) ? "Invalid row" : e.ErrorText, h, e.Row);
             InvalidRowException?.Invoke(this, ie);
             if (ie.ExceptionMode == ExceptionMode.DisplayError || ie.ExceptionMode == ExceptionMode.Default)

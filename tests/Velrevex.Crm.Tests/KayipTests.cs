@@ -185,6 +185,36 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
+        /// <summary>
+        /// A movement typed into the grid is checked when the user leaves its row: a date of tomorrow asks the screen's
+        /// question (answered Yes: the row keeps the focus for correction), also on Kaydet, which then saves nothing.
+        /// </summary>
+        [Fact]
+        public void Hareket_SatirdanCikincaDenetlenir()
+        {
+            var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-500");
+            var dgv = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid").DataGridView;
+            Ekran.Ui(() =>
+            {
+                HucreyeYaz(kart, 0, "Tarih", Bugun.AddDays(-1).ToShortDateString());
+                Hareketler(kart).SetRowCellValue(0, "Tip", KayipHrkTip.Bulundu);
+                HucreyeYaz(kart, 1, "Tarih", Bugun.AddDays(1).ToShortDateString());
+                Hareketler(kart).SetRowCellValue(1, "Tip", KayipHrkTip.Teslim);
+                dgv.CurrentCell = dgv[dgv.CurrentCell.ColumnIndex, 0];
+            });
+            Assert.Contains("Hareket tarihi ileri bir tarih olamaz.", SonMesaj());
+            Assert.EndsWith("İşleme Devam Edilsin mi?", SonMesaj());
+            Assert.Equal(1, Ekran.Ui(() => dgv.CurrentCell.RowIndex));
+            lock (XtraMessageBox.ShownTexts) XtraMessageBox.ShownTexts.Clear();
+            Ekran.Tikla(kart, "Kaydet");
+            Assert.Contains("Hareket tarihi ileri bir tarih olamaz.", SonMesaj());
+            Assert.DoesNotContain(Interface.Data.ReadSrv<Kayip>(), k => k.FormNo == "KF-500");
+            Ekran.Kapat(kart);
+            Ekran.Kapat(liste);
+        }
+
         [Fact]
         public void Hareket_IleriTarihliVeKapanmisEsyayaGirilemez()
         {

@@ -5,6 +5,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using Velrevex.Base.Components;
 using Velrevex.Interface;
@@ -126,6 +128,8 @@ namespace Velrevex.Base.Forms
         public virtual void OnKaydet(object sender, EventArgs e)
         {
             Validate();
+            // Mono's Validate leaves no control: a grid's edited row is left here (checked by ValidateRow); one that is not valid stops the save
+            if (AltKontroller(this).OfType<GridControl>().Select(g => g.MainView).OfType<ColumnView>().Any(v => { v.CloseEditor(); return v.FocusedRowModified && !v.UpdateCurrentRow(); })) return;
             if (kaydetsiz) { Close(); return; }
             var model = (EnBaseModel)AnaModel;
             model.GuncellemeTarihi = DateTime.Now;
