@@ -318,6 +318,13 @@ namespace DevExpress.XtraGrid
             catch (Exception) { }
             finally { syncing = was; }
         }
+        /// <summary>A row change refused by the focused row's check: once the grid's own mouse or key handling is done, it shows the view's row and selection again.</summary>
+        internal void KeepFocusedRow(ColumnView v)
+        {
+            var keep = v.GetSelectedRows();
+            Action back = () => { if (v.OptionsSelection.MultiSelect) v.SetSelectionFromGrid(keep); SyncFocus(v); SyncSelection(v); };
+            if (IsHandleCreated) BeginInvoke(back); else back();
+        }
         internal void SyncSelection(ColumnView v)
         {
             if (v != mainView || !v.OptionsSelection.MultiSelect) return;
@@ -406,9 +413,10 @@ namespace DevExpress.XtraGrid
                 try
                 {
                     v.SetFocusedColumnFromGrid(ColumnAt(grid.CurrentCell.ColumnIndex));
-                    int h = HandleFromGridRow(grid.CurrentCell.RowIndex);
+                    int r = grid.CurrentCell.RowIndex, h = HandleFromGridRow(r);
+                    if (r == GridRowFromHandle(v.FocusedRowHandle)) return; // the same row (a row added before stands on a data row)
                     // the new-item row under a row added before: that row is left first (checked and committed)
-                    if (h == NewItemRowHandle && v.FocusedRowHandle == h && grid.CurrentCell.RowIndex != GridRowFromHandle(h) && !v.UpdateCurrentRow()) { SyncFocus(v); return; }
+                    if (h == NewItemRowHandle && v.FocusedRowHandle == h && !v.UpdateCurrentRow()) { KeepFocusedRow(v); return; }
                     if (h != v.FocusedRowHandle) v.FocusedRowHandle = h;
                 }
                 finally { syncing = false; }

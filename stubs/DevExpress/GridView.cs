@@ -597,7 +597,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (h != GridControl.NewItemRowHandle && (h < 0 || h >= order.Count)) h = order.Count == 0 ? GridControl.InvalidRowHandle : (h < 0 ? (h == GridControl.InvalidRowHandle ? h : 0) : order.Count - 1);
                 if (h == focusedHandle) { GridControl?.SyncFocus(this); return; }
                 // the row being left is checked first (ValidateRow); one that is not valid keeps the focus
-                if (!ValidateFocusedRow()) { GridControl?.SyncFocus(this); return; }
+                if (!ValidateFocusedRow()) { GridControl?.KeepFocusedRow(this); return; }
                 CommitNewRowIfLeaving(h);
                 SetFocusedCore(h, focusedHandle, focusedRowObject, true);
             }
