@@ -24,5 +24,22 @@ namespace Velrevex.Crm.Tests
 
             Assert.Single(Interface.Data.ReadSrv<CrmMenuTanimMenuYemek>(x => x.MenuYemekId == yemek.Id && x.CrmMenuTanimId == menu.Id));
         }
+
+        /// <summary>A new row removed from the context (Kayıp Eşya's "Hayır" to its row check) leaves its parent's list and is not written.</summary>
+        [Fact]
+        public void KaldirilanYeniSatir_UstunListesindenCikarVeYazilmaz()
+        {
+            var c = new VelrevexContext();
+            var kayip = c.Set<Kayip>().Add(new Kayip { FormNo = "VK-1" });
+            c.SaveChanges();
+
+            var satir = new Kayiphrk { Kayip = kayip, SiraNo = 1 };
+            kayip.Kayiphrkler.Add(satir);
+            c.Set<Kayiphrk>().Remove(satir);
+            c.SaveChanges();
+
+            Assert.Empty(kayip.Kayiphrkler);
+            Assert.Empty(Interface.Data.ReadSrv<Kayiphrk>(x => x.KayipId == kayip.Id));
+        }
     }
 }

@@ -107,7 +107,7 @@ namespace Velrevex.Data.Context
         {
             if (!added.Remove(entity) && snapshots.ContainsKey(entity) && !removed.Contains(entity)) removed.Add(entity);
             // a record not saved yet also leaves its parent's child list, as EF's fix-up does
-            if (!snapshots.ContainsKey(entity))
+            if ((entity as EnBaseModel)?.Id == 0)
                 foreach (var (nav, fk) in Meta.Refs)
                     if (nav.GetValue(entity) is object parent)
                         foreach (var (coll, child, childFk) in EntityMeta.Of(parent.GetType()).Colls.Where(c => c.Child == typeof(T) && c.ChildFk.Name == fk.Name))
