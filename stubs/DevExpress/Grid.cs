@@ -433,12 +433,6 @@ namespace DevExpress.XtraGrid
                 if (!v.RaiseShowingEditor()) e.Cancel = true; else v.RaiseShownEditor();
             };
             grid.CellEndEdit += (s, e) => ShownView?.RaiseHiddenEditor();
-            grid.RowValidating += (s, e) =>
-            {
-                var v = ShownView;
-                if (v == null || syncing || !grid.Focused) return;
-                if (!v.ValidateFocusedRow()) e.Cancel = true;
-            };
             grid.ColumnWidthChanged += (s, e) => { if (!syncing) ColumnAt(e.Column.Index)?.SetWidthNoNotify(e.Column.Width); };
             grid.ColumnHeaderMouseClick += OnColumnHeaderClick;
             grid.CellMouseDown += (s, e) =>
