@@ -1318,6 +1318,8 @@ namespace DevExpress.XtraEditors
         public static bool NonInteractive => Environment.GetEnvironmentVariable("VELREVEX_NONINTERACTIVE") == "1";
         /// <summary>Every text shown (or answered without showing) in this process, newest last.</summary>
         public static List<string> ShownTexts { get; } = new List<string>();
+        /// <summary>Answers given in turn, instead of the default one, when nothing is shown (a test's own choice, such as No).</summary>
+        public static Queue<DialogResult> NextAnswers { get; } = new Queue<DialogResult>();
         public static bool AllowCustomLookAndFeel { get; set; }
         public static bool SmartTextWrap { get; set; }
 
@@ -1334,7 +1336,7 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
         {
             lock (ShownTexts) ShownTexts.Add(text ?? "");
-            if (NonInteractive) return Answer(buttons);
+            if (NonInteractive) return NextAnswers.Count > 0 ? NextAnswers.Dequeue() : Answer(buttons);
             return owner != null
                 ? MessageBox.Show(owner, text ?? "", caption ?? "", buttons, icon, defaultButton)
                 : MessageBox.Show(text ?? "", caption ?? "", buttons, icon, defaultButton);

@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid
         object dataSource;
         string dataMember = "";
         BaseView mainView, defaultView;
-        bool columnsDirty = true, syncing;
+        bool columnsDirty = true, syncing, changingCurrentCell;
         readonly Dictionary<RepositoryItem, BaseEdit> inplaceEditors = new Dictionary<RepositoryItem, BaseEdit>();
 
         public GridControl()
@@ -215,6 +215,8 @@ namespace DevExpress.XtraGrid
         internal void OnViewDataChanged(BaseView view)
         {
             if (view != mainView || IsInitializing) return;
+            // the grid's rows change once the grid has ended moving its current cell (a row check that dropped the row left)
+            if (changingCurrentCell && IsHandleCreated) { BeginInvoke(new MethodInvoker(() => OnViewDataChanged(view))); return; }
             var v = (ColumnView)view;
             bool was = syncing;
             syncing = true;
@@ -409,7 +411,7 @@ namespace DevExpress.XtraGrid
             {
                 var v = ShownView;
                 if (syncing || v == null || grid.CurrentCell == null) return;
-                syncing = true;
+                syncing = changingCurrentCell = true;
                 try
                 {
                     v.SetFocusedColumnFromGrid(ColumnAt(grid.CurrentCell.ColumnIndex));
@@ -419,7 +421,7 @@ namespace DevExpress.XtraGrid
                     if (h == NewItemRowHandle && v.FocusedRowHandle == h && !v.UpdateCurrentRow()) { KeepFocusedRow(v); return; }
                     if (h != v.FocusedRowHandle) v.FocusedRowHandle = h;
                 }
-                finally { syncing = false; }
+                finally { syncing = changingCurrentCell = false; }
             };
             grid.SelectionChanged += (s, e) => { if (!syncing) TakeGridSelection(ShownView); };
             grid.CurrentCellDirtyStateChanged += (s, e) =>

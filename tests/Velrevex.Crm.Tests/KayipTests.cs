@@ -215,6 +215,46 @@ namespace Velrevex.Crm.Tests
             Ekran.Kapat(liste);
         }
 
+        /// <summary>
+        /// Enter on a refused new movement leaves the row through the grid's own key handling: No drops the row and the card
+        /// stays on its saved movement; Yes keeps the row for correction, and the corrected row is saved.
+        /// </summary>
+        [Fact]
+        public void Hareket_EnterIleSatirdanCikincaDenetlenir()
+        {
+            var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-600");
+            HareketGir(kart, KayipHrkTip.Kayip, Bugun.AddDays(-2), "Ali");
+            Ekran.Tikla(kart, "Kaydet");
+            Ekran.Kapat(kart);
+            var id = Interface.Data.ReadSrv<Kayip>(k => k.FormNo == "KF-600").Single().Id;
+            kart = Ac(liste, id);
+            var dgv = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid").DataGridView;
+            var enter = typeof(DataGridView).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Action<DateTime> enterIleYaz = tarih => Ekran.Ui(() =>
+            {
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = tarih.ToShortDateString();
+                enter.Invoke(dgv, new object[] { Keys.Enter });
+            });
+            Ekran.Ui(() => { HucreyeYaz(kart, 1, "Tarih", Bugun.AddDays(1).ToShortDateString()); Hareketler(kart).SetFocusedRowCellValue("Tip", KayipHrkTip.Bulundu); });
+            XtraMessageBox.NextAnswers.Enqueue(DialogResult.No);
+            enterIleYaz(Bugun.AddDays(1));
+            Assert.EndsWith("İşleme Devam Edilsin mi?", SonMesaj());
+            Assert.Equal((1, 2), Ekran.Ui(() => (Hareketler(kart).DataRowCount, dgv.RowCount)));
+
+            Ekran.Ui(() => { HucreyeYaz(kart, 1, "Tarih", Bugun.AddDays(1).ToShortDateString()); Hareketler(kart).SetFocusedRowCellValue("Tip", KayipHrkTip.Bulundu); });
+            enterIleYaz(Bugun.AddDays(1));
+            Assert.Equal(1, Ekran.Ui(() => dgv.CurrentCell.RowIndex));
+            enterIleYaz(Bugun.AddDays(-1));
+            Ekran.Tikla(kart, "Kaydet");
+            Assert.Equal(new[] { (KayipHrkTip.Kayip, Bugun.AddDays(-2)), (KayipHrkTip.Bulundu, Bugun.AddDays(-1)) },
+                Interface.Data.ReadSrv<Kayiphrk>(h => h.KayipId == id).OrderBy(h => h.SiraNo).Select(h => (h.Tip, h.Tarih.Value.Date)));
+            Ekran.Kapat(kart);
+            Ekran.Kapat(liste);
+        }
+
         [Fact]
         public void Hareket_IleriTarihliVeKapanmisEsyayaGirilemez()
         {
