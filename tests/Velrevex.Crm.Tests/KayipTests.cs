@@ -100,6 +100,17 @@ namespace Velrevex.Crm.Tests
             }).Single();
         }
 
+        /// <summary>A card <paramref name="formNo"/> entered with its movements (made by Ali) and saved from a new card; its id.</summary>
+        static int KartKaydet(Form liste, string formNo, params (KayipHrkTip tip, DateTime tarih)[] hareketler)
+        {
+            var kart = Ekran.Tikla(liste, "Yeni");
+            Ekran.Yaz(kart, "FormNoTextEditAsya", formNo);
+            foreach (var (tip, tarih) in hareketler) HareketGir(kart, tip, tarih, "Ali");
+            Ekran.Tikla(kart, "Kaydet");
+            Ekran.Kapat(kart);
+            return Interface.Data.ReadSrv<Kayip>(k => k.FormNo == formNo).Single().Id;
+        }
+
         static string SonMesaj() { lock (XtraMessageBox.ShownTexts) return XtraMessageBox.ShownTexts.Last(); }
 
         [Fact]
@@ -223,13 +234,8 @@ namespace Velrevex.Crm.Tests
         public void Hareket_EnterIleSatirdanCikincaDenetlenir()
         {
             var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
-            var kart = Ekran.Tikla(liste, "Yeni");
-            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-600");
-            HareketGir(kart, KayipHrkTip.Kayip, Bugun.AddDays(-2), "Ali");
-            Ekran.Tikla(kart, "Kaydet");
-            Ekran.Kapat(kart);
-            var id = Interface.Data.ReadSrv<Kayip>(k => k.FormNo == "KF-600").Single().Id;
-            kart = Ac(liste, id);
+            var id = KartKaydet(liste, "KF-600", (KayipHrkTip.Kayip, Bugun.AddDays(-2)));
+            var kart = Ac(liste, id);
             var dgv = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid").DataGridView;
             var enter = typeof(DataGridView).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             Action<DateTime> enterIleYaz = tarih => Ekran.Ui(() =>
@@ -238,13 +244,14 @@ namespace Velrevex.Crm.Tests
                 dgv.EditingControl.Text = tarih.ToShortDateString();
                 enter.Invoke(dgv, new object[] { Keys.Enter });
             });
-            Ekran.Ui(() => { HucreyeYaz(kart, 1, "Tarih", Bugun.AddDays(1).ToShortDateString()); Hareketler(kart).SetFocusedRowCellValue("Tip", KayipHrkTip.Bulundu); });
+            Action yeniSatir = () => Ekran.Ui(() => { HucreyeYaz(kart, 1, "Tarih", Bugun.AddDays(1).ToShortDateString()); Hareketler(kart).SetFocusedRowCellValue("Tip", KayipHrkTip.Bulundu); });
+            yeniSatir();
             XtraMessageBox.NextAnswers.Enqueue(DialogResult.No);
             enterIleYaz(Bugun.AddDays(1));
             Assert.EndsWith("İşleme Devam Edilsin mi?", SonMesaj());
             Assert.Equal((1, 2), Ekran.Ui(() => (Hareketler(kart).DataRowCount, dgv.RowCount)));
 
-            Ekran.Ui(() => { HucreyeYaz(kart, 1, "Tarih", Bugun.AddDays(1).ToShortDateString()); Hareketler(kart).SetFocusedRowCellValue("Tip", KayipHrkTip.Bulundu); });
+            yeniSatir();
             enterIleYaz(Bugun.AddDays(1));
             Assert.Equal(1, Ekran.Ui(() => dgv.CurrentCell.RowIndex));
             enterIleYaz(Bugun.AddDays(-1));
@@ -274,15 +281,9 @@ namespace Velrevex.Crm.Tests
         public void Hareket_YalnizSonuSilinir_CanliHareketiKalmayanKartKaydedilmez()
         {
             var liste = Ekran.MenuTikla("Kayıp Eşya Listesi");
-            var kart = Ekran.Tikla(liste, "Yeni");
-            Ekran.Yaz(kart, "FormNoTextEditAsya", "KF-300");
-            HareketGir(kart, KayipHrkTip.Kayip, Bugun.AddDays(-2), "Ali");
-            HareketGir(kart, KayipHrkTip.Bulundu, Bugun.AddDays(-1), "Ali");
-            Ekran.Tikla(kart, "Kaydet");
-            Ekran.Kapat(kart);
-            var id = Interface.Data.ReadSrv<Kayip>(k => k.FormNo == "KF-300").Single().Id;
+            var id = KartKaydet(liste, "KF-300", (KayipHrkTip.Kayip, Bugun.AddDays(-2)), (KayipHrkTip.Bulundu, Bugun.AddDays(-1)));
 
-            kart = Ac(liste, id);
+            var kart = Ac(liste, id);
             var grid = Ekran.Bul<VelrevexEditableGridviewInheritance>(kart, "hareketgrid");
             var sil = grid.GetView().Columns.Select(c => c.ColumnEdit).OfType<RepositoryItemButtonEdit>().First(b => b.Buttons.Count > 0 && b.Buttons[0].Caption == "Sil");
             Ekran.Ui(() => HucreTikla(grid, sil, 0));
