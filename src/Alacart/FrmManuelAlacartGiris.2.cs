@@ -303,7 +303,7 @@ namespace Velrevex.Crm.Alacart
             if (rezId != 0)
             {
                 var rezDetay = Data.ReadSrv<RezDetayEk>(x => x.Silinmis == false && x.Id == rezId).FirstOrDefault();
-                if (rezDetay.VipId != null)
+                if (rezDetay != null && rezDetay.VipId != null)
                 {
                     var vip = Data.ReadSrv<Vip>(x => x.Silinmis == false && x.Id == rezDetay.VipId).FirstOrDefault();
                     if (vip != null)
