@@ -69,7 +69,7 @@ namespace Velrevex.Crm.Alacart
         private void GridView1_GroupRowExpanding(object sender, DevExpress.XtraGrid.Views.Base.RowAllowEventArgs e)
         {
             ViewRestoranDoluluk a =
-                                   gridView1.GetRow(e.RowHandle) as ViewRestoranDoluluk;
+                                   gridView1.GetRow(gridView1.GetDataRowHandleByGroupRowHandle(e.RowHandle)) as ViewRestoranDoluluk;
 
             // A closed restaurant's group row cannot be expanded, so its tables cannot be picked
             // for a reservation.

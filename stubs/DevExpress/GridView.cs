@@ -565,6 +565,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
         public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsGroupRow(int rowHandle) => false;
+        /// <summary>The stand-in shows no group rows, so a handle given here is already a data row's.</summary>
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) => groupRowHandle;
         public bool IsValidRowHandle(int rowHandle) => IsDataRow(rowHandle) || (rowHandle == GridControl.NewItemRowHandle && newRowIndex >= 0);
         public bool IsRowVisible(int rowHandle) => IsValidRowHandle(rowHandle);
         int DsIndex(int rowHandle)
