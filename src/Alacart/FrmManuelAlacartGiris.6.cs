@@ -94,7 +94,7 @@ namespace Velrevex.Crm.Alacart
                         Id = x.Id,
                         Pasif = x.Pasif,
                         Silinmis = x.Silinmis
-                    });
+                    }).ToList();
 
                 // Columns are rebuilt from the new anonymous type, and every field except Kodu and
                 // Adi is hidden. The Id, Pasif and Silinmis fields stay available to the editor
