@@ -125,8 +125,9 @@ namespace Velrevex.Crm
                       Application.DoEvents();
                   }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
             // UpdateKabulet is set under the shared lock even if loading failed.
@@ -271,9 +272,9 @@ namespace Velrevex.Crm
                 // The interval is read once when the job starts, so a changed parameter only
                 // applies after the worker is recreated.
                 int _Param = Convert.ToInt32(CrmParam.GetParam(CrmParamTip.AryaGroup)); // istenen aralıkta bir çalışıcak.
-                // Cancellation is checked only at entry and inside PopUpVer. This loop itself ends
-                // only when the permission check fails.
-                while (true)
+                // Cancellation of this worker is checked at entry, in the loop and inside PopUpVer.
+                // This loop also ends when the permission check fails.
+                while (!((BackgroundWorker)sender).CancellationPending)
                 {
                     // _Param dakkika olarak geliyor saniye cinsine çeviriyoruz. Buda mimik olarak çalışıyacak.
                     bool sonuc = YetkiKontrol();
@@ -282,6 +283,7 @@ namespace Velrevex.Crm
                     // interval after start. _Param is in minutes: a value of 5 sleeps 5 * 1000 *
                     // 60 = 300000 ms. The product is computed in int.
                     Thread.Sleep((_Param * 1000) * 60);
+                    if (((BackgroundWorker)sender).CancellationPending) { break; }
                     Console.WriteLine(DateTime.Now);
                     Work();
                 }
