@@ -225,9 +225,15 @@ namespace Velrevex.Crm
             IBaseRepository context = new Repository<BakimMakina>(VelrevexDbManager.Instance.CreateNewContext());
             if (_BakimMakina.Id == 0)
             {
-                // FirstOrDefault on the in-memory stock list; if BakimStokId matches no stock this
-                // dereference throws before any message is shown.
-                int? bakimtipiId = (Data.ReadRam<BakimStok>(x => x.Id == _BakimMakina.BakimStokId).FirstOrDefault()).BakimTipiId;
+                // FirstOrDefault on the in-memory stock list; if BakimStokId matches no stock a
+                // message is shown and nothing is saved.
+                var ramStok = Data.ReadRam<BakimStok>(x => x.Id == _BakimMakina.BakimStokId).FirstOrDefault();
+                if (ramStok == null)
+                {
+                    GenelStaticler.UserMessages.MesajVer("Stok Bulunamadı");
+                    return;
+                }
+                int? bakimtipiId = ramStok.BakimTipiId;
                 // Cleared so adding the new slips through context does not also attach the
                 // navigation object loaded elsewhere.
                 _BakimMakina.BakimStok = null;
@@ -278,7 +284,12 @@ namespace Velrevex.Crm
 
                     // One slip per interval of bakimTipi.gun days from now up to the lifespan end
                     // dt; with gun 30 and dt 95 days away this yields slips near day 0, 30, 60 and
-                    // 90. A gun of zero or less never advances the loop.
+                    // 90. A gun of zero or less is refused before the loop.
+                    if (Convert.ToDouble(bakimTipi.gun) <= 0)
+                    {
+                        GenelStaticler.UserMessages.MesajVer("Bakım Tipi Tanımlamasında Gün Sayısını Belirtiniz");
+                        return;
+                    }
                     for (DateTime dateTime = DateTime.Now; dateTime <= dt; dateTime = dateTime.AddDays(Convert.ToDouble(bakimTipi.gun)))
                     {
                         DateTime tarih = dateTime;
