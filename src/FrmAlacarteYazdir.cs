@@ -69,7 +69,7 @@ namespace Velrevex.Crm
             // With no bookings, nothing is printed or mailed; only the message is shown.
             if (data.Count()==0)
             {
-                GenelStaticler.UserMessages.MesajVer((rest != null ? rest.Adi : "" )+" Adlı Restoranda "+ Convert.ToDateTime(dtTarih.EditValue.ToString()).ToLongDateString() + " Tarihi İçin Rezervasyon Bulunamdı");
+                GenelStaticler.UserMessages.MesajVer((rest != null ? rest.Adi : "" )+" Adlı Restoranda "+ tarih.ToLongDateString() + " Tarihi İçin Rezervasyon Bulunamdı");
                 return;
             }
             if (!mailAt)
