@@ -238,17 +238,14 @@ namespace Velrevex.Crm
         }
 
         /// <summary>
-        /// Three outcomes for the whole id set. If any id already has an active permission, nothing
-        /// happens, even for ids that have none. Otherwise, if any id has a deleted permission, all
-        /// existing rows for these ids are revived and no new rows are made. Only when none exist
-        /// at all is a new row created for every id.
+        /// Handles each id on its own. Ids with an active permission stay as they are, ids with a
+        /// deleted permission are revived, and a new row is created for every id that has none.
         /// </summary>
         void GenericIzinEkle<T>(int[] Idler) where T : EnBaseModel
         {
                     var qqw = repository.GetAll(x => x.ATkpGrupIzinId == _grp
-          && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == false).Count();
-            if (qqw != 0)
-                return;
+          && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi)).Select(x => x.SatirIdsi).ToList();
+            int[] yeniIdler = Idler.Where(id => !qqw.Contains(id)).ToArray();
             var seciliIzins = repository.GetAll(x => x.ATkpGrupIzinId == _grp
             && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == true).Count();
             if (seciliIzins != 0)
@@ -262,7 +259,7 @@ namespace Velrevex.Crm
                 }
                
             }
-            else
+            if (yeniIdler.Length != 0)
             {
                 // Loaded with the context attached. The new rows are also added to this list,
                 // which is not read afterwards.
@@ -270,7 +267,7 @@ namespace Velrevex.Crm
 
                 if (Idler.Length != 0)
                 {
-                    for (int i = 0; i < Idler.Length; i++)
+                    for (int i = 0; i < yeniIdler.Length; i++)
                     {
                         {
                             // SirketId comes from OnburoParams.Sid. ATkpGrupIzinId may be null
@@ -280,7 +277,7 @@ namespace Velrevex.Crm
                                 Silinmis = false,
                                 SirketId = OnburoParams.Sid,
                                 ATkpGrupIzinId = _grp,
-                                SatirIdsi = Idler[i],
+                                SatirIdsi = yeniIdler[i],
                                 TabloIdsi = _tabloId
                             };
                             sonuc.Add(sn);
