@@ -296,17 +296,17 @@ namespace Velrevex.Crm
         }
         void GenericIzinEkle<T>(int[] Idler) where T : EnBaseModel
         {
-            // If any id in the set already has an active grant for this user and source, the call
-            // returns at once. Then nothing is added or restored for the other ids in the set
-            // either.
+            // Ids in the set that already have an active grant for this user and source are
+            // dropped from the set; the other ids are still restored or added below.
             var hasRecord = repository.GetAll(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == false);
             if (hasRecord.Count() != 0)
             {
-                return;
+                var aktifIdler = hasRecord.Select(x => x.SatirIdsi).ToList();
+                Idler = Idler.Where(x => !aktifIdler.Contains(x)).ToArray();
             }
 
             // If any soft-deleted grant exists for the set, every matching row is reactivated and
-            // the method returns. Ids that never had a row get no new one on this path.
+            // its id is dropped from the set. Ids that never had a row get a new one below.
             var vr = repository.GetAll(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == true);
             if (vr.Count() != 0)
             {
@@ -316,7 +316,7 @@ namespace Velrevex.Crm
                     item.Silinmis = false;
                     var cc = repository.Save();
                 }
-                return;
+                Idler = Idler.Except(listeyeEkle.Select(x => x.SatirIdsi)).ToArray();
             }
 
 
@@ -326,7 +326,7 @@ namespace Velrevex.Crm
                 for (int i = 0; i < Idler.Length; i++)
                 {
                     // One new grant per id, owned by the current company and the selected user and
-                    // source. Rows are only inserted when neither earlier check matched.
+                    // source. Rows are only inserted for ids that have no grant row yet.
                     ArizaTakipIzin vr1 = new ArizaTakipIzin
                     {
                         Silinmis = false,
