@@ -129,7 +129,9 @@ namespace Velrevex.Crm
         {
             // The events grid is filled from the first selected MGB row. The row must be a
             // DataRowView with an integer "id" column.
-            var id = (grdMgb.gvListe.GetRow(grdMgb.gvListe.GetSelectedRows().FirstOrDefault()) as DataRowView).Row.Field<int>("id");
+            var secilenSatir = grdMgb.gvListe.GetRow(grdMgb.gvListe.GetSelectedRows().FirstOrDefault()) as DataRowView;
+            if (secilenSatir == null) return;
+            var id = secilenSatir.Row.Field<int>("id");
             var crmYorumSirasi = $"select * from viewhrkevent c where c.crmyorumsiraid = {id}  order by c.sirano ";
             var event_ = Velrevex.Data.Context.baglanti.staticbag.DataSetAl(crmYorumSirasi);
             GridDoldur(grdEvent, event_.Tables[0], "crmEvent", typeof(CrmEvent));
@@ -203,9 +205,9 @@ namespace Velrevex.Crm
         private void AnketAlerjenYazdir()
         {
             var anketAlerjenParam = CrmParam.GetParam(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId);
-            // A null parameter stops the print and asks the user to fill the Anket theme id
+            // A null or empty parameter stops the print and asks the user to fill the Anket theme id
             // parameter.
-            if (anketAlerjenParam == null)
+            if (anketAlerjenParam == null || anketAlerjenParam.ToString() == "")
             {
                 GenelStaticler.UserMessages.MesajVer("Lütfen Parametre Ekranından Misafir Tercihleri Anket Tema Id Parametresini Doldurun");
                 return;
@@ -942,25 +944,25 @@ namespace Velrevex.Crm
         private void GvListe_DoubleClick_Alacarte(object sender, EventArgs e)
         {
             // Rows with id 0 open nothing.
-            var id = (grdAlacarte.gvListe.GetFocusedRow() as DataRowView).Row.Field<int>("id");
+            var id = (grdAlacarte.gvListe.GetFocusedRow() as DataRowView)?.Row.Field<int>("id") ?? 0;
             if (id != 0) Rezervasyon.DetayFormAc(id);
         }
 
         private void GvListe_DoubleClick_Anket(object sender, EventArgs e)
         {
-            var id = (grdAnket.gvListe.GetFocusedRow() as DataRowView).Row.Field<int>("id");
+            var id = (grdAnket.gvListe.GetFocusedRow() as DataRowView)?.Row.Field<int>("id") ?? 0;
             if (id != 0) Anket.FrmHrkFormAc(id);
         }
 
         private void Reklamasyon_GvListe_DoubleClick1(object sender, EventArgs e)
         {
-            var id = (grdReklamasyon.gvListe.GetFocusedRow() as DataRowView).Row.Field<int>("id");
+            var id = (grdReklamasyon.gvListe.GetFocusedRow() as DataRowView)?.Row.Field<int>("id") ?? 0;
             if (id != 0) Reklamasyon.FrmHrkFormAc(id);
         }
 
         private void Saglik_GvListe_DoubleClick(object sender, EventArgs e)
         {
-            var id = (grdSaglik.gvListe.GetFocusedRow() as DataRowView).Row.Field<int>("id");
+            var id = (grdSaglik.gvListe.GetFocusedRow() as DataRowView)?.Row.Field<int>("id") ?? 0;
             if (id != 0) CrmSaglik.FrmHrkFormAc(id);
         }
 
@@ -971,7 +973,7 @@ namespace Velrevex.Crm
             DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(grdMgb, e).Handled = false;
             // The MGB double-click opens the parent comment record through canaid, not the line
             // id.
-            var id = (grdMgb.gvListe.GetFocusedRow() as DataRowView).Row.Field<int>("canaid");
+            var id = (grdMgb.gvListe.GetFocusedRow() as DataRowView)?.Row.Field<int>("canaid") ?? 0;
             if (id != 0) CrmYorumAna.FrmHrkFormAc(id);
         }
         private void GridBestFit(VelrevexGridControl grd)
