@@ -345,7 +345,7 @@ namespace Velrevex.Crm
 
             if (e.IsForGroupRow)
             {
-                DataRowView row = view.GetRow(e.ListSourceRowIndex) as DataRowView;
+                DataRowView row = view.GetRow(view.GetRowHandle(e.ListSourceRowIndex)) as DataRowView;
                 if (row == null) return;
                 e.DisplayText = String.Concat(row.Row.Field<string>("kayip_formno")
                                               + " - " + row.Row.Field<string>("kayip_aciklama"));
