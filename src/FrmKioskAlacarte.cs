@@ -397,8 +397,8 @@ namespace Velrevex.Crm
 
             DateTime bugunkuTarih = suAnTarihSaat.AddDays(kacGunKalacak);
 
-            // Days truncates to whole days, and the two Now readings differ slightly.
-            var KalanGunler = bugunkuTarih - DateTime.Now;
+            // Days truncates to whole days; both ends use the same clock reading.
+            var KalanGunler = bugunkuTarih - suAnTarihSaat;
 
             int bkalanGunSayisi = KalanGunler.Days;
 
