@@ -211,9 +211,8 @@ namespace Velrevex.Crm
         private void DilSec(string _dilKodu)
         {
             Dil gelenDil = Interface.Data.ReadSrv<Dil>(x => !x.Silinmis && x.KisaKod == _dilKodu).FirstOrDefault();
-            // Assigned before any validation, so a missing language leaves gidecekDil null and
-            // BtnGiris_Click then shows the critical-language message.
-            gidecekDil = gelenDil;
+            // gidecekDil changes only after validation, so a rejected language keeps the previous
+            // one; if no language was ever accepted, BtnGiris_Click shows the critical-language message.
             if (gelenDil == null)
             {
                 AnaForm.ShowMessageBox("\nLütfen Dil Tanımlamalarında Kısa Kod Tanımlamalarını Yapın...\nTürkçe = tr \nİngilizce = gb\nAlmanca = de\nRusça = ru\n");
@@ -221,8 +220,7 @@ namespace Velrevex.Crm
             else
             {
                 // A language is selectable only if at least one non-deleted CrmGenelInfo row
-                // exists for it; otherwise the previous flag highlight is kept, but gidecekDil has
-                // already been set to the new language above.
+                // exists for it; otherwise the previous flag highlight and gidecekDil are kept.
                 int silinmemisCrmGenelInfoSayısı = Interface.Data.ReadSrv<CrmGenelInfo>(x => !x.Silinmis && x.DilId == gelenDil.Id).Count();
                 if (silinmemisCrmGenelInfoSayısı != 0)
                 {
@@ -292,9 +290,14 @@ namespace Velrevex.Crm
                         }
                         else
                         {
-                            // The unboxing assumes the date editor holds a DateTime; it is reset
-                            // to DateTime.Now after every attempt so it is not left empty by this
-                            // form.
+                            // An emptied date editor is refused with the check-your-entry message;
+                            // it is reset to DateTime.Now after every attempt so it is not left
+                            // empty by this form.
+                            if (dtCin.EditValue == null)
+                            {
+                                AnaForm.ShowMessageBox(CrmFormMethotlari.InfoVer(gidecekDil?.Id)?.GirisBilgileriniKontrolEdin);
+                                return;
+                            }
                             DateTime cinTarih = (DateTime)dtCin.EditValue;
                             var odaVarMi = false;
                             if (odaAdi != null)
