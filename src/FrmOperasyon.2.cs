@@ -65,7 +65,7 @@ namespace Velrevex.Crm
             altbolumlookup.Properties.NullText = "";
             altbolumlookup.EditValue = null;
             odalarlookupedit.Properties.NullText = "";
-            odalarlookupedit.EditValue = "";
+            odalarlookupedit.EditValue = null;
 
             // This text must match the string checked in EkranYukle, or a cleared department still
             // adds a filter.
