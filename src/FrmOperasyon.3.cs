@@ -45,9 +45,9 @@ namespace Velrevex.Crm
             this.documentManager1.GetDocument(this.ListeDockPanel).Image = global::Velrevex.Base.Properties.Resources.ResourceManager.GetObject(_Image) as System.Drawing.Image;
 
             var gridPanel = new Panel { Dock = DockStyle.Fill };
-            // The grid passed in is replaced here, so the caller's instance never reaches the
-            // panel.
-            _Grid = new VelrevexGridControl();
+            // The grid passed in is placed on the panel; a new grid is created only when none is
+            // given.
+            _Grid = _Grid ?? new VelrevexGridControl();
             _Grid.BringToFront();
             gridPanel.Controls.Add(_Grid);
 
