@@ -249,13 +249,14 @@ namespace Velrevex.Crm
             is_liste(deger);
         }
         /// <summary>
-        /// Picking a location clears the room and loads that location's sub-locations. A null
+        /// Picking a location clears the sub-location and the room and loads that location's sub-locations. A null
         /// selection converts to 0 before the lookup.
         /// </summary>
         public void bolum_Changed(object sender, EventArgs e)
         {
             odalarlookupedit.Properties.NullText = "";
             odalarlookupedit.EditValue = null;
+            altbolumlookup.EditValue = null;
             int deger = Convert.ToInt32(bolumyerlookup.EditValue);
             alt_bolum_sec(deger);
         }
