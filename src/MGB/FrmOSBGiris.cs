@@ -139,7 +139,8 @@ namespace Velrevex.Crm.MGB
 
         private void LkpEditOda_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
-            LookUpEditOdaDoldur((int)e.Value);
+            if (e.Value != null)
+                LookUpEditOdaDoldur((int)e.Value);
         }
 
         /// <summary>
@@ -351,7 +352,7 @@ namespace Velrevex.Crm.MGB
                     // LookUpEditOdaDoldur clears both on the model; assigning them afterwards
                     // keeps the values passed in by the caller. This reads OdaId.Value, so it
                     // throws when Rezid is given without Odaid and the model has no room yet.
-                    LookUpEditOdaDoldur((AnaModel as CrmYorumAna).OdaId.Value, (int)entity.parametreler.GetParam("Musid"), (int)entity.parametreler.GetParam("Rezid"));
+                    LookUpEditOdaDoldur((AnaModel as CrmYorumAna).OdaId.Value, (int?)entity.parametreler.GetParam("Musid"), (int?)entity.parametreler.GetParam("Rezid"));
                     if (entity.parametreler.GetParam("Rezid") != null)
                     {
                         (AnaModel as CrmYorumAna).RezId = (int)entity.parametreler.GetParam("Rezid");
@@ -390,10 +391,10 @@ namespace Velrevex.Crm.MGB
             // list.
             if ((ViewModel as CrmYorumAna).CrmPersonelId==null &&(ViewModel as CrmYorumAna).Id==0)
             {
-                if ((ViewModel as CrmYorumAna).KullaniciId != 0 || (ViewModel as CrmYorumAna).KullaniciId != null)
+                if ((ViewModel as CrmYorumAna).KullaniciId != 0 && (ViewModel as CrmYorumAna).KullaniciId != null)
                 {
                     var Kullanici = Velrevex.Interface.Data.ReadRam<Kullanici>(x => x.Silinmis == false&&x.Id== (ViewModel as CrmYorumAna).KullaniciId).FirstOrDefault();
-                    var personel = Velrevex.Interface.Data.ReadRam<CrmPersonel>(x => x.Silinmis == false && x.Kodu == Kullanici.Kodu).FirstOrDefault();
+                    var personel = Kullanici == null ? null : Velrevex.Interface.Data.ReadRam<CrmPersonel>(x => x.Silinmis == false && x.Kodu == Kullanici.Kodu).FirstOrDefault();
                     if (personel!=null&& (CrmPersonelIdLookUpEditAsya.Properties.DataSource as List<CrmPersonel>).Where(x=>x.Kodu==personel.Kodu).Count()>0)
                     {
                         CrmPersonelIdLookUpEditAsya.EditValue = personel.Id;
@@ -598,7 +599,7 @@ namespace Velrevex.Crm.MGB
                 int tmpId = AnaModel.Id;
 
                 base.OnKaydet(sender, e);
-                CrmCommonWorks CrmCommonClassesWorks = new CrmCommonWorks(AnaModel as System.Data.Entity.DbContext);
+                CrmCommonWorks CrmCommonClassesWorks = new CrmCommonWorks(AnaModel.GetRep() as System.Data.Entity.DbContext);
                 if (tmpId != AnaModel.Id)
                     CrmCommonClassesWorks.CrmYorumAnaService.MGBMailGonder(AnaModel as CrmYorumAna);
                 CrmYorumAna.YeniFormAc();
