@@ -7,6 +7,7 @@ using Velrevex.Interface;
 using DevExpress.XtraEditors.Repository;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Velrevex.Data;
 using Velrevex.Data.Context;
@@ -129,9 +130,9 @@ namespace Velrevex.Crm
                           where gclm.Gun == GenelStaticler.NullDay
                           select new { mstr, od, rzrv });
 
-                // The term is upper-cased with the invariant culture, and Contains compares
-                // ordinally, so Adsoyad is matched exactly as stored.
-                var gv = dt.Where(x => x.mstr.Adsoyad.Contains(aranacakAd.ToUpperInvariant())).ToList();
+                // The term is upper-cased with the invariant and with the Turkish culture, so a
+                // typed i finds names stored with I or with İ; Contains compares ordinally.
+                var gv = dt.Where(x => x.mstr.Adsoyad.Contains(aranacakAd.ToUpperInvariant()) || x.mstr.Adsoyad.Contains(aranacakAd.ToUpper(new CultureInfo("tr-TR")))).ToList();
 
                 var rlist = gv.Select(fD => new Velrevex.Data.Model.Crm.Views.MusteriAraView
                 {
@@ -146,7 +147,7 @@ namespace Velrevex.Crm
                     RezId = fD.rzrv.Id,
                     RezTipi = fD.rzrv.Status,
                     OnbReferansId = Kullanici.RefNereden == ReferansNereden.Oda ? Interface.Data.ReadRam<Oda>(fD.od.Id)?.OnbReferansId :
-                    Kullanici.RefNereden == ReferansNereden.OdaKonum ? Interface.Data.ReadRam<OdaKonum>(Interface.Data.ReadRam<Oda>(fD.od.Id)?.OdaKonumId).OnbReferansId : null
+                    Kullanici.RefNereden == ReferansNereden.OdaKonum ? Interface.Data.ReadRam<OdaKonum>(Interface.Data.ReadRam<Oda>(fD.od.Id)?.OdaKonumId)?.OnbReferansId : null
                 }).ToList();
 
                 // The reference filter applies only when the parameter is non-empty and true and
