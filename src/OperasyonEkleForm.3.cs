@@ -70,9 +70,9 @@ namespace Velrevex.Crm
 
             _CrmOperasyonService.SetBildirenPersonel(_Operasyon);
 
-            // If the parameter text is not a valid boolean, Convert.ToBoolean throws and the form
-            // fails to load.
-            bool buIzinSinirliMi = Convert.ToBoolean(CrmParam.GetParam(CrmParamTip.SinirliYetki));
+            // A blank parameter counts as false. Other text that is not a valid boolean makes
+            // Convert.ToBoolean throw and the form fails to load.
+            bool buIzinSinirliMi = !string.IsNullOrWhiteSpace(CrmParam.GetParam(CrmParamTip.SinirliYetki)) && Convert.ToBoolean(CrmParam.GetParam(CrmParamTip.SinirliYetki));
             if (buIzinSinirliMi)
             {
                 string izinHataDetay = "Sınırlı Data Parametresi Açık Fakat Default erişile Bilir Veriler Yada Bireysel Erişilebilir Datalar Ayarı Yapılmamış";
@@ -251,7 +251,7 @@ namespace Velrevex.Crm
                         Departman secilenDepa = Interface.Data.ReadRam<Departman>(x => !x.Silinmis && x.Id == secilenDepId).FirstOrDefault();
                         // The same SipMenuAcilsin flag that skips the duplicate warning also
                         // offers the printed slip.
-                        if (secilenDepa.SipMenuAcilsin == true)
+                        if (secilenDepa != null && secilenDepa.SipMenuAcilsin == true)
                         {
                             var popupSonuc = GenelStaticler.UserMessages.SoruSor("Fiş Çıktısı Yazdırılsın mı?", "Yazdır");
                             if (popupSonuc)
