@@ -29,7 +29,7 @@ namespace Velrevex.Crm
         /// </summary>
         public override void EkraniDoldur(EnBaseModel modelBase)
         {
-            var defaultd1 = npedDepartman.Departmanlar;
+            var defaultd1 = npedDepartman.Departmanlar.ToList();
             defaultd1.Clear();
             if (AsyaData.AnaData.GetBy<Kullanici>(Kullanici.ALANLAR.KullaniciId, OnburoParams.KullaniciId).YetkiAdi != "ADMIN")
             {
@@ -45,7 +45,7 @@ namespace Velrevex.Crm
 
             }
             else
-                defaultd1 = npedDepartman.Departmanlar;
+                defaultd1 = npedDepartman.Departmanlar.ToList();
 
 
             // A null model means a new record, so the permitted departments are copied into the
