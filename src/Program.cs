@@ -98,6 +98,8 @@ namespace Velrevex.Crm
 
         private static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
+            System.Diagnostics.Trace.TraceError(e.Exception.ToString());
+            MessageBox.Show(e.Exception.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
         }
     }
