@@ -267,9 +267,10 @@ namespace Velrevex.Crm.Saglik
                         var history = lstmusteriview.Where(x => x.MusteriId == gelenData.MusteriId && x.RezId == gelenData.RezId).FirstOrDefault();
                         tarlookUpEdit.EditValue = history;
                         (crmSaglikBindingSource.DataSource as CrmSaglik).RezId = gelenData.RezId;
-                        // This assumes the rebuilt list holds the saved MusteriId and RezId pair.
-                        // If it does not, history is null here.
-                        UCDoldur(history.MusteriId.Value);
+                        // If the rebuilt list does not hold the saved MusteriId and RezId pair,
+                        // history is null here and the history cards are not filled.
+                        if (history != null)
+                            UCDoldur(history.MusteriId.Value);
                     }
                     else
                     {
@@ -290,9 +291,9 @@ namespace Velrevex.Crm.Saglik
                     (AnaModel as CrmSaglik).OdaId = (int)entity.parametreler.GetParam("Odaid");
                     lkpEditOda.EditValue = (AnaModel as CrmSaglik).OdaId;
                 }
-                // The Musid and Rezid parameters are cast to int with no null check, so this path
-                // needs both of them. OdaId must also have a value by this point.
-                OdaLookUpDoldur((AnaModel as CrmSaglik).OdaId.Value,(int)entity.parametreler.GetParam("Musid"), (int)entity.parametreler.GetParam("Rezid") );
+                // The Musid and Rezid parameters are read as nullable values, so a missing guest
+                // leaves the guest lookup unselected. OdaId must also have a value by this point.
+                OdaLookUpDoldur((AnaModel as CrmSaglik).OdaId.Value,(int?)entity.parametreler.GetParam("Musid"), (int?)entity.parametreler.GetParam("Rezid") );
 
                 if (entity.parametreler.GetParam("Rezid") != null)
                 {
@@ -357,7 +358,9 @@ namespace Velrevex.Crm.Saglik
                 var rezidsi = ((BasitParams)parameters).GetParam("Mus") as Musteri;
                 // The matching record is only marked Silinmis, not removed, so the owner of the
                 // context decides what happens to it.
-                rezidsi.MusteriSagliklar.Where(x => x.Id == AnaModel.Id).FirstOrDefault().Silinmis = true;
+                var kayit = rezidsi.MusteriSagliklar.FirstOrDefault(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id);
+                if (kayit != null)
+                    kayit.Silinmis = true;
                 DialogResult = DialogResult.OK;
 
             }
