@@ -120,12 +120,11 @@ namespace Velrevex.Crm.Tanimlamalar
         #endregion
 
         /// <summary>
-        /// Reads the entity through the shared helper typed as RestoranBolumMasaTanim rather than
-        /// AlacarteDepBaglanti.
+        /// Reads the entity through the shared helper typed as AlacarteDepBaglanti.
         /// </summary>
         public override void baseentityoku(LinkIViewModel entity)
         {
-            this.baseentityoku2<RestoranBolumMasaTanim>(entity);
+            this.baseentityoku2<AlacarteDepBaglanti>(entity);
         }
 
         #region [Formlar arası veri aktârımları ve OTOMATİK VERİ YAZDIRMA]
