@@ -171,9 +171,9 @@ namespace Velrevex.Crm.Tanimlamalar
             // set; otherwise the shown end date keeps its previous value.
             if (_BakimStok.BakimStokEk.OmurBaslangic.HasValue && _BakimStok.BakimStokEk.Omurtipi != omurtipi.Belirsiz && _BakimStok.BakimStokEk.MakinaOmru.HasValue)
             {
-                // The start is read from the date editor, not from OmurBaslangic, so the editor
-                // and the model must hold the same date when this runs.
-                DateTime bas = Convert.ToDateTime(BakimStokEkOmurBaslangicDateEditAsya.EditValue);
+                // The start is read from OmurBaslangic, which keeps its last date when the editor
+                // is emptied.
+                DateTime bas = _BakimStok.BakimStokEk.OmurBaslangic.Value;
 
                 // Example: start 15.03.2020 with length 2 gives 15.03.2022 for Yıl, 15.05.2020 for
                 // Ay and 17.03.2020 for Gün.
