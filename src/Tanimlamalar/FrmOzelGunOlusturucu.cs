@@ -359,9 +359,8 @@ namespace Velrevex.Crm.Tanimlamalar
                 if (mesaj == DialogResultAsya.Yes)
                 {
                     // Deleting runs first so the new year's rows do not sit beside the old ones.
-                    // It is saved on its own, so the old records are gone even if the user then
-                    // cancels the creation question or the fetch adds nothing.
-                    KayitSil();
+                    // It runs only after the creation question is accepted, and it is saved on its
+                    // own, so the old records are gone even if the fetch adds nothing.
                     KayitGirisiYap();
                 }
                 else
@@ -406,6 +405,8 @@ namespace Velrevex.Crm.Tanimlamalar
                 AsyaMessageBoxButtons.YesNo, AsyaMessageBoxIcon.Question);
             if (mesaj == DialogResultAsya.Yes)
             {
+                if (Interface.Data.ReadSrv<GoogleOzelGun>(x => x.Id > 0).Any())
+                    KayitSil();
                 splashScreenManager1.ShowWaitForm();
                 // A new repository and an empty list are made on every run, so rows from an
                 // earlier click are never added twice.
@@ -454,12 +455,11 @@ namespace Velrevex.Crm.Tanimlamalar
                 // the UI thread, so the wait form stays up for the whole loop.
                 var responseOzelGun = client.Get(
                     $"https://www.googleapis.com/calendar/v3/calendars/{dil.Kodu}__tr%40holiday.calendar.google.com/events?key=YOUR_GOOGLE_API_KEY");
-                var googleOzelGun = Newtonsoft.Json.JsonConvert.DeserializeObject<GoogleCalendar>(responseOzelGun.Content);
-
                 // Only an OK response adds holidays; a country whose request fails is left out
                 // without a message, and the run goes on with the next country.
                 if (responseOzelGun.StatusCode == HttpStatusCode.OK)
                 {
+                    var googleOzelGun = Newtonsoft.Json.JsonConvert.DeserializeObject<GoogleCalendar>(responseOzelGun.Content);
                     // Only events whose start falls in the working year's calendar year are kept,
                     // so a calendar that also lists next year's dates adds nothing for those.
                     // Start and end are cut to dates, so an event from 1 May to 2 May is stored as
