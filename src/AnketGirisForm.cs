@@ -800,7 +800,9 @@ namespace Velrevex.Crm
             if ((parameters as BasitParams).CheckParamsIfExist("Context"))
             {
                 var Mus = (parameters as BasitParams).GetParam("Mus") as Velrevex.Data.Model.Ortak.Musteri;
-                Mus.MusteriAnketler.Where(x => x.Id == AnaModel.Id).FirstOrDefault().Silinmis = true;
+                var kayit = Mus.MusteriAnketler.FirstOrDefault(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id);
+                if (kayit != null)
+                    kayit.Silinmis = true;
                 this.DialogResult = DialogResult.OK;
             }
             else

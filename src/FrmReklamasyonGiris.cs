@@ -189,8 +189,9 @@ namespace Velrevex.Crm {
                 var musteri = (parameters as BasitParams).GetParam("Mus") as Musteri;
                 // In embedded mode a complaint is flagged Silinmis instead of being removed from
                 // the collection.
-                musteri.MusteriReklamasyonlar.Where(x => x.Id == AnaModel.Id).
-                    FirstOrDefault().Silinmis = true;
+                var kayit = musteri.MusteriReklamasyonlar.FirstOrDefault(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id);
+                if (kayit != null)
+                    kayit.Silinmis = true;
                 DialogResult = DialogResult.OK;
             }
             else {

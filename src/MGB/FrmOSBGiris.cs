@@ -631,7 +631,9 @@ namespace Velrevex.Crm.MGB
             if ((parameters as BasitParams).CheckParamsIfExist("Context"))
             {
                 var Mus = (parameters as BasitParams).GetParam("Mus") as Musteri;
-                (Mus.MusteriCrmYorumAnalar.Where(x=>x.Id==AnaModel.Id).FirstOrDefault()).Silinmis=true;
+                var kayit = Mus.MusteriCrmYorumAnalar.FirstOrDefault(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id);
+                if (kayit != null)
+                    kayit.Silinmis = true;
                 DialogResult = DialogResult.OK;
             }
             else
