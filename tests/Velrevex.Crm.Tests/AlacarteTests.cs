@@ -327,6 +327,7 @@ namespace Velrevex.Crm.Tests
                 var kiosk = Ekran.Diyalog(menu, "Alacarte", "FrmKioskAlacarte");
                 Sec(kiosk, "grid0", m => ((Musteri)m).Id == k.Misafirler[1].Id);
                 Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag0").PerformClick());
+                Assert.Equal(3, Ekran.Ui(kiosk, () => Ekran.Bul<GridControl>(kiosk, "grid1").MainView.RowCount));   // today and the next two days
                 Sec(kiosk, "grid1", g => ((KioskGun)g).Tarih.Date == DateTime.Today.AddDays(1));
                 Ekran.Ui(kiosk, () => Ekran.Bul<Button>(kiosk, "pcSag1").PerformClick());
                 foreach (var (no, adi) in new[] { (2, restoran.Adi), (3, "Akşam 19:00"), (4, masa.Adi) })

@@ -243,10 +243,10 @@ namespace Velrevex.Crm.Tests
             var c = new VelrevexContext();
             c.Set<Rez>().First(x => x.Id == rez.Id).Status = RezDurum.SecilenFisKaydedildi;
             c.SaveChanges();
-            int Bulunan(string menu)
+            int Bulunan(string menu, string aranan = "bekleyen")
             {
                 var ara = Ekran.Diyalog(Ekran.Tikla(Ekran.MenuTikla(menu), "Yeni"), "btnAra", "MusteriAra");
-                Ekran.Yaz(ara, "txtAra", "bekleyen");
+                Ekran.Yaz(ara, "txtAra", aranan);
                 Ekran.Tikla(ara, "btnAra");
                 var sayi = Ekran.Ui(() => Ekran.Bul<GridControl>(ara, "gridControl1").MainView.RowCount);
                 Ekran.Kapat(ara);
@@ -254,6 +254,8 @@ namespace Velrevex.Crm.Tests
             }
             Assert.Equal(0, Bulunan("Reklamasyon Giriş"));
             Assert.Equal(1, Bulunan("MGB Giriş"));
+            Konaklama("SELİM İNCE", "A110");
+            Assert.Equal(1, Bulunan("MGB Giriş", "ince"));   // a typed i also finds a name stored with the Turkish İ
         }
 
         static DevExpress.XtraGrid.Views.Grid.GridView Liste(Form f, string grid) => Ekran.Alan<Velrevex.Base.Components.VelrevexGridControl>(f, grid).gvListe;

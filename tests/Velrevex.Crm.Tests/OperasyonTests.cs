@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -232,8 +233,15 @@ namespace Velrevex.Crm.Tests
             Ekran.Yaz(form, "lkpTablo", (int)IzinTablosu.BolumYeri);
             Ekran.Tikla(form, "btnListele");
             Sec(form, "gridView1", t.Bolum.Id, "barButtonAktar");
-            var verilen = Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.ATkpGrupIzinId == grup.Id && !x.Silinmis).Select(x => x.SatirIdsi).OrderBy(x => x);
-            Assert.Equal(new[] { t.Bolum.Id, t.Yer.Id }, verilen);
+            IEnumerable<int> Verilen() => Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.ATkpGrupIzinId == grup.Id && !x.Silinmis).Select(x => x.SatirIdsi).OrderBy(x => x);
+            Assert.Equal(new[] { t.Bolum.Id, t.Yer.Id }, Verilen());
+
+            // taken back, then given again after a new sub-location was added: that one is given too
+            Sec(form, "gridView2", t.Bolum.Id, "barButtonGrupIzın");
+            var yer2 = c.Set<BolumYer>().Add(new BolumYer { Adi = "Grup Yer 2", BolumYerOda = BolumYerOda.Yer, UstBolumYerId = t.Bolum.Id });
+            c.SaveChanges();
+            Sec(form, "gridView1", t.Bolum.Id, "barButtonAktar");
+            Assert.Equal(new[] { t.Bolum.Id, t.Yer.Id, yer2.Id }, Verilen());
             Ekran.Kapat(form);
         }
 

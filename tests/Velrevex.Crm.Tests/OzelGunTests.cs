@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Velrevex.Data.Model.Crm;
 using Velrevex.Interface;
 using Xunit;
@@ -28,6 +30,12 @@ namespace Velrevex.Crm.Tests
                 && x.Baslangic == new DateTime(yil, 10, 29) && x.Bitis == new DateTime(yil, 10, 30));
             Assert.All(gunler, x => Assert.Equal(yil, x.Baslangic.Year));
 
+            Ekran.Tikla(form, "Olustur");
+            Assert.Equal(gunler.Count, Interface.Data.ReadSrv<GoogleOzelGun>().Count);
+
+            // agreeing to the update, then refusing the creation, keeps the saved holidays
+            XtraMessageBox.NextAnswers.Enqueue(DialogResult.Yes);
+            XtraMessageBox.NextAnswers.Enqueue(DialogResult.No);
             Ekran.Tikla(form, "Olustur");
             Assert.Equal(gunler.Count, Interface.Data.ReadSrv<GoogleOzelGun>().Count);
             Ekran.Kapat(form);
