@@ -54,19 +54,19 @@ namespace Velrevex.Crm
 
         static LabelControl Etiket(string metin) => new LabelControl { Text = metin, Padding = new Padding(0, 5, 0, 0) };
 
-        /// <summary>Puts the guests of the chosen day (and VIP code and name part) into the grid, by room.</summary>
+        /// <summary>Puts the guests of the chosen day (and VIP code and name part, where i finds I and İ alike) into the grid, by room.</summary>
         void Listele()
         {
             var gun = dtGun.EditValue == null ? OnburoParams.OnburoTarihi.Date : dtGun.DateTime.Date;
             var vipId = Convert.ToInt32(lkpVip.EditValue ?? 0);
-            var ad = (txtAd.Text ?? "").Trim().ToUpperInvariant();
+            var ad = (txtAd.Text ?? "").Trim().ToUpperInvariant().Replace('İ', 'I');
 
             var satirlar = Interface.Data.ReadSrv<AIDMusteriView>(x =>
                     (tip == "Arr" ? x.CinTarih.Date == gun
                      : tip == "Dep" ? x.CoutTarih.Date == gun
                      : x.CinTarih.Date <= gun && x.CoutTarih.Date > gun)
                     && (vipId == 0 || x.VipId == vipId)
-                    && (ad == "" || (x.Adsoyad ?? "").ToUpperInvariant().Contains(ad)))
+                    && (ad == "" || (x.Adsoyad ?? "").ToUpperInvariant().Replace('İ', 'I').Contains(ad)))
                 .OrderBy(x => x.OdaAdi).ThenBy(x => x.Adsoyad).ToList();
             grid.DataSource = satirlar;
         }
