@@ -189,7 +189,7 @@ namespace Velrevex.Crm.Tests
             Ekran.Yaz(form, "lkpKullanici", OnburoParams.KullaniciId);
             Ekran.Yaz(form, "lkpTablo", (int)IzinTablosu.Departman);
             Ekran.Tikla(form, "btnListele");
-            Func<ArizaTakipIzin> izin = () => Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.KullaniciId == OnburoParams.KullaniciId && x.TabloIdsi == 1 && x.SatirIdsi == dep.Id).SingleOrDefault();
+            Func<ArizaTakipIzin> izin = () => Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.KullaniciId == OnburoParams.KullaniciId && x.TabloIdsi == (int)IzinTablosu.Departman && x.SatirIdsi == dep.Id).SingleOrDefault();
 
             // two rows chosen, a right click on one of them opens the menu: Aktar gives both
             Ekran.Ui(() =>
@@ -205,7 +205,7 @@ namespace Velrevex.Crm.Tests
                 Ekran.Alan<BarButtonItem>(form, "barButtonAktar").PerformClick();
             });
             Assert.False(izin().Silinmis);
-            Assert.Single(Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.KullaniciId == OnburoParams.KullaniciId && x.TabloIdsi == 1 && x.SatirIdsi == dep2.Id && !x.Silinmis));
+            Assert.Single(Interface.Data.ReadSrv<ArizaTakipIzin>(x => x.KullaniciId == OnburoParams.KullaniciId && x.TabloIdsi == (int)IzinTablosu.Departman && x.SatirIdsi == dep2.Id && !x.Silinmis));
             Sec(form, "gridView2", dep.Id, "barButtonKullaniciIzin");
             Assert.True(izin().Silinmis);
             Assert.Equal(-1, Ekran.Ui(() => Satir(Ekran.Alan<GridView>(form, "gridView2"), r => ((Departman)r).Id == dep.Id)));
