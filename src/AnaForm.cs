@@ -31,7 +31,7 @@ namespace Velrevex.Crm
             : base(MenuModul.CRM)
         {
             InitializeComponent();
-            var Ef = Context.staticContext.Modeller;
+            var modeller = Context.staticContext.Modeller;
             Load += AnaForm_Load;
             OnInit(MenuModul.CRM);
         }  
@@ -98,8 +98,8 @@ namespace Velrevex.Crm
                 // before the caching await begins.
                 CacheTableStatus.Visibility = DevExpress.XtraBars.Docking.DockVisibility.Visible;
                 Application.DoEvents();
-                var Cachle = CacheleAsync(MenuModul.CRM);
-                await Cachle;
+                var cacheGorevi = CacheleAsync(MenuModul.CRM);
+                await cacheGorevi;
                 // The chart, SQL, pre and widget definitions are built only after caching
                 // completes, because they are created from the cached data.
                 AsyaSqller.ModelOlasiGrafikler = AsyaSqller.CreateModelOlasiGrafiklerCrm();
@@ -180,12 +180,12 @@ namespace Velrevex.Crm
                                     }
                                     else
                                     {
-                                        var UUstIsTipi = Velrevex.Interface.Data.ReadWrite<IstipiTum>(x => x.Silinmis == false && x.Id == UstIsTipi.UstIstipiTumId).DataList.FirstOrDefault();
-                                        if (UUstIsTipi != null)
+                                        var UstUstIsTipi = Velrevex.Interface.Data.ReadWrite<IstipiTum>(x => x.Silinmis == false && x.Id == UstIsTipi.UstIstipiTumId).DataList.FirstOrDefault();
+                                        if (UstUstIsTipi != null)
                                         {
-                                            if (!string.IsNullOrEmpty(UUstIsTipi.Sure))
+                                            if (!string.IsNullOrEmpty(UstUstIsTipi.Sure))
                                             {
-                                                PopUpVer(PlanlanmaTarihSaat, UUstIsTipi, op);
+                                                PopUpVer(PlanlanmaTarihSaat, UstUstIsTipi, op);
                                             }
                                         }
                                     }

@@ -126,11 +126,11 @@ namespace Velrevex.Crm
                     bakimMakina.Silinmis = true;
                 }
 
-                var resultsavew = Ibakimmakinalar.Context.SaveChanges();
+                var kayitSonucu = Ibakimmakinalar.Context.SaveChanges();
 
                 // SaveChanges returns the number of rows written, so zero still counts as success
                 // here.
-                if (resultsavew >= 0)
+                if (kayitSonucu >= 0)
                 {
                     GenelStaticler.UserMessages.MesajVer("İşlem Başarılı", AsyaMessageBoxButtons.OK, AsyaMessageBoxIcon.Information);
                     Close();
@@ -275,7 +275,7 @@ namespace Velrevex.Crm
                     DateTime dateTime2 = DateTime.Now;
                     // All generated slips share this one parent record; BtnAnaSil_Click and the
                     // "Tüm Bakım Fişleri" tab both find a plan's slips through BakimMakinaAnaId.
-                    BakimMakinaAna makinasana = new BakimMakinaAna
+                    BakimMakinaAna makinaAna = new BakimMakinaAna
                     {
                         Tarih = DateTime.Now,
                         Aciklama = _BakimMakina.BakimMakinaAna.Aciklama
@@ -294,7 +294,7 @@ namespace Velrevex.Crm
                     {
                         DateTime tarih = dateTime;
                         var provider = new System.Globalization.CultureInfo("tr-TR");
-                        int tryhattxc = 0;
+                        int denemeSayisi = 0;
                         do
                         {
                             // The Turkish day name is folded to the property name on BakimTipi
@@ -314,7 +314,7 @@ namespace Velrevex.Crm
                                 // A disallowed day moves the slip backwards, never forwards, so a
                                 // slip can land before its interval start but not after dt.
                                 tarih = tarih.AddDays(-1);
-                                tryhattxc++;
+                                denemeSayisi++;
                             }
                             else
                             {
@@ -327,7 +327,7 @@ namespace Velrevex.Crm
                             // Seven steps back cover every weekday, so reaching seven means the
                             // type allows no day at all and the whole save is abandoned before
                             // anything is written.
-                            if (tryhattxc == 7)
+                            if (denemeSayisi == 7)
                             {
                                 GenelStaticler.UserMessages.MesajVer("Bakım Tipi Tanımlamasında Bakım Yapılacak Günleri Belirtiniz");
                                 return;
@@ -353,7 +353,7 @@ namespace Velrevex.Crm
                                     tamamlandi = false,
                                     iptal = false
                                 },
-                                BakimMakinaAna = makinasana
+                                BakimMakinaAna = makinaAna
                             };
                             context.Add(makina);
                             makinalar.Add(makina);

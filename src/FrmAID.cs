@@ -60,10 +60,10 @@ namespace Velrevex.Crm
             // The first entry, with Id 0 and Kodu "0", stands for "all" and always comes before
             // the VIP rows that are not marked Silinmis.
             var vipList = new List<Vip> { new Vip { Adi = "Hepsi ...", Kodu = "0",Id = 0} };
-            var vl = Velrevex.Interface.Data.ReadWrite<Vip>(x => x.Silinmis == false).DataList.ToList();
-            foreach (var gv in vl)
+            var vipler = Velrevex.Interface.Data.ReadWrite<Vip>(x => x.Silinmis == false).DataList.ToList();
+            foreach (var vip in vipler)
             {
-                vipList.Add(gv);
+                vipList.Add(vip);
             }
 
             AsyaGridExportService arrexp = new AsyaGridExportService(this);

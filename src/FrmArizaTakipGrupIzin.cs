@@ -194,9 +194,9 @@ namespace Velrevex.Crm
         /// </summary>
         void GenericGenericIzinSil<T>(int[] Idler) where T : EnBaseModel
         {
-            var wfr = GetContext.Set<ArizaTakipIzin>().Where(x => x.ATkpGrupIzinId == _grp
+            var silinecekIzinler = GetContext.Set<ArizaTakipIzin>().Where(x => x.ATkpGrupIzinId == _grp
             && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) ).ToList();
-            foreach (var item in wfr)
+            foreach (var item in silinecekIzinler)
             {
                 item.Silinmis = true;
                   _= repository.Save();
@@ -243,9 +243,9 @@ namespace Velrevex.Crm
         /// </summary>
         void GenericIzinEkle<T>(int[] Idler) where T : EnBaseModel
         {
-                    var qqw = repository.GetAll(x => x.ATkpGrupIzinId == _grp
+                    var kayitliIdler = repository.GetAll(x => x.ATkpGrupIzinId == _grp
           && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi)).Select(x => x.SatirIdsi).ToList();
-            int[] yeniIdler = Idler.Where(id => !qqw.Contains(id)).ToArray();
+            int[] yeniIdler = Idler.Where(id => !kayitliIdler.Contains(id)).ToArray();
             var seciliIzins = repository.GetAll(x => x.ATkpGrupIzinId == _grp
             && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == true).Count();
             if (seciliIzins != 0)
@@ -272,7 +272,7 @@ namespace Velrevex.Crm
                         {
                             // SirketId comes from OnburoParams.Sid. ATkpGrupIzinId may be null
                             // when the placeholder group is selected.
-                            ArizaTakipIzin sn = new ArizaTakipIzin()
+                            ArizaTakipIzin yeniIzin = new ArizaTakipIzin()
                             {
                                 Silinmis = false,
                                 SirketId = OnburoParams.Sid,
@@ -280,8 +280,8 @@ namespace Velrevex.Crm
                                 SatirIdsi = yeniIdler[i],
                                 TabloIdsi = _tabloId
                             };
-                            sonuc.Add(sn);
-                            repository.Add(sn);
+                            sonuc.Add(yeniIzin);
+                            repository.Add(yeniIzin);
                         }
                     }
                 
@@ -334,7 +334,7 @@ namespace Velrevex.Crm
             var sonuc = GetContext.Set<ArizaTakipIzin>().Where(x => x.ATkpGrupIzinId == _grp
            && x.TabloIdsi == _tabloId && x.Silinmis == false).ToList();
 
-            int[] secilenSatirIdleri = sonuc.Select(xx => xx.SatirIdsi).ToArray();
+            int[] secilenSatirIdleri = sonuc.Select(izin => izin.SatirIdsi).ToArray();
 
             switch (_tabloId)
             {
@@ -570,12 +570,12 @@ namespace Velrevex.Crm
                 var seciliSatirId = gridView.GetSelectedRows();
                 for (int i = 0; i < seciliSatirId.Length; i++)
                 {
-                    var sdsd = seciliSatirId[i];
+                    var satirHandle = seciliSatirId[i];
                     // Negative handles are group rows and not data rows, so they are skipped.
-                    if (sdsd >= 0)
+                    if (satirHandle >= 0)
                     {
 
-                        var row = gridView.GetRow(sdsd) as T;
+                        var row = gridView.GetRow(satirHandle) as T;
                     if (barButtonItem.Name == "barButtonAktar") {
                                 IzinEkle(row.Id); }
                         else

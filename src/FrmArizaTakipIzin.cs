@@ -48,12 +48,12 @@ namespace Velrevex.Crm
         {
 
 
-            var lstLkk = new List<Kullanici>();
+            var kullaniciListesi = new List<Kullanici>();
             // Only non-deleted users are offered, loaded with their Musteri.
-            var lkk = Data.ReadSrv<Kullanici>(x => x.Silinmis == false, new string[] { "Musteri" }).ToList();
-            lstLkk.AddRange(lkk);
+            var kullanicilar = Data.ReadSrv<Kullanici>(x => x.Silinmis == false, new string[] { "Musteri" }).ToList();
+            kullaniciListesi.AddRange(kullanicilar);
 
-            lkpKullanici.Properties.DataSource = lstLkk;
+            lkpKullanici.Properties.DataSource = kullaniciListesi;
             // Only these two columns stay visible in the user lookup. The selected value is the
             // user Id, shown by its Kodu.
             CrmFormMethotlari.LookUpKolonGizle(lkpKullanici, "AdSoyad", "Kodu");
@@ -169,7 +169,7 @@ namespace Velrevex.Crm
                 barButtonKullaniciIzin.Visibility = BarItemVisibility.Never;
                 barButtonAktar.Visibility = BarItemVisibility.Always;
                 var gridView = gridView1;
-                int rogHandle = gridView.FocusedRowHandle;
+                int satirHandle = gridView.FocusedRowHandle;
                 var pos = MousePosition;
                 popupMenu1.ShowPopup(pos);
             }
@@ -182,7 +182,7 @@ namespace Velrevex.Crm
                 barButtonKullaniciIzin.Visibility = BarItemVisibility.Always;
                 barButtonAktar.Visibility = BarItemVisibility.Never;
                 var gridView = gridView2;
-                int rogHandle = gridView.FocusedRowHandle;
+                int satirHandle = gridView.FocusedRowHandle;
                 var pos = MousePosition;
                 popupMenu1.ShowPopup(pos);
             }
@@ -205,13 +205,13 @@ namespace Velrevex.Crm
             if (kullaniciId != 0)
             {
                 // The user is read again so that one deleted since the form opened is refused.
-                var kln = Data.ReadSrv<Kullanici>(x => x.Silinmis == false && x.Id == kullaniciId).FirstOrDefault();
-                if (kln == null)
+                var kullanici = Data.ReadSrv<Kullanici>(x => x.Silinmis == false && x.Id == kullaniciId).FirstOrDefault();
+                if (kullanici == null)
                 {
                     GenelStaticler.UserMessages.MesajVer("Kullanıcı Bulunamadı");
                     return;
                 }
-                _klnc = kln.Id;
+                _klnc = kullanici.Id;
             }
             else
             {
@@ -242,17 +242,17 @@ namespace Velrevex.Crm
             switch (_tabloId)
             {
                 case 1:
-                    int[] vl01 = { Id };
-                    GenericGenericIzinSil<Departman>(vl01);
+                    int[] departmanIdleri = { Id };
+                    GenericGenericIzinSil<Departman>(departmanIdleri);
 
                     break;
                 case 2:
-                    var vl = altBolumYerler(Id);
-                    GenericGenericIzinSil<BolumYer>(vl);
+                    var bolumYerIdleri = altBolumYerler(Id);
+                    GenericGenericIzinSil<BolumYer>(bolumYerIdleri);
                     break;
                 case 3:
-                    var vls = altIstipTümler(Id);
-                    GenericGenericIzinSil<IstipiTum>(vls);
+                    var istipIdleri = altIstipTümler(Id);
+                    GenericGenericIzinSil<IstipiTum>(istipIdleri);
                     break;
                 default:
                     break;
@@ -268,7 +268,7 @@ namespace Velrevex.Crm
             foreach (var item in list)
             {
                 item.Silinmis = true;
-                var cc = repository.Save();
+                repository.Save();
             }
         }
         void IzinEkle(int Id)
@@ -277,16 +277,16 @@ namespace Velrevex.Crm
             {
                 case 1:
                     // Departments take no sub-items; only the chosen id is used.
-                    int[] vl01 = { Id };
-                    GenericIzinEkle<Departman>(vl01);
+                    int[] departmanIdleri = { Id };
+                    GenericIzinEkle<Departman>(departmanIdleri);
                     break;
                 case 2:
-                    var vl = altBolumYerler(Id);
-                    GenericIzinEkle<BolumYer>(vl);
+                    var bolumYerIdleri = altBolumYerler(Id);
+                    GenericIzinEkle<BolumYer>(bolumYerIdleri);
                     break;
                 case 3:
-                    var vls = altIstipTümler(Id);
-                    GenericIzinEkle<BolumYer>(vls);
+                    var istipIdleri = altIstipTümler(Id);
+                    GenericIzinEkle<BolumYer>(istipIdleri);
                     break;
                 default:
                     break;
@@ -307,14 +307,14 @@ namespace Velrevex.Crm
 
             // If any soft-deleted grant exists for the set, every matching row is reactivated and
             // its id is dropped from the set. Ids that never had a row get a new one below.
-            var vr = repository.GetAll(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == true);
-            if (vr.Count() != 0)
+            var silinmisIzinler = repository.GetAll(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi) && x.Silinmis == true);
+            if (silinmisIzinler.Count() != 0)
             {
                 var listeyeEkle = GetContext.Set<ArizaTakipIzin>().Where(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && Idler.Contains(x.SatirIdsi)).ToList();
                 foreach (var item in listeyeEkle)
                 {
                     item.Silinmis = false;
-                    var cc = repository.Save();
+                    repository.Save();
                 }
                 Idler = Idler.Except(listeyeEkle.Select(x => x.SatirIdsi)).ToArray();
             }
@@ -327,7 +327,7 @@ namespace Velrevex.Crm
                 {
                     // One new grant per id, owned by the current company and the selected user and
                     // source. Rows are only inserted for ids that have no grant row yet.
-                    ArizaTakipIzin vr1 = new ArizaTakipIzin
+                    ArizaTakipIzin yeniIzin = new ArizaTakipIzin
                     {
                         Silinmis = false,
                         SirketId = OnburoParams.Sid,
@@ -335,8 +335,8 @@ namespace Velrevex.Crm
                         SatirIdsi = Idler[i],
                         TabloIdsi = _tabloId,
                     };
-                    lst.Add(vr1);
-                    repository.Add(vr1);
+                    lst.Add(yeniIzin);
+                    repository.Add(yeniIzin);
                 }
             }
             // A single save commits all added rows together.
@@ -371,7 +371,7 @@ namespace Velrevex.Crm
             // It applies the same filters as the left grid (departments, Bölüm sections, Talep
             // request types).
             var source = GetContext.Set<ArizaTakipIzin>().Where(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && x.Silinmis == false).ToList();
-            var secilenSatirIdleri = source.Select(xx => xx.SatirIdsi).ToArray();
+            var secilenSatirIdleri = source.Select(izin => izin.SatirIdsi).ToArray();
             switch (_tabloId)
             {
                 case 1:
@@ -475,7 +475,7 @@ namespace Velrevex.Crm
         void IzinleriDoldur(int secId)
         {
             var source = GetContext.Set<ArizaTakipIzin>().Where(x => x.KullaniciId == _klnc && x.TabloIdsi == _tabloId && x.Silinmis == false).ToList();
-            var secilenSatirIdleri = source.Select(xx => xx.SatirIdsi).ToArray();
+            var secilenSatirIdleri = source.Select(izin => izin.SatirIdsi).ToArray();
             switch (_tabloId)
             {
                 case 1:
@@ -505,12 +505,12 @@ namespace Velrevex.Crm
             foreach (var item in lst)
             {
                 lst1.Add(item);
-                var lsr = Data.ReadWrite<BolumYer>(x => x.Silinmis == false && x.UstBolumYerId == item.Id).DataList.ToList();
-                lst1.AddRange(lsr);
+                var altKayitlar = Data.ReadWrite<BolumYer>(x => x.Silinmis == false && x.UstBolumYerId == item.Id).DataList.ToList();
+                lst1.AddRange(altKayitlar);
             }
             lst1.Add(Data.ReadWrite<BolumYer>(x => x.Silinmis == false && x.Id == id).DataList.FirstOrDefault());
-            var rr = lst1.Select(x => x.Id).ToArray();
-            return rr;
+            var idler = lst1.Select(x => x.Id).ToArray();
+            return idler;
         }
         /// <summary>
         /// Same two-level collection as altBolumYerler, over the parent links of IstipiTum.
@@ -522,12 +522,12 @@ namespace Velrevex.Crm
             foreach (var item in lst)
             {
                 lst1.Add(item);
-                var lsr = Data.ReadWrite<IstipiTum>(x => x.Silinmis == false && x.UstIstipiTumId == item.Id).DataList.ToList();
-                lst1.AddRange(lsr);
+                var altKayitlar = Data.ReadWrite<IstipiTum>(x => x.Silinmis == false && x.UstIstipiTumId == item.Id).DataList.ToList();
+                lst1.AddRange(altKayitlar);
             }
             lst1.Add(Data.ReadWrite<IstipiTum>(x => x.Silinmis == false && x.Id == id).DataList.FirstOrDefault());
-            var rr = lst1.Select(x => x.Id).ToArray();
-            return rr;
+            var idler = lst1.Select(x => x.Id).ToArray();
+            return idler;
         }
 
     }

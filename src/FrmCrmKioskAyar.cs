@@ -31,9 +31,9 @@ namespace Velrevex.Crm
 
             // Only the first row not marked deleted is edited, so the form works on a single
             // settings row.
-            var kayt = repository._dbContext.Set<CrmKioskAyar>().FirstOrDefault(x => x.Silinmis == false);
-            kayit = kayt;
-            if (kayt == null)
+            var mevcutKayit = repository._dbContext.Set<CrmKioskAyar>().FirstOrDefault(x => x.Silinmis == false);
+            kayit = mevcutKayit;
+            if (mevcutKayit == null)
             {
                 // When no row exists, a new entity is added to the context and is written only
                 // when Kaydet saves.
@@ -42,8 +42,8 @@ namespace Velrevex.Crm
             else
             {
                 // A row saved without a picture shows none (as the kiosk login reads them).
-                if (!string.IsNullOrEmpty(kayt.ArkaPlan)) pcBG.Image = CrmFormMethotlari.Base64ToImage(kayt.ArkaPlan);
-                if (!string.IsNullOrEmpty(kayt.Logo)) pcLogo.Image = CrmFormMethotlari.Base64ToImage(kayt.Logo);
+                if (!string.IsNullOrEmpty(mevcutKayit.ArkaPlan)) pcBG.Image = CrmFormMethotlari.Base64ToImage(mevcutKayit.ArkaPlan);
+                if (!string.IsNullOrEmpty(mevcutKayit.Logo)) pcLogo.Image = CrmFormMethotlari.Base64ToImage(mevcutKayit.Logo);
                 // Binding happens only for a loaded row; a new record is filled solely by the save
                 // handler.
                 FillData();

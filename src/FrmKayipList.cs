@@ -184,10 +184,10 @@ namespace Velrevex.Crm
             // integers set in PrepareFisTipPopupContainer, and they go straight into the IN list
             // against tip. If nothing is checked, the string is empty and the subquery is closed
             // with no tip filter.
-            var ss = cmbFisTip.Properties.GetCheckedItems();
-            if (ss.ToString() != "")
+            var seciliTipler = cmbFisTip.Properties.GetCheckedItems();
+            if (seciliTipler.ToString() != "")
             {
-                Sql += string.Format(@") _tempData where _tempData.tip in({0})", ss);
+                Sql += string.Format(@") _tempData where _tempData.tip in({0})", seciliTipler);
             }
             else
             {
@@ -320,9 +320,9 @@ namespace Velrevex.Crm
             if (focusedRow == null) return;
             // Field<int> expects "id" to be a non-null int. The query always fills it from the
             // kayip primary key.
-            int n = focusedRow.Row.Field<int>("id");
-            if (n != 0)
-                Kayip.DetayFormAc(n);
+            int kayipId = focusedRow.Row.Field<int>("id");
+            if (kayipId != 0)
+                Kayip.DetayFormAc(kayipId);
         }
 
         /// <summary>

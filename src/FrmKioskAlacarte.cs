@@ -274,9 +274,9 @@ namespace Velrevex.Crm
         private void PcSag1_Click(object sender, EventArgs e)
         {
             KioskGun secilenGun = null;
-            int[] s = gunTile.GetCheckedRows();
-            if (s.Length != 0)
-                secilenGun = gunTile.GetRow(s[0]) as KioskGun;
+            int[] seciliSatirlar = gunTile.GetCheckedRows();
+            if (seciliSatirlar.Length != 0)
+                secilenGun = gunTile.GetRow(seciliSatirlar[0]) as KioskGun;
             else
             {
                 AnaForm.ShowMessageBox(CrmFormMethotlari.InfoVer(login?.DilId)?.RezervasyonGununuSecin);
@@ -435,26 +435,26 @@ namespace Velrevex.Crm
 
                 // The day name comes from the kiosk language, but the short date uses the current
                 // thread culture.
-                var aa = culture.DateTimeFormat.GetDayName(suAnTarihSaat.AddDays(i).DayOfWeek);
+                var gunAdi = culture.DateTimeFormat.GetDayName(suAnTarihSaat.AddDays(i).DayOfWeek);
 
                 // Tarih keeps the current time of day. For today (i = 0) it equals suAnTarihSaat
                 // exactly, and the removal below relies on that.
                 gunler.Add(new KioskGun()
                 {
                     Id = i,
-                    Ad = aa + " - " + suAnTarihSaat.AddDays(i).ToShortDateString(),
+                    Ad = gunAdi + " - " + suAnTarihSaat.AddDays(i).ToShortDateString(),
                     Tarih = suAnTarihSaat.AddDays(i)
                 });
             }
 
-            CrmKioskAyar ar = Data.ReadWrite<CrmKioskAyar>(x => x.Silinmis == false).DataList.FirstOrDefault();
+            CrmKioskAyar kioskAyar = Data.ReadWrite<CrmKioskAyar>(x => x.Silinmis == false).DataList.FirstOrDefault();
             bool ekle = true;
             // Without kiosk settings, or with the hours check off, today stays bookable. With it
             // on, both ends of the start-to-end window count as inside.
-            if (ar != null && ar.SaatKontrol == true)
+            if (kioskAyar != null && kioskAyar.SaatKontrol == true)
             {
                 TimeSpan suAn = suAnTarihSaat.TimeOfDay;
-                if (suAn <= ar.BitisSaati && suAn >= ar.BaslangicSaati)
+                if (suAn <= kioskAyar.BitisSaati && suAn >= kioskAyar.BaslangicSaati)
                     ekle = true;
                 else
                     ekle = false;
