@@ -167,13 +167,13 @@ namespace Velrevex.Crm
             // The question row gives the answer set (CevapId) whose choices the digit indexes
             // into.
             var soru = OrtakMethod.AnketSorular().Where(x => x.Id == (secilenSatirData as AnketSira).AnketSoruId).FirstOrDefault();
-            var xx = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.CevapId == soru.CevapId && x.Adi != "").OrderBy(x => x.Sira).ToArray();
-            if (cvpIcriSira < 1 || xx.Count() < cvpIcriSira)
+            var cevapSecenekleri = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.CevapId == soru.CevapId && x.Adi != "").OrderBy(x => x.Sira).ToArray();
+            if (cvpIcriSira < 1 || cevapSecenekleri.Count() < cvpIcriSira)
             {
                 GenelStaticler.UserMessages.MesajVer("Verilebilecek Cevap Sayısı Yok");
                 return;
             }
-            var cevapIcerik = xx[cvpIcriSira - 1];
+            var cevapIcerik = cevapSecenekleri[cvpIcriSira - 1];
 
             int iter = dt.GetFocusedDataSourceRowIndex();
 
@@ -279,8 +279,8 @@ namespace Velrevex.Crm
                                 var misCollection = new List<Velrevex.Data.Model.Ortak.Musteri>();
                                 foreach (var anket in anketler)
                                 {
-                                    var mis = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Musteri>(x => x.Silinmis == false && x.Id == anket.MusteriId).FirstOrDefault();
-                                    misCollection.Add(mis);
+                                    var misafir = Velrevex.Interface.Data.ReadRam<Velrevex.Data.Model.Ortak.Musteri>(x => x.Silinmis == false && x.Id == anket.MusteriId).FirstOrDefault();
+                                    misCollection.Add(misafir);
                                 }
                                 // Names are made distinct, since one guest can have several
                                 // surveys on the same reservation.
@@ -467,7 +467,7 @@ namespace Velrevex.Crm
         /// </summary>
         public AnketGirisForm(LinkIViewModel entity)
         {
-            var oz = new zamanla("anket");
+            var zamanlayici = new zamanla("anket");
             this.Init();
 
             AnketSiralarVelrevexEditableGridviewInheritance.Load += AnketSiralarVelrevexEditableGridviewInheritance_Load;
@@ -510,7 +510,7 @@ namespace Velrevex.Crm
             lkpOdaId.Properties.ValueMember = "Id";
 
 
-            oz.bitir(); 
+            zamanlayici.bitir(); 
         }
 
         private void AnketSiralarVelrevexEditableGridviewInheritance_DataSourceChanged(object sender, EventArgs e)
@@ -680,19 +680,19 @@ namespace Velrevex.Crm
         /// </summary>
         void MusteriDoldur(Anket gelenData)
         {
-            var deneme = (from x in Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Onburo.GecelemeMusteri>(x => x.Silinmis == false && x.Geceleme.RezId == gelenData.RezId, new string[] { "Geceleme" })
+            var musteriIdleri = (from x in Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Onburo.GecelemeMusteri>(x => x.Silinmis == false && x.Geceleme.RezId == gelenData.RezId, new string[] { "Geceleme" })
                                       .ToList()
                                       .GroupBy(x => x.MusteriId)
                           select x.Key);
             var misafirView = new List<Velrevex.Data.Model.Crm.Views.HistoryMusteriView>();
             var rez = Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Onburo.Rez>(x => x.Silinmis == false && x.Id == gelenData.RezId).FirstOrDefault();
 
-            foreach (var msId in deneme)
+            foreach (var msId in musteriIdleri)
             {
-                var mList = Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Musteri>(x => x.Id == msId).FirstOrDefault();
+                var musteri = Velrevex.Interface.Data.ReadSrv<Velrevex.Data.Model.Ortak.Musteri>(x => x.Id == msId).FirstOrDefault();
                 misafirView.Add(new Velrevex.Data.Model.Crm.Views.HistoryMusteriView()
                 {
-                    Adsoyad = mList.Adsoyad,
+                    Adsoyad = musteri.Adsoyad,
                     RezId = rez.Id,
                     CinTarih = rez.CinTarih,
                     CoutTarih = rez.CoutTarih,
@@ -711,9 +711,9 @@ namespace Velrevex.Crm
         {
             var val = AnketSiralarVelrevexEditableGridviewInheritance.GetView().GetRowCellValue(AnketSiralarVelrevexEditableGridviewInheritance.GetView().FocusedRowHandle, AnketSiralarVelrevexEditableGridviewInheritance.GetView().Columns[colAnketSoruId.FieldName]);
             var cvpId = (OrtakMethod.AnketSorular().Where(x => x.Id == (int)val).FirstOrDefault()).CevapId;
-            var be = sender as DevExpress.XtraEditors.LookUpEdit;
-            var qq = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.CevapId == cvpId && x.Silinmis == false && x.Adi != "").OrderBy(x => x.Sira).ToList();
-            be.Properties.DataSource = qq;
+            var cevapLookUp = sender as DevExpress.XtraEditors.LookUpEdit;
+            var cevapIcerikleri = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.CevapId == cvpId && x.Silinmis == false && x.Adi != "").OrderBy(x => x.Sira).ToList();
+            cevapLookUp.Properties.DataSource = cevapIcerikleri;
         }
 
         public void RamTopluUpdateEt()
@@ -824,10 +824,10 @@ namespace Velrevex.Crm
         {
             if ((AnaModel as Anket).RezId.HasValue && !(AnaModel as Anket).CrmOdaId.HasValue)
             {
-                var s0 = new CrmCommonWorks((AnaModel.GetRep(false) as System.Data.Entity.DbContext));
-                var s = s0.AnketService.MisafirMGBleri((AnaModel as Anket));
-                grdMGB.DataSource = s;
-                if (s.Count() != 0)
+                var crmIsleri = new CrmCommonWorks((AnaModel.GetRep(false) as System.Data.Entity.DbContext));
+                var mgbKayitlari = crmIsleri.AnketService.MisafirMGBleri((AnaModel as Anket));
+                grdMGB.DataSource = mgbKayitlari;
+                if (mgbKayitlari.Count() != 0)
                 {
                     // The Adsoyad column is added only once, so opening the tab again does not add
                     // it a second time.

@@ -128,14 +128,14 @@ namespace Velrevex.Crm
                     // "Soru:x|Evet:3|Hayir:1" gives the captions Soru, Evet, Hayir.
                     DataRow row1 = dt.Rows[0];
 
-                    string hedaerRag = row1.Field<string>("dataver");
+                    string baslikVerisi = row1.Field<string>("dataver");
 
-                    string[] headerLar = hedaerRag.Split(new char[] { '|' });
+                    string[] headerLar = baslikVerisi.Split(new char[] { '|' });
                     List<String> lst = new List<String>();
                     foreach (string str in headerLar)
                     {
-                        string[] asd = str.Split(new char[] { ':' });
-                        lst.Add(asd[0]);
+                        string[] baslikParcalari = str.Split(new char[] { ':' });
+                        lst.Add(baslikParcalari[0]);
                     }
                     #endregion
 
@@ -151,9 +151,9 @@ namespace Velrevex.Crm
                     // first pair.
                     foreach (DataRow item in dt.Rows)
                     {
-                        object test = item[0];
+                        object satirVerisi = item[0];
 
-                        string[] vermeBekletici = test.ToString().Split(new char[] { '|' });
+                        string[] vermeBekletici = satirVerisi.ToString().Split(new char[] { '|' });
 
                         List<string> lstMus = new List<string>();
 
@@ -390,28 +390,28 @@ namespace Velrevex.Crm
                     dtable.Rows[rowSayisi][dtable.Columns.Count - 4] = satirsayisi;
 
 
-                    for (int ccc = bosKolonSayisi; ccc < item.ItemArray.Length - 1; ccc++)
+                    for (int kolonNo = bosKolonSayisi; kolonNo < item.ItemArray.Length - 1; kolonNo++)
                     {
 
 
-                        if (ccc < sorguStun)
-                            dtable.Rows[rowSayisi][ccc] = toplam[ccc].ToString();
+                        if (kolonNo < sorguStun)
+                            dtable.Rows[rowSayisi][kolonNo] = toplam[kolonNo].ToString();
                         else
                         {
 
                             //doluluk oranlarını ve ortalama puanları hesaplatıyor.
-                            if (ccc >= sorguStun && ccc < sorguStun + (altCevapSayisi / 2))
+                            if (kolonNo >= sorguStun && kolonNo < sorguStun + (altCevapSayisi / 2))
                             {
                                 doluOran = 0;
                                 // Fill rate = column sum / valid row count, e.g. 12 over (8 - 2)
                                 // gives 2 shown as "2%". If every row is invalid the divisor is 0
                                 // and the double result is Infinity or NaN, not an exception.
-                                if (toplam[ccc].ToString() != "0")
+                                if (toplam[kolonNo].ToString() != "0")
                                 {
-                                    doluOran = Convert.ToDouble(toplam[ccc].ToString()) /
+                                    doluOran = Convert.ToDouble(toplam[kolonNo].ToString()) /
                                                (soruSayi - gecersizKontrol);
                                 }
-                                dtable.Rows[rowSayisi][ccc] = doluOran == 0 ? "0.00%" : doluOran.ToString("#.##") + "%";
+                                dtable.Rows[rowSayisi][kolonNo] = doluOran == 0 ? "0.00%" : doluOran.ToString("#.##") + "%";
 
                             }
                             else
@@ -424,84 +424,84 @@ namespace Velrevex.Crm
                                 // and grand totals can find them.
                                 if (!gecenDonemDetay)
                                 {
-                                    if (ccc == (sorguStun + (altCevapSayisi / 2)))
+                                    if (kolonNo == (sorguStun + (altCevapSayisi / 2)))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int
                                                 tempCevapSpaceDonem = (soruSayi - gecersizKontrol);
                                             if (tempCevapSpaceDonem != 0)
                                             {
-                                                puanHesap = Convert.ToDouble(toplam[ccc].ToString());
+                                                puanHesap = Convert.ToDouble(toplam[kolonNo].ToString());
                                             }
                                         }
 
-                                        dtable.Rows[rowSayisi][ccc] = puanHesap == 0 ? "0.00" : puanHesap.ToString("#.##");
+                                        dtable.Rows[rowSayisi][kolonNo] = puanHesap == 0 ? "0.00" : puanHesap.ToString("#.##");
                                         // Count-12 keeps the index of the first score column.
                                         // DToplamHesapla and GToplamHesapla write their results
                                         // starting at this index.
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 7] = puanHesap == 0 ? "0.00%" : puanHesap + "%";
-                                        dtable.Rows[rowSayisi][dtable.Columns.Count - 12] = ccc;
+                                        dtable.Rows[rowSayisi][dtable.Columns.Count - 12] = kolonNo;
 
 
                                     }
-                                    else if (ccc == (sorguStun + (altCevapSayisi / 2) + 1))
+                                    else if (kolonNo == (sorguStun + (altCevapSayisi / 2) + 1))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int
                                                 altCevapSpaced = (soruSayi - gecersizKontrolGD);
                                             if (altCevapSpaced != 0)
                                             {
-                                                oraniHesap = Convert.ToDouble(toplam[ccc].ToString());
+                                                oraniHesap = Convert.ToDouble(toplam[kolonNo].ToString());
                                             }
                                         }
 
-                                        dtable.Rows[rowSayisi][ccc] = oraniHesap == 0 ? "0.00" : oraniHesap.ToString("#.##");
+                                        dtable.Rows[rowSayisi][kolonNo] = oraniHesap == 0 ? "0.00" : oraniHesap.ToString("#.##");
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 6] = oraniHesap == 0 ? "0.00%" : oraniHesap + "%";
                                     }
-                                    else if (ccc == (sorguStun + (altCevapSayisi / 2) + 2))
+                                    else if (kolonNo == (sorguStun + (altCevapSayisi / 2) + 2))
                                     {
-                                        string test = toplam[ccc].ToString();
-                                        dtable.Rows[rowSayisi][ccc] = test == "0" ? "0.00%" : test + "%";
-                                        dtable.Rows[rowSayisi][dtable.Columns.Count - 5] = test == "0" ? "0.00%" : test + "%";
+                                        string kolonToplami = toplam[kolonNo].ToString();
+                                        dtable.Rows[rowSayisi][kolonNo] = kolonToplami == "0" ? "0.00%" : kolonToplami + "%";
+                                        dtable.Rows[rowSayisi][dtable.Columns.Count - 5] = kolonToplami == "0" ? "0.00%" : kolonToplami + "%";
                                     }
-                                    else if (ccc == (sorguStun + 3 + (altCevapSayisi / 2)))
+                                    else if (kolonNo == (sorguStun + 3 + (altCevapSayisi / 2)))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             if ((soruSayi - gecersizKontrol) > 0)
                                             {
-                                                puanHesap = Convert.ToDouble(toplam[ccc].ToString()) / (soruSayi - gecersizKontrol);
+                                                puanHesap = Convert.ToDouble(toplam[kolonNo].ToString()) / (soruSayi - gecersizKontrol);
                                             }
                                         }
                                         // The comparison with double.NaN is always true, because
                                         // NaN never equals itself. Only the != 0 test has any
                                         // effect here.
-                                        dtable.Rows[rowSayisi][ccc] = puanHesap != 0 && puanHesap != double.NaN ? 
+                                        dtable.Rows[rowSayisi][kolonNo] = puanHesap != 0 && puanHesap != double.NaN ? 
                                             puanHesap.ToString("#.##") + "%" : "0.00%";
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 11] = puanHesap == 0 ? "0.00%" : 
                                             puanHesap.ToString("#.##") + "%";
                                     }
-                                    else if (ccc == (sorguStun + 3 + (altCevapSayisi / 2) + 1))
+                                    else if (kolonNo == (sorguStun + 3 + (altCevapSayisi / 2) + 1))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             if ((soruSayi - gecersizKontrolGD) > 0)
                                             {
-                                                oraniHesap = Convert.ToDouble(toplam[ccc].ToString()) / (soruSayi - gecersizKontrolGD);
+                                                oraniHesap = Convert.ToDouble(toplam[kolonNo].ToString()) / (soruSayi - gecersizKontrolGD);
                                             }
                                         }
-                                        dtable.Rows[rowSayisi][ccc] = (
+                                        dtable.Rows[rowSayisi][kolonNo] = (
                                             oraniHesap != 0 && puanHesap != double.NaN ?
                                             oraniHesap.ToString("#.##") + "%" : "0.00%");
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 10] = (oraniHesap == 0 ? "0.00%" : 
                                                                                             oraniHesap.ToString("#.##") + "%");
                                     }
-                                    else if (ccc == (sorguStun + 3 + (altCevapSayisi / 2) + 2))
+                                    else if (kolonNo == (sorguStun + 3 + (altCevapSayisi / 2) + 2))
                                     {
                                         double hesapFarki = puanHesap - oraniHesap;
-                                        dtable.Rows[rowSayisi][ccc] = hesapFarki == 0 ? "0.00%" : hesapFarki.ToString("#.##") + "%";
+                                        dtable.Rows[rowSayisi][kolonNo] = hesapFarki == 0 ? "0.00%" : hesapFarki.ToString("#.##") + "%";
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 9] = hesapFarki == 0 ? "0.00%" : 
                                             hesapFarki.ToString("#.##") + "%";
                                     }
@@ -509,103 +509,103 @@ namespace Velrevex.Crm
                                 //bura tersi olan gecen dönem için
                                 else
                                 {
-                                    if (ccc >= sorguStun + (altCevapSayisi / 2) && ccc < sorguStun + altCevapSayisi)
+                                    if (kolonNo >= sorguStun + (altCevapSayisi / 2) && kolonNo < sorguStun + altCevapSayisi)
                                     {
                                         double puanHesapx = 0;
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int
-                                                selamKizlar = (soruSayi - gecersizKontrolGD);
-                                            if (selamKizlar != 0)
+                                                gecerliSoruSayisiGD = (soruSayi - gecersizKontrolGD);
+                                            if (gecerliSoruSayisiGD != 0)
                                             {
-                                                puanHesapx = Convert.ToDouble(toplam[ccc].ToString()) /
-                                                             selamKizlar;
+                                                puanHesapx = Convert.ToDouble(toplam[kolonNo].ToString()) /
+                                                             gecerliSoruSayisiGD;
                                             }
                                         }
 
-                                        dtable.Rows[rowSayisi][ccc] = puanHesapx == 0 ? "0.00%" : puanHesapx.ToString("#.##") + "%";
+                                        dtable.Rows[rowSayisi][kolonNo] = puanHesapx == 0 ? "0.00%" : puanHesapx.ToString("#.##") + "%";
 
                                     }
 
-                                    else if (ccc == (sorguStun + altCevapSayisi))
+                                    else if (kolonNo == (sorguStun + altCevapSayisi))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int cevapKolonHsap = (soruSayi - gecersizKontrol);
                                             if (cevapKolonHsap != 0)
                                             {
-                                                puanHesap = Convert.ToDouble(toplam[ccc].ToString());
+                                                puanHesap = Convert.ToDouble(toplam[kolonNo].ToString());
                                             }
                                         }
 
-                                        dtable.Rows[rowSayisi][ccc] = puanHesap == 0 ? "0.00" : puanHesap.ToString("#.##");
+                                        dtable.Rows[rowSayisi][kolonNo] = puanHesap == 0 ? "0.00" : puanHesap.ToString("#.##");
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 7] = puanHesap == 0 ? "0.00%" : 
                                             puanHesap + "%";
-                                        dtable.Rows[rowSayisi][dtable.Columns.Count - 12] = ccc;
+                                        dtable.Rows[rowSayisi][dtable.Columns.Count - 12] = kolonNo;
                                     }
-                                    else if (ccc == (sorguStun + altCevapSayisi + 1))
+                                    else if (kolonNo == (sorguStun + altCevapSayisi + 1))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int altCevapKolonSpace = (soruSayi - gecersizKontrolGD);
                                             if (altCevapKolonSpace != 0)
                                             {
-                                                oraniHesap = Convert.ToDouble(toplam[ccc].ToString());
+                                                oraniHesap = Convert.ToDouble(toplam[kolonNo].ToString());
                                             }
                                         }
 
-                                        dtable.Rows[rowSayisi][ccc] = oraniHesap == 0 ? "0.00" : oraniHesap.ToString("#.##");
+                                        dtable.Rows[rowSayisi][kolonNo] = oraniHesap == 0 ? "0.00" : oraniHesap.ToString("#.##");
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 6] = oraniHesap == 0 ? "0.00%" : 
                                             oraniHesap + "%";
                                     }
-                                    else if (ccc == (sorguStun + altCevapSayisi + 2))
+                                    else if (kolonNo == (sorguStun + altCevapSayisi + 2))
                                     {
-                                        string gecenDtm = toplam[ccc].ToString();
-                                        dtable.Rows[rowSayisi][ccc] = gecenDtm == "0" ? "0.00%" : gecenDtm + "%";
+                                        string gecenDtm = toplam[kolonNo].ToString();
+                                        dtable.Rows[rowSayisi][kolonNo] = gecenDtm == "0" ? "0.00%" : gecenDtm + "%";
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 5] =
                                             gecenDtm == "0" ? "0.00%" : gecenDtm + "%";
                                     }
-                                    else if (ccc == (sorguStun + altCevapSayisi + 3))
+                                    else if (kolonNo == (sorguStun + altCevapSayisi + 3))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int cevapKolonHsapSonuc = (soruSayi - gecersizKontrol);
                                             if (cevapKolonHsapSonuc != 0)
                                             {
-                                                puanHesap = Convert.ToDouble(toplam[ccc].ToString()) / cevapKolonHsapSonuc;
+                                                puanHesap = Convert.ToDouble(toplam[kolonNo].ToString()) / cevapKolonHsapSonuc;
                                             }
                                         }
-                                        dtable.Rows[rowSayisi][ccc] = puanHesap == 0 ? "0.00%" : puanHesap.ToString("#.##") + "%";
+                                        dtable.Rows[rowSayisi][kolonNo] = puanHesap == 0 ? "0.00%" : puanHesap.ToString("#.##") + "%";
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 11] = 
                                             puanHesap == 0 ? "0.00%" : puanHesap.ToString("#.##") + "%";
                                     }
-                                    else if (ccc == (sorguStun + altCevapSayisi + 4))
+                                    else if (kolonNo == (sorguStun + altCevapSayisi + 4))
                                     {
-                                        if (toplam[ccc].ToString() != "0")
+                                        if (toplam[kolonNo].ToString() != "0")
                                         {
                                             int altCevapHsapSonuc = (soruSayi - gecersizKontrolGD);
                                             if (altCevapHsapSonuc != 0)
                                             {
-                                                oraniHesap = Convert.ToDouble(toplam[ccc].ToString()) / altCevapHsapSonuc;
+                                                oraniHesap = Convert.ToDouble(toplam[kolonNo].ToString()) / altCevapHsapSonuc;
                                             }
                                         }
-                                        dtable.Rows[rowSayisi][ccc] = oraniHesap == 0 ? "0.00%" : oraniHesap.ToString("#.##") + "%";
+                                        dtable.Rows[rowSayisi][kolonNo] = oraniHesap == 0 ? "0.00%" : oraniHesap.ToString("#.##") + "%";
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 10] = oraniHesap == 0 ? "0.00%" : 
                                             oraniHesap.ToString("#.##") + "%";
                                     }
-                                    else if (ccc == (sorguStun + altCevapSayisi + 5))
+                                    else if (kolonNo == (sorguStun + altCevapSayisi + 5))
                                     {
                                         double
-                                            hesapXd = puanHesap - oraniHesap;
+                                            puanFarki = puanHesap - oraniHesap;
                                         // An exact difference of 0.01 is shown as zero. Any other
                                         // small difference is kept.
-                                        if (hesapXd == 0.01)
+                                        if (puanFarki == 0.01)
                                         {
-                                            hesapXd = 0;
+                                            puanFarki = 0;
                                         }
-                                        dtable.Rows[rowSayisi][ccc] = hesapXd == 0 ? "0.00%" : hesapXd.ToString("#.##") + "%";
+                                        dtable.Rows[rowSayisi][kolonNo] = puanFarki == 0 ? "0.00%" : puanFarki.ToString("#.##") + "%";
                                         dtable.Rows[rowSayisi][dtable.Columns.Count - 9] =
-                                            hesapXd == 0 ? "0.00%" : hesapXd.ToString("#.##") + "%";
+                                            puanFarki == 0 ? "0.00%" : puanFarki.ToString("#.##") + "%";
                                     }
                                 }
                             }
@@ -695,15 +695,15 @@ namespace Velrevex.Crm
 
             if (depIdler.Count() != 0)
             {
-                double testt1 = 0;
-                int testt3 = 0;
-                double testt2 = 0;
-                double testt4 = 0;
-                double testt5 = 0;
-                double testt6 = 0;
-                double testt7 = 0;
-                double testt8 = 0;
-                int testt9 = 0;
+                double dahiliDepSayac = 0;
+                int satirSayac = 0;
+                double dahiliBuDonemToplam = 0;
+                double dahiliGecenDonemToplam = 0;
+                double dahiliSabitToplam = 0;
+                double hariciBuDonemToplam = 0;
+                double hariciGecenDonemToplam = 0;
+                double hariciSabitToplam = 0;
+                int toplamDepSayac = 0;
 
 
                 foreach (DataRow item in dtable.Rows)
@@ -723,37 +723,37 @@ namespace Velrevex.Crm
                         {
                             // Count-7, Count-6 and Count-5 hold this period's score, last period's
                             // score and the static value, stored as text like "45.5%". Example:
-                            // 45.5 × Carpan1 1.2 adds 54.6 to testt2.
-                            testt2 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 7].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan1);
+                            // 45.5 × Carpan1 1.2 adds 54.6 to dahiliBuDonemToplam.
+                            dahiliBuDonemToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 7].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan1);
 
                             //gecen donem hesapalama
-                            testt4 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 6].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan1);
+                            dahiliGecenDonemToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 6].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan1);
 
-                            testt5 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 5].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan1);
+                            dahiliSabitToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 5].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan1);
 
-                            testt6 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 7].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan2);
+                            hariciBuDonemToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 7].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan2);
 
-                            testt7 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 6].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan2);
+                            hariciGecenDonemToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 6].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan2);
 
-                            testt8 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 5].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan2);
+                            hariciSabitToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 5].ToString().Replace("%", "")) * Convert.ToDouble(anaSoru.Carpan2);
 
-                            testt1++;
-                            testt9++;
+                            dahiliDepSayac++;
+                            toplamDepSayac++;
                             // The inside weighted total is written only on the row where the last
-                            // inside department is counted. testt3 is that row's index, and the
+                            // inside department is counted. satirSayac is that row's index, and the
                             // result goes into the score columns found at Count-12.
-                            if (testt1 == depIdler.Count)
+                            if (dahiliDepSayac == depIdler.Count)
                             {
 
-                                int Dsatir = Convert.ToInt32(dtable.Rows[testt3][dtable.Columns.Count - 12]);
-                                dtable.Rows[testt3][dtable.Columns.Count - 8] = "silme";
-                                dtable.Rows[testt3][Dsatir] =
-                                    testt2 == 0 ? "0.00%" : testt2.ToString("#.##") + "%";
+                                int Dsatir = Convert.ToInt32(dtable.Rows[satirSayac][dtable.Columns.Count - 12]);
+                                dtable.Rows[satirSayac][dtable.Columns.Count - 8] = "silme";
+                                dtable.Rows[satirSayac][Dsatir] =
+                                    dahiliBuDonemToplam == 0 ? "0.00%" : dahiliBuDonemToplam.ToString("#.##") + "%";
                                 //toplam departmanlarının ham puanı
-                                dtable.Rows[testt3][Dsatir + 1] =
-                                    testt4 == 0 ? "0.00%" : testt4.ToString("#.##") + "%";
-                                dtable.Rows[testt3][Dsatir + 2] =
-                                    (testt2 - testt4) == 0 ? "0.00%" : (testt2 - testt4).ToString("#.##") + "%";
+                                dtable.Rows[satirSayac][Dsatir + 1] =
+                                    dahiliGecenDonemToplam == 0 ? "0.00%" : dahiliGecenDonemToplam.ToString("#.##") + "%";
+                                dtable.Rows[satirSayac][Dsatir + 2] =
+                                    (dahiliBuDonemToplam - dahiliGecenDonemToplam) == 0 ? "0.00%" : (dahiliBuDonemToplam - dahiliGecenDonemToplam).ToString("#.##") + "%";
 
 
                             }
@@ -763,10 +763,10 @@ namespace Velrevex.Crm
 
                     if (item[dtable.Columns.Count - 1].ToString() == "H.Toplam" && depIdlerHarici.Contains(Convert.ToInt32(item[dtable.Columns.Count - 4])))
                     {
-                        testt9++;
-                        int ssssssss = DahiliDepIdleriVer().Count();
+                        toplamDepSayac++;
+                        int toplamDepSayisi = DahiliDepIdleriVer().Count();
 
-                        ssssssss += HariciDepIdleriver().Count();
+                        toplamDepSayisi += HariciDepIdleriver().Count();
 
                         int depId = Convert.ToInt32(item.ItemArray[item.ItemArray.Length - 4]);
 
@@ -775,29 +775,29 @@ namespace Velrevex.Crm
 
                         if (harSoru != null)
                         {
-                            testt6 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 7].ToString().Replace("%", "")) * Convert.ToDouble(harSoru.Carpan2);
+                            hariciBuDonemToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 7].ToString().Replace("%", "")) * Convert.ToDouble(harSoru.Carpan2);
 
-                            testt7 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 6].ToString().Replace("%", "")) * Convert.ToDouble(harSoru.Carpan2);
+                            hariciGecenDonemToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 6].ToString().Replace("%", "")) * Convert.ToDouble(harSoru.Carpan2);
 
-                            testt8 += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 5].ToString().Replace("%", "")) * Convert.ToDouble(harSoru.Carpan2);
+                            hariciSabitToplam += Convert.ToDouble(item.ItemArray[item.ItemArray.Length - 5].ToString().Replace("%", "")) * Convert.ToDouble(harSoru.Carpan2);
 
                             // The outside total covers inside and outside departments together,
-                            // and testt9 counts both. It is written on the row that reaches the
+                            // and toplamDepSayac counts both. It is written on the row that reaches the
                             // sum of both department counts.
-                            if (testt9 == ssssssss)
+                            if (toplamDepSayac == toplamDepSayisi)
                             {
 
-                                int Hsatir = Convert.ToInt32(dtable.Rows[testt3][dtable.Columns.Count - 12]);
-                                dtable.Rows[testt3][dtable.Columns.Count - 8] = "silme";
+                                int Hsatir = Convert.ToInt32(dtable.Rows[satirSayac][dtable.Columns.Count - 12]);
+                                dtable.Rows[satirSayac][dtable.Columns.Count - 8] = "silme";
                                 //harici carpan hesapladı
-                                dtable.Rows[testt3][Hsatir] =
-                                    testt6 == 0 ? "0.00%" : testt6.ToString("#.##") + "%";
+                                dtable.Rows[satirSayac][Hsatir] =
+                                    hariciBuDonemToplam == 0 ? "0.00%" : hariciBuDonemToplam.ToString("#.##") + "%";
 
-                                dtable.Rows[testt3][Hsatir + 1] =
-                                    testt7 == 0 ? "0.00%" : testt7.ToString("#.##") + "%";
+                                dtable.Rows[satirSayac][Hsatir + 1] =
+                                    hariciGecenDonemToplam == 0 ? "0.00%" : hariciGecenDonemToplam.ToString("#.##") + "%";
 
-                                dtable.Rows[testt3][Hsatir + 2] =
-                                    (testt6 - testt7) == 0 ? "0.00%" : (testt6 - testt7).ToString("#.##") + "%";
+                                dtable.Rows[satirSayac][Hsatir + 2] =
+                                    (hariciBuDonemToplam - hariciGecenDonemToplam) == 0 ? "0.00%" : (hariciBuDonemToplam - hariciGecenDonemToplam).ToString("#.##") + "%";
 
 
                             }
@@ -805,7 +805,7 @@ namespace Velrevex.Crm
                         }
                     }
 
-                    testt3++;
+                    satirSayac++;
                 }
             }
         }
@@ -832,20 +832,20 @@ namespace Velrevex.Crm
             List<int> intlst3 = new List<int>();
             //bu ise departman toplam basilikrini bulmamızı sagliyacak 
             List<int> intlst4 = new List<int>();
-            int dt1 = 0;
-            int dt12 = 1;
+            int satirNo = 0;
+            int ortalamaBoleni = 1;
 
             foreach (DataRow item in dtable.Rows)
             {
                 if (item[dtable.Columns.Count - 1].ToString() == "C.Toplam")
                 {
-                    intlst.Add(Convert.ToInt32(dtable.Rows[dt1][dtable.Columns.Count - 2]));
-                    intlst2.Add(dt1);
+                    intlst.Add(Convert.ToInt32(dtable.Rows[satirNo][dtable.Columns.Count - 2]));
+                    intlst2.Add(satirNo);
                 }
-                dt1++;
+                satirNo++;
             }
 
-            dt1 = 0;
+            satirNo = 0;
 
             // Throws when there is no C.Toplam row, because First fails on an empty list.
             intlst3.Add(intlst.First());
@@ -867,46 +867,46 @@ namespace Velrevex.Crm
             {
                 if (item[dtable.Columns.Count - 1].ToString() == "C.Toplam")
                 {
-                    PuanList1.Add(Convert.ToDouble((dtable.Rows[dt1][dtable.Columns.Count - 11].ToString().Replace("%", "") == "")
+                    PuanList1.Add(Convert.ToDouble((dtable.Rows[satirNo][dtable.Columns.Count - 11].ToString().Replace("%", "") == "")
                         ? "0"
-                        : dtable.Rows[dt1][dtable.Columns.Count - 11].ToString().Replace("%", "")));
+                        : dtable.Rows[satirNo][dtable.Columns.Count - 11].ToString().Replace("%", "")));
 
 
-                    PuanList2.Add(Convert.ToDouble((dtable.Rows[dt1][dtable.Columns.Count - 10].ToString().Replace("%", "") == "")
+                    PuanList2.Add(Convert.ToDouble((dtable.Rows[satirNo][dtable.Columns.Count - 10].ToString().Replace("%", "") == "")
                         ? "0"
-                        : dtable.Rows[dt1][dtable.Columns.Count - 10].ToString().Replace("%", "")));
+                        : dtable.Rows[satirNo][dtable.Columns.Count - 10].ToString().Replace("%", "")));
 
-                    PuanList.Add(Convert.ToDouble((dtable.Rows[dt1][dtable.Columns.Count - 9].ToString().Replace("%", "") == "")
+                    PuanList.Add(Convert.ToDouble((dtable.Rows[satirNo][dtable.Columns.Count - 9].ToString().Replace("%", "") == "")
                         ? "0"
-                        : dtable.Rows[dt1][dtable.Columns.Count - 9].ToString().Replace("%", "")));
+                        : dtable.Rows[satirNo][dtable.Columns.Count - 9].ToString().Replace("%", "")));
 
-                    int satirAta = Convert.ToInt32(dtable.Rows[dt1][dtable.Columns.Count - 12]);
+                    int satirAta = Convert.ToInt32(dtable.Rows[satirNo][dtable.Columns.Count - 12]);
 
 
                     // Running average, e.g. scores 60, 80 and 70 over three groups give 70 on the
-                    // third row. dt12 counts the rows since the last reset and starts at 1.
-                    dtable.Rows[dt1][satirAta + 3] =
-                        (PuanList1.Sum() / dt12) == 0 ? "0.00%" : (PuanList1.Sum() / dt12).ToString("#.##") + "%";
-                    dtable.Rows[dt1][satirAta + 4] =
-                        (PuanList2.Sum() / dt12) == 0 ? "0.00%" : (PuanList2.Sum() / dt12).ToString("#.##") + "%";
-                    dtable.Rows[dt1][satirAta + 5] =
-                        (PuanList.Sum() / dt12) == 0 ? "0.00%" : (PuanList.Sum() / dt12).ToString("#.##") + "%";
+                    // third row. ortalamaBoleni counts the rows since the last reset and starts at 1.
+                    dtable.Rows[satirNo][satirAta + 3] =
+                        (PuanList1.Sum() / ortalamaBoleni) == 0 ? "0.00%" : (PuanList1.Sum() / ortalamaBoleni).ToString("#.##") + "%";
+                    dtable.Rows[satirNo][satirAta + 4] =
+                        (PuanList2.Sum() / ortalamaBoleni) == 0 ? "0.00%" : (PuanList2.Sum() / ortalamaBoleni).ToString("#.##") + "%";
+                    dtable.Rows[satirNo][satirAta + 5] =
+                        (PuanList.Sum() / ortalamaBoleni) == 0 ? "0.00%" : (PuanList.Sum() / ortalamaBoleni).ToString("#.##") + "%";
 
                     // The last C row of an answer type keeps its final average and is kept. The
-                    // sums start again for the next type, with dt12 going 0 and then back to 1.
-                    if (intlst4.Contains(dt1))
+                    // sums start again for the next type, with ortalamaBoleni going 0 and then back to 1.
+                    if (intlst4.Contains(satirNo))
                     {
-                        dtable.Rows[dt1][dtable.Columns.Count - 8] = "silme";
+                        dtable.Rows[satirNo][dtable.Columns.Count - 8] = "silme";
                         PuanList1 = new List<double>();
                         PuanList2 = new List<double>();
                         PuanList = new List<double>();
-                        dt12 = 0;
+                        ortalamaBoleni = 0;
                     }
 
-                    dt12++;
+                    ortalamaBoleni++;
                 }
 
-                dt1++;
+                satirNo++;
             }
         }
 
@@ -926,9 +926,9 @@ namespace Velrevex.Crm
                 }
             }
 
-            foreach (DataRow sww in dt)
+            foreach (DataRow silinecekSatir in dt)
             {
-                dtable.Rows.Remove(sww);
+                dtable.Rows.Remove(silinecekSatir);
             }
         }
 
@@ -1236,14 +1236,14 @@ namespace Velrevex.Crm
             List<AnketSoru> lst = new List<AnketSoru>();
 
             // UstAnketSoru must be loaded. AnketSorulariDepartmanFiltrele includes it.
-            var dtaaaaa = AnketSorulariDepartmanFiltrele(cComboDepartmanlar)
+            var siraliSorular = AnketSorulariDepartmanFiltrele(cComboDepartmanlar)
                 .OrderBy(x => x.UstAnketSoru.Sira)
                 .ThenBy(x => x.UstAnketSoruId)
                 .ThenBy(x => x.Sira)
                 .ToList();
 
 
-            List<AnketSoru> dtaaaaaNew = new List<AnketSoru>();
+            List<AnketSoru> gruplanmisSorular = new List<AnketSoru>();
 
             List<int> dahiliDepIdleri = DahiliDepIdleriVer();
 
@@ -1252,15 +1252,15 @@ namespace Velrevex.Crm
             // no UstAnketSoruId would throw on .Value in the second or third filter.
             if (dahiliDepIdleri.Count != 0)
             {
-                dtaaaaaNew.AddRange(dtaaaaa.Where(x => x.UstAnketSoruId.HasValue && dahiliDepIdleri.Contains(x.UstAnketSoruId.Value)));
+                gruplanmisSorular.AddRange(siraliSorular.Where(x => x.UstAnketSoruId.HasValue && dahiliDepIdleri.Contains(x.UstAnketSoruId.Value)));
                 List<int> hariciDepIdleri = HariciDepIdleriver();
-                dtaaaaaNew.AddRange(dtaaaaa.Where(x => hariciDepIdleri.Contains(x.UstAnketSoruId.Value)));
-                dtaaaaaNew.AddRange(dtaaaaa.Where(x => !hariciDepIdleri.Contains(x.UstAnketSoruId.Value)
+                gruplanmisSorular.AddRange(siraliSorular.Where(x => hariciDepIdleri.Contains(x.UstAnketSoruId.Value)));
+                gruplanmisSorular.AddRange(siraliSorular.Where(x => !hariciDepIdleri.Contains(x.UstAnketSoruId.Value)
                     && !dahiliDepIdleri.Contains(x.UstAnketSoruId.Value)));
             }
 
             if (dahiliDepIdleri.Count != 0)
-                dtaaaaa = dtaaaaaNew;
+                siraliSorular = gruplanmisSorular;
 
             //Eğer ıd null olmasın ve 0 olmasın
 
@@ -1272,7 +1272,7 @@ namespace Velrevex.Crm
 
                 // A theme limits the list to the departments linked to it. Id 0, the "Tümü" entry,
                 // means no limit.
-                foreach (var anaSoru in dtaaaaa)
+                foreach (var anaSoru in siraliSorular)
                 {
                     if (departman.Contains(Convert.ToInt32(anaSoru.UstAnketSoruId)))
                     {
@@ -1283,7 +1283,7 @@ namespace Velrevex.Crm
                 return lst;
             }
 
-            return dtaaaaa;
+            return siraliSorular;
 
 
         }
@@ -1293,14 +1293,14 @@ namespace Velrevex.Crm
         /// </summary>
         public static void AnketTemalariLookupVer(LookUpEditAsya lkp)
         {
-            List<AnketTema> sttuss = new List<AnketTema>();
+            List<AnketTema> temaListesi = new List<AnketTema>();
 
-            sttuss.Add(new AnketTema { Adi = ("Tümü"), Id = 0, Kodu = ("Tümü") });
+            temaListesi.Add(new AnketTema { Adi = ("Tümü"), Id = 0, Kodu = ("Tümü") });
 
-            sttuss.AddRange(OrtakMethod.AnketTemalar());
+            temaListesi.AddRange(OrtakMethod.AnketTemalar());
 
 
-            lkp.Properties.DataSource = sttuss;
+            lkp.Properties.DataSource = temaListesi;
             lkp.Properties.ValueMember = "Id";
             lkp.Properties.DisplayMember = "Adi";
             LookUpKolonGizle(lkp, new string[] { "Adi" });
@@ -1331,10 +1331,10 @@ namespace Velrevex.Crm
 
                 else
                 {
-                    string[] dtt = depIdleri.Replace(" ", "").Split(',');
+                    string[] seciliDepIdleri = depIdleri.Replace(" ", "").Split(',');
                     ansiralar = Interface.Data
                     .ReadSrv<AnketSoru>(x => x.Silinmis == false && x.CevapId != null && x.Anketsorutipi == Anketsorutipi.AnketSoru
-                                         && x.DilId == dilId && dtt.Contains(x.UstAnketSoruId.ToString()), new[] { "UstAnketSoru" })
+                                         && x.DilId == dilId && seciliDepIdleri.Contains(x.UstAnketSoruId.ToString()), new[] { "UstAnketSoru" })
                                              .OrderBy(x => x.UstAnketSoru.Sira)
                                              .ThenBy(x => x.UstAnketSoruId)
                                              .ToList();
@@ -1492,9 +1492,9 @@ namespace Velrevex.Crm
                             foreach (DataRow satir in table.Table.Rows)
                             {
                                 DataRow dr = dtableNew.NewRow();
-                                for (int i3 = 0; i3 < dtableNew.Columns.Count; i3++)
+                                for (int kolonNo = 0; kolonNo < dtableNew.Columns.Count; kolonNo++)
                                 {
-                                    dr[i3] = satir[i3];
+                                    dr[kolonNo] = satir[kolonNo];
 
                                 }
                                 dr[dr.ItemArray.Length - 1] = satir.ItemArray[satir.ItemArray.Length - 1];
@@ -1547,14 +1547,14 @@ namespace Velrevex.Crm
         {
 
             List<int> cevapIdleri = new List<int>();
-            foreach (DataRow xll in dTable.Table.Rows)
+            foreach (DataRow raporSatiri in dTable.Table.Rows)
             {
-                if (xll.ItemArray[xll.ItemArray.Length - 2].ToString() != "" && !cevapIdleri.Contains(Convert.ToInt32(xll.ItemArray[xll.ItemArray.Length - 2])))
+                if (raporSatiri.ItemArray[raporSatiri.ItemArray.Length - 2].ToString() != "" && !cevapIdleri.Contains(Convert.ToInt32(raporSatiri.ItemArray[raporSatiri.ItemArray.Length - 2])))
                 {
-                    cevapIdleri.Add(Convert.ToInt32(xll.ItemArray[xll.ItemArray.Length - 2]));
+                    cevapIdleri.Add(Convert.ToInt32(raporSatiri.ItemArray[raporSatiri.ItemArray.Length - 2]));
                 }
             }
-            int ccccSay = 1;
+            int sayfaNo = 1;
 
             if (cevapIdleri.Count == 1)
                 return;
@@ -1563,11 +1563,11 @@ namespace Velrevex.Crm
             {
                 DataTable dtGecici = new DataTable();
                 var list = new List<string>();
-                foreach (DataRow xll in dTable.Table.Rows)
+                foreach (DataRow raporSatiri in dTable.Table.Rows)
                 {
-                    if (xll.ItemArray[xll.ItemArray.Length - 1].ToString() == "Baslik2" && Convert.ToInt32(xll.ItemArray[xll.ItemArray.Length - 2]) == cevId)
+                    if (raporSatiri.ItemArray[raporSatiri.ItemArray.Length - 1].ToString() == "Baslik2" && Convert.ToInt32(raporSatiri.ItemArray[raporSatiri.ItemArray.Length - 2]) == cevId)
                     {
-                        foreach (var item in xll.ItemArray)
+                        foreach (var item in raporSatiri.ItemArray)
                         {
                             if (item.GetType() != typeof(System.DBNull))
                             {
@@ -1594,9 +1594,9 @@ namespace Velrevex.Crm
                         && Convert.ToInt32(satir.ItemArray[satir.ItemArray.Length - 2]) == cevId)
                     {
                         DataRow dr = dtGecici.NewRow();
-                        for (int i3 = 0; i3 < dtGecici.Columns.Count; i3++)
+                        for (int kolonNo = 0; kolonNo < dtGecici.Columns.Count; kolonNo++)
                         {
-                            dr[i3] = satir[i3];
+                            dr[kolonNo] = satir[kolonNo];
 
                         }
                         dr[dr.ItemArray.Length - 1] = satir.ItemArray[satir.ItemArray.Length - 1];
@@ -1614,7 +1614,7 @@ namespace Velrevex.Crm
                 // with the same name still get different sheet names. Any character outside A–Z,
                 // digits, space and '-' is removed.
                 string name = cevapAdi.Adi.Length > 25 ? cevapAdi.Adi.Substring(0, 25) : cevapAdi.Adi;
-                name = name + " -" + ccccSay;
+                name = name + " -" + sayfaNo;
 
                 Regex rgx = new Regex("[^a-zA-Z0-9 -]");
                 name = rgx.Replace(name, "");
@@ -1622,7 +1622,7 @@ namespace Velrevex.Crm
                 XlsSheetCreate(dtGecici, document, name, list.ToArray());
 
 
-                ccccSay++;
+                sayfaNo++;
             }
         }
 
@@ -1633,26 +1633,26 @@ namespace Velrevex.Crm
                 sheet.Name = name;
                 IXlTable table;
 
-                List<string> liss = new List<string>();
+                List<string> basliklar = new List<string>();
 
                 // The last column is left out of the header, because it holds the row-kind marker.
                 // RowVer leaves it out of each row in the same way.
                 for (int i = 0; i < kolon.Length - 1; i++)
                 {
-                    liss.Add(kolon[i]);
+                    basliklar.Add(kolon[i]);
                 }
 
                 using (IXlRow row = sheet.CreateRow())
                 {
-                    table = row.BeginTable(liss, true,
+                    table = row.BeginTable(basliklar, true,
                         new DevExpress.Export.Xl.XlCellFormatting());
                 }
 
-                foreach (DataRow itemsss in dataTable.Rows)
+                foreach (DataRow satir in dataTable.Rows)
                 {
                     using (IXlRow row = sheet.CreateRow())
                     {
-                        if (itemsss.ItemArray[itemsss.ItemArray.Length-1].ToString()== "Toplam")
+                        if (satir.ItemArray[satir.ItemArray.Length-1].ToString()== "Toplam")
                         {
                             XlCellFormatting cellFormattingTable7 = new XlCellFormatting();
                             cellFormattingTable7.Font = new XlFont();
@@ -1660,52 +1660,52 @@ namespace Velrevex.Crm
                             cellFormattingTable7.Fill = XlFill.SolidFill(XlColor.FromArgb(192, 192, 192));
                             cellFormattingTable7.Font.Color = XlColor.FromTheme(XlThemeColor.Dark1, 0);
                             
-                            row.BulkCells(RowVer(itemsss.ItemArray),cellFormattingTable7);
+                            row.BulkCells(RowVer(satir.ItemArray),cellFormattingTable7);
                         }
-                        else if (itemsss.ItemArray[itemsss.ItemArray.Length - 1].ToString() == "Baslik2")
+                        else if (satir.ItemArray[satir.ItemArray.Length - 1].ToString() == "Baslik2")
                         {
                             XlCellFormatting cellFormattingTable3 = new XlCellFormatting();
                             cellFormattingTable3.Font = new XlFont();
                             cellFormattingTable3.Font.SchemeStyle = XlFontSchemeStyles.None;
                             cellFormattingTable3.Font.Color = XlColor.FromTheme(XlThemeColor.Light1, 0);
                             cellFormattingTable3.Fill = XlFill.SolidFill(XlColor.FromArgb(91, 155, 213));
-                            row.BulkCells(RowVer(itemsss.ItemArray), cellFormattingTable3);
+                            row.BulkCells(RowVer(satir.ItemArray), cellFormattingTable3);
                         }
-                        else if (itemsss.ItemArray[itemsss.ItemArray.Length - 1].ToString() == "D.Toplam")
+                        else if (satir.ItemArray[satir.ItemArray.Length - 1].ToString() == "D.Toplam")
                         {
                             XlCellFormatting cellFormattingTable1 = new XlCellFormatting();
                             cellFormattingTable1.Font = new XlFont();
                             cellFormattingTable1.Font.SchemeStyle = XlFontSchemeStyles.None;
                             cellFormattingTable1.Font.Color = XlColor.FromTheme(XlThemeColor.Light1, 0);
                             cellFormattingTable1.Fill = XlFill.SolidFill(XlColor.FromArgb(255, 0, 0));
-                            row.BulkCells(RowVer(itemsss.ItemArray), cellFormattingTable1);
+                            row.BulkCells(RowVer(satir.ItemArray), cellFormattingTable1);
 
                         }
-                        else if (itemsss.ItemArray[itemsss.ItemArray.Length - 1].ToString() == "H.Toplam")
+                        else if (satir.ItemArray[satir.ItemArray.Length - 1].ToString() == "H.Toplam")
                         {
                             XlCellFormatting cellFormattingTable2 = new XlCellFormatting();
                             cellFormattingTable2.Font = new XlFont();
                             cellFormattingTable2.Font.SchemeStyle = XlFontSchemeStyles.None;
                             cellFormattingTable2.Font.Color = XlColor.FromTheme(XlThemeColor.Light1, 0);
                             cellFormattingTable2.Fill = XlFill.SolidFill(XlColor.FromArgb(0, 0, 0));
-                            row.BulkCells(RowVer(itemsss.ItemArray), cellFormattingTable2);
+                            row.BulkCells(RowVer(satir.ItemArray), cellFormattingTable2);
                         }
 
-                        else if (itemsss.ItemArray[itemsss.ItemArray.Length - 1].ToString() == "C.Toplam")
+                        else if (satir.ItemArray[satir.ItemArray.Length - 1].ToString() == "C.Toplam")
                         {
                             XlCellFormatting cellFormattingTable6 = new XlCellFormatting();
                             cellFormattingTable6.Font = new XlFont();
                             cellFormattingTable6.Font.SchemeStyle = XlFontSchemeStyles.None;
                             cellFormattingTable6.Font.Color = XlColor.FromTheme(XlThemeColor.Dark1, 0);
                             cellFormattingTable6.Fill = XlFill.SolidFill(XlColor.FromArgb(255, 235, 156));
-                            row.BulkCells(RowVer(itemsss.ItemArray),cellFormattingTable6);
+                            row.BulkCells(RowVer(satir.ItemArray),cellFormattingTable6);
                         }
                         else
                         {
 
                             XlCellFormatting cellFormattingTable5 = new XlCellFormatting();
                             
-                            row.BulkCells(RowVer(itemsss.ItemArray), cellFormattingTable5);
+                            row.BulkCells(RowVer(satir.ItemArray), cellFormattingTable5);
                         }
                     }
                 }

@@ -283,7 +283,7 @@ namespace Velrevex.Crm
                     {
                         DataRow drow = dt.NewRow();
 
-                        string vr1 = "", vr2 = "";
+                        string cevapSayilari = "", cevapOranlari = "";
                         string soruLabelAdi = "";
                         string ustAdi = "";
                         if (soru.UstAnketSoruId != null) { ustAdi = OrtakMethod.AnketSorular().Where(x => x.Id == soru.UstAnketSoruId).FirstOrDefault().Adi; };
@@ -310,7 +310,7 @@ namespace Velrevex.Crm
                         double pkatsayi;
                         double agpKatsayi;
 
-                        CrmFormMethotlari.BasariHesapla(rgBasariHesap, soru, ref vr1, ref vr2, ref peyProgress, ref agPeyProgress, toplamCevap, gdToplamCevap, toplamasilCevaplar, toplamAgsilCevaplar, cevapIcerikler, out yoeBasari, out agyoeBasari, out puanFarki, out pkatsayi, out agpKatsayi, out puanFarkiO);
+                        CrmFormMethotlari.BasariHesapla(rgBasariHesap, soru, ref cevapSayilari, ref cevapOranlari, ref peyProgress, ref agPeyProgress, toplamCevap, gdToplamCevap, toplamasilCevaplar, toplamAgsilCevaplar, cevapIcerikler, out yoeBasari, out agyoeBasari, out puanFarki, out pkatsayi, out agpKatsayi, out puanFarkiO);
 
                         StringBuilder sb = new StringBuilder();
                         // Fields are joined with '|', and GridDoldur splits on the same character
@@ -323,8 +323,8 @@ namespace Velrevex.Crm
                         sb.Append("Toplam Cevap :"); sb.Append(toplamCevap); sb.Append(prm_operator);
                         sb.Append("Geçmiş Dönem Anket Sayısı :"); sb.Append(agKatsayi); sb.Append(prm_operator);
                         sb.Append("G.D. Toplam Cevap :"); sb.Append(gdToplamCevap); sb.Append(prm_operator);
-                        sb.Append(vr1);
-                        sb.Append(vr2);
+                        sb.Append(cevapSayilari);
+                        sb.Append(cevapOranlari);
                         sb.Append("Bu Dönem Kat Sayı Oranı:"); sb.Append(Math.Round(pkatsayi, 2).ToString()); sb.Append(prm_operator);
                         sb.Append("G.D. Kat Sayı Oranı:"); sb.Append(Math.Round(agpKatsayi, 2).ToString()); sb.Append(prm_operator);
                         sb.Append("Kat Sayı Farkı:"); sb.Append(Math.Round(puanFarkiO, 2).ToString()); sb.Append(prm_operator);

@@ -255,11 +255,11 @@ namespace Velrevex.Crm
             switch (typeof(T).Name)
             {
                 case "OperasyonTarih":
-                    var y1 = tek.Yeniobj as OperasyonTarih;
-                    var x1 = tek.Eskiobj as OperasyonTarih;
+                    var yeniKayit = tek.Yeniobj as OperasyonTarih;
+                    var eskiKayit = tek.Eskiobj as OperasyonTarih;
                     // A new record, with no old copy, or a changed status marks the grid for
                     // refresh; other field edits are ignored.
-                    if (x1 == null || x1.DurumText != y1.DurumText)
+                    if (eskiKayit == null || eskiKayit.DurumText != yeniKayit.DurumText)
                     {
                         updateedilecek = true;
 
