@@ -100,28 +100,28 @@ namespace Velrevex.Crm
                         CrmRezervasyonMenulerVelrevexEditableGridviewInheritance.GetView().Columns[item.FieldName].Visible = false;
                 }
             }
-            int? durum = null;
-            MenuAyarla(durum);
+            int? departmanId = null;
+            MenuAyarla(departmanId);
             CrmRezervasyonMenulerVelrevexEditableGridviewInheritance.GetView().OptionsBehavior.ReadOnly = true;
             // Id 0 means a record not yet saved, so only new operations get a daily number.
             if (AnaModel.Id == 0)
             {
-                var departmanId = Interface.Data.ReadRam<Departman>(x => x.Silinmis == false && x.SipMenuAcilsin == true).Select(x => x.Id).ToList();
+                var departmanIdleri = Interface.Data.ReadRam<Departman>(x => x.Silinmis == false && x.SipMenuAcilsin == true).Select(x => x.Id).ToList();
 
                 // A daily number is assigned only when at least one non-deleted department has
                 // SipMenuAcilsin set. Otherwise GunlukNo is left as it is.
-                if (departmanId.Count() != 0)
+                if (departmanIdleri.Count() != 0)
                 {
                     // Finds the most recent operation (highest Id) whose department is one that
                     // opens the order menu. Its daily number is then used to continue the sequence
                     // for the new record.
-                    Operasyon operasyon = Interface.Data.ReadWrite<Operasyon>(x => x.Id != 0 && x.OperasyonEk2.DepartmanId != null && departmanId.Contains((int)x.OperasyonEk2.DepartmanId), new string[] { "OperasyonTarih", "OperasyonEk2" }).DataList.OrderByDescending((Operasyon z) => z.Id).Take(1).FirstOrDefault<Operasyon>();
-                    DateTime tostarihi = OnburoParams.OnburoTarihi;
+                    Operasyon operasyon = Interface.Data.ReadWrite<Operasyon>(x => x.Id != 0 && x.OperasyonEk2.DepartmanId != null && departmanIdleri.Contains((int)x.OperasyonEk2.DepartmanId), new string[] { "OperasyonTarih", "OperasyonEk2" }).DataList.OrderByDescending((Operasyon z) => z.Id).Take(1).FirstOrDefault<Operasyon>();
+                    DateTime onburoTarihi = OnburoParams.OnburoTarihi;
                     // The count restarts at 1 when there is no earlier operation, or when the
                     // latest one's first date differs from the front-office date. For example, if
                     // the latest operation on the current front-office date has GunlukNo 7, the
                     // new one gets 8. A new day starts again at 1.
-                    if (operasyon == null || operasyon.OperasyonTarih.ilkTarih != tostarihi)
+                    if (operasyon == null || operasyon.OperasyonTarih.ilkTarih != onburoTarihi)
                         ((Operasyon)AnaModel).GunlukNo = 1;
                     else
                         ((Operasyon)AnaModel).GunlukNo = operasyon.GunlukNo + 1;
@@ -149,14 +149,14 @@ namespace Velrevex.Crm
             // Reset first so that a failed or empty lookup never leaves the previous room's stay
             // behind.
             geceleme = null;
-            var bly = (BolumYerLookup)sender;
+            var bolumYerLookup = (BolumYerLookup)sender;
             // A cleared lookup yields DBNull. Returning here leaves the previous guest fields on
             // screen, because clearing happens only after this check.
-            if (bly.EditValue == DBNull.Value)
+            if (bolumYerLookup.EditValue == DBNull.Value)
                 return;
             ekrantemizle();
-            BolumYer d = Interface.Data.ReadRam<BolumYer>(Convert.ToInt32(bly.EditValue));
-            if (d != null)
+            BolumYer bolumYer = Interface.Data.ReadRam<BolumYer>(Convert.ToInt32(bolumYerLookup.EditValue));
+            if (bolumYer != null)
             {
                 CrmGuestDetails crmGuestDetails;
                 // When the guest-info setting is on, the description field is shown. It is hidden
@@ -164,9 +164,9 @@ namespace Velrevex.Crm
                 if (Convert.ToBoolean(CrmParam.GetParam(CrmParamTip.MisafirleBilgiAcikOrKapa)))
                 {
                     ItemForOperasyonEkaciklama.Visibility = LayoutVisibility.Always;
-                    if (!string.IsNullOrEmpty(d.Adi))
+                    if (!string.IsNullOrEmpty(bolumYer.Adi))
                     {
-                        var oda = Interface.Data.ReadRam<Oda>(x => x.Adi == d.Adi).FirstOrDefault();
+                        var oda = Interface.Data.ReadRam<Oda>(x => x.Adi == bolumYer.Adi).FirstOrDefault();
                         // If the location has a name but no room of that name exists, no guest
                         // lookup is made. The guest fields stay empty and geceleme stays null.
                         if (oda == null)
@@ -175,7 +175,7 @@ namespace Velrevex.Crm
                     }
                 }
                 // The room lookup uses the trimmed location name. A null name would throw here.
-                crmGuestDetails = _CrmOperasyonService.GetGuestDetailsByRoomName(d.Adi.Trim()).GetData();
+                crmGuestDetails = _CrmOperasyonService.GetGuestDetailsByRoomName(bolumYer.Adi.Trim()).GetData();
                 if (crmGuestDetails != null)
                 {
                     geceleme = crmGuestDetails.Geceleme;
@@ -202,11 +202,11 @@ namespace Velrevex.Crm
             // descriptions are never overwritten by changing the type.
             if (_Operasyon.Id == 0)
             {
-                var le = (IsTipiLookup)sender;
+                var isTipiLookup = (IsTipiLookup)sender;
                 var relatedFieldValue = ((Operasyon)AnaModel).OperasyonEk.aciklama;
-                if (le.EditValue == DBNull.Value)
+                if (isTipiLookup.EditValue == DBNull.Value)
                     return;
-                ((Operasyon)AnaModel).OperasyonEk.aciklama = le.Text;
+                ((Operasyon)AnaModel).OperasyonEk.aciklama = isTipiLookup.Text;
             }
         }
 

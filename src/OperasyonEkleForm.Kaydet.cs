@@ -182,13 +182,13 @@ namespace Velrevex.Crm
             if (AnaModel.Id == 0)
             {
                 newrecord = 0;//yeni kayıt ediliyor
-                Operasyon _tempModel = AnaModel as Operasyon;
+                Operasyon yeniOperasyon = AnaModel as Operasyon;
                 // Defaults to false, so the duplicate warning applies unless a department is
                 // chosen and its SipMenuAcilsin is true.
                 bool planlamaDagitmiyor = false;
-                if (_tempModel.OperasyonEk2.DepartmanId != null)
+                if (yeniOperasyon.OperasyonEk2.DepartmanId != null)
                 {
-                    var secilenDep = Interface.Data.ReadSrv<Departman>(x => x.Id == _tempModel.OperasyonEk2.DepartmanId).FirstOrDefault();
+                    var secilenDep = Interface.Data.ReadSrv<Departman>(x => x.Id == yeniOperasyon.OperasyonEk2.DepartmanId).FirstOrDefault();
                     if (secilenDep != null && secilenDep.SipMenuAcilsin != null)
                     {
                         planlamaDagitmiyor = Convert.ToBoolean(secilenDep.SipMenuAcilsin);
@@ -197,26 +197,26 @@ namespace Velrevex.Crm
                 // A duplicate here means any ticket that is not completed or deleted and has the
                 // same job type and location. Only the first match is read, since it only decides
                 // whether the warning is shown.
-                Operasyon result = Interface.Data.ReadSrv<Operasyon>(x => x.OperasyonTarih.Tamamlandi != true && x.Silinmis == false && x.IstipiTumId == _tempModel.IstipiTumId && x.BolumYerId == _tempModel.BolumYerId).FirstOrDefault();
+                Operasyon result = Interface.Data.ReadSrv<Operasyon>(x => x.OperasyonTarih.Tamamlandi != true && x.Silinmis == false && x.IstipiTumId == yeniOperasyon.IstipiTumId && x.BolumYerId == yeniOperasyon.BolumYerId).FirstOrDefault();
                 // The warning is skipped when the chosen department has SipMenuAcilsin set. When
                 // the department is null, the flag stays false and the check still runs.
                 if (planlamaDagitmiyor == false && result != null)
                 {
-                    DialogResultAsya a2 = GenelStaticler.UserMessages.MesajVer("Kayıt Edilmek İstenen Bilgilerle Daha Önce Giriş Yapılmış.\nDevam Edilsin Mi?",
+                    DialogResultAsya cevap = GenelStaticler.UserMessages.MesajVer("Kayıt Edilmek İstenen Bilgilerle Daha Önce Giriş Yapılmış.\nDevam Edilsin Mi?",
                         AsyaMessageBoxButtons.YesNo, AsyaMessageBoxIcon.Question);
-                    if (a2 == DialogResultAsya.No)
+                    if (cevap == DialogResultAsya.No)
                         return;
                 }
             }
 
             if ((AnaModel as Operasyon).OperasyonEk2.DepartmanId != null)
             {
-                int secilenDep = (AnaModel as Operasyon).OperasyonEk2.DepartmanId.Value;
-                Departman secilenDepA = Interface.Data.ReadRam<Departman>(x => x.Id == secilenDep).FirstOrDefault();
+                int secilenDepId = (AnaModel as Operasyon).OperasyonEk2.DepartmanId.Value;
+                Departman secilenDepartman = Interface.Data.ReadRam<Departman>(x => x.Id == secilenDepId).FirstOrDefault();
                 // Only for new records whose department has KayittaPlanlandiyaAl set. The ticket
                 // is marked read and given a planning time before the commit, so both are saved in
                 // the same SaveChanges.
-                if (secilenDepA.KayittaPlanlandiyaAl == true && AnaModel.Id == 0)
+                if (secilenDepartman.KayittaPlanlandiyaAl == true && AnaModel.Id == 0)
                 {
                     _CrmOperasyonService.MarkAsRead(_Operasyon);
                     _CrmOperasyonService.SetPlaningDateTime(_Operasyon);
@@ -248,10 +248,10 @@ namespace Velrevex.Crm
                     if ((AnaModel as Operasyon).OperasyonEk2.DepartmanId != null)
                     {
                         int secilenDepId = (AnaModel as Operasyon).OperasyonEk2.DepartmanId.Value;
-                        Departman secilenDepa = Interface.Data.ReadRam<Departman>(x => !x.Silinmis && x.Id == secilenDepId).FirstOrDefault();
+                        Departman secilenDepartman = Interface.Data.ReadRam<Departman>(x => !x.Silinmis && x.Id == secilenDepId).FirstOrDefault();
                         // The same SipMenuAcilsin flag that skips the duplicate warning also
                         // offers the printed slip.
-                        if (secilenDepa != null && secilenDepa.SipMenuAcilsin == true)
+                        if (secilenDepartman != null && secilenDepartman.SipMenuAcilsin == true)
                         {
                             var popupSonuc = GenelStaticler.UserMessages.SoruSor("Fiş Çıktısı Yazdırılsın mı?", "Yazdır");
                             if (popupSonuc)

@@ -410,11 +410,11 @@ namespace Velrevex.Crm
             // 760 and Top is 153.
             this.Width = 400;
             var screen = Screen.FromControl(this);
-            var height = screen.WorkingArea;
+            var calismaAlani = screen.WorkingArea;
             // Top and Left are set by hand from the working area of the screen the form is on, so
             // the taskbar is left out.
-            Top = ((height.Height - Height) / 2);
-            Left = ((height.Width - Width) / 2);
+            Top = ((calismaAlani.Height - Height) / 2);
+            Left = ((calismaAlani.Width - Width) / 2);
         }
     }
 }

@@ -94,8 +94,8 @@ namespace Velrevex.Crm.Alacart
 
         private void CheckedComboBoxEditAsya1_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
         {
-            var btn = sender as CheckedComboBoxEditAsya;
-            var selectedItemCount = ((List<object>)((RepositoryItemCheckedComboBoxEdit)btn.Properties).GetCheckedItems())
+            var misafirCombo = sender as CheckedComboBoxEditAsya;
+            var selectedItemCount = ((List<object>)((RepositoryItemCheckedComboBoxEdit)misafirCombo.Properties).GetCheckedItems())
                 .Count();
 
             // The prompt replaces the text only when nothing is checked. Otherwise the editor's
@@ -130,10 +130,10 @@ namespace Velrevex.Crm.Alacart
             // raises the warning.
             if (txtRezTipId.EditValue != null && Convert.ToInt32(txtRezTipId.EditValue) != 0)
             {
-                var rezId = Convert.ToInt32(txtRezTipId.EditValue);
-                if (rezId != 0)
+                var rezTipId = Convert.ToInt32(txtRezTipId.EditValue);
+                if (rezTipId != 0)
                 {
-                    var UyariKontrol = Data.ReadSrv<CrmRezTipUyari>(x => x.Silinmis == false && x.VipId == rezId, new string[] { "Vip" }).FirstOrDefault();
+                    var UyariKontrol = Data.ReadSrv<CrmRezTipUyari>(x => x.Silinmis == false && x.VipId == rezTipId, new string[] { "Vip" }).FirstOrDefault();
                     if (UyariKontrol != null && UyariKontrol.UyariVer == true)
                     {
                         CrmAlacarteRezTipindeUyariVer ayar = (CrmAlacarteRezTipindeUyariVer)Convert.ToInt32(CrmParam.GetParam(CrmParamTip.CrmAlacarteRezTipindeUyariVer));
@@ -200,11 +200,11 @@ namespace Velrevex.Crm.Alacart
         {
             // RezId must have a value here; .Value on a null RezId throws
             // InvalidOperationException.
-            var Geceleme = (rezervasyonBindingSource.DataSource as Rezervasyon).MusteriDetayi((rezervasyonBindingSource.DataSource as Rezervasyon).RezId.Value, musteriId);
-            if (Geceleme != null)
+            var gecelemeMusteri = (rezervasyonBindingSource.DataSource as Rezervasyon).MusteriDetayi((rezervasyonBindingSource.DataSource as Rezervasyon).RezId.Value, musteriId);
+            if (gecelemeMusteri != null)
             {
-                (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonAd = Geceleme.Musteri.Ad;
-                (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonSoyad = Geceleme.Musteri.Soyadi;
+                (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonAd = gecelemeMusteri.Musteri.Ad;
+                (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonSoyad = gecelemeMusteri.Musteri.Soyadi;
 
                 var MisafirKisidurum = Convert.ToInt32(CrmParam.GetParam(CrmParamTip.CrmAlacarteOdalariGetir));
                 // Counts come from the stay only when the parameter is 0 and the record is new (Id
@@ -213,10 +213,10 @@ namespace Velrevex.Crm.Alacart
                 {
                     if (AnaModel.Id == 0)
                     {
-                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonPax = Geceleme.Geceleme.Pax;
-                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonChild = Geceleme.Geceleme.Chi;
-                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonBeb = Geceleme.Geceleme.Beb;
-                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonFree = Geceleme.Geceleme.Fre;
+                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonPax = gecelemeMusteri.Geceleme.Pax;
+                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonChild = gecelemeMusteri.Geceleme.Chi;
+                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonBeb = gecelemeMusteri.Geceleme.Beb;
+                        (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonFree = gecelemeMusteri.Geceleme.Fre;
                     }
                 }
             }

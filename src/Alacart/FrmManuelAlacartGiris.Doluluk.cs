@@ -68,12 +68,12 @@ namespace Velrevex.Crm.Alacart
 
         private void GridView1_GroupRowExpanding(object sender, DevExpress.XtraGrid.Views.Base.RowAllowEventArgs e)
         {
-            ViewRestoranDoluluk a =
+            ViewRestoranDoluluk grupSatiri =
                                    gridView1.GetRow(gridView1.GetDataRowHandleByGroupRowHandle(e.RowHandle)) as ViewRestoranDoluluk;
 
             // A closed restaurant's group row cannot be expanded, so its tables cannot be picked
             // for a reservation.
-            if (a.RestoranDurumu == CrmRestoranDurum.Kapali)
+            if (grupSatiri.RestoranDurumu == CrmRestoranDurum.Kapali)
                 e.Allow = false;
         }
 
@@ -82,17 +82,17 @@ namespace Velrevex.Crm.Alacart
             // Both cell values are read before the RowHandle check, so group and filter rows also
             // go through Convert.ToInt32; the colour itself is only applied to data rows (handle
             // >= 0).
-            int comb1 = Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "MasaFark"));
-            int comb2 = Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "MasaKapasitesi"));
+            int masaFark = Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "MasaFark"));
+            int masaKapasitesi = Convert.ToInt32(gridView1.GetRowCellValue(e.RowHandle, "MasaKapasitesi"));
             if (e.RowHandle >= 0)
             {
                 // Red when no free places remain (MasaFark zero or below), orange when partly
                 // filled (free differs from capacity), green when the table is completely free.
-                if (comb1 <= 0)
+                if (masaFark <= 0)
                 {
                     e.Appearance.BackColor = Color.FromArgb(255, 71, 71);
                 }
-                else if (comb1 != comb2)
+                else if (masaFark != masaKapasitesi)
                 {
                     e.Appearance.BackColor = Color.FromArgb(250, 190, 88);
                 }

@@ -202,8 +202,8 @@ namespace Velrevex.Crm.Alacart
 			// The deposit result only stops the save when the paid-reservation parameter is
 			// AlacarteUcretli, the paid box is checked and there is no CrmOdaId.
 			var operationResult = OrtakMethod.AlacarteDepBaglantiHesapla(AnaModel as Rezervasyon);
-			var tipp = (CrmAlacarteUcretliRez)Convert.ToInt32(CrmParam.GetParam(CrmParamTip.CrmAlacarteUcretli));
-			if (tipp != CrmAlacarteUcretliRez.Hayir && UcretliCheckEditAsya.Checked && tipp == CrmAlacarteUcretliRez.AlacarteUcretli
+			var ucretliRezTipi = (CrmAlacarteUcretliRez)Convert.ToInt32(CrmParam.GetParam(CrmParamTip.CrmAlacarteUcretli));
+			if (ucretliRezTipi != CrmAlacarteUcretliRez.Hayir && UcretliCheckEditAsya.Checked && ucretliRezTipi == CrmAlacarteUcretliRez.AlacarteUcretli
 			   && !(AnaModel as Rezervasyon).CrmOdaId.HasValue)
 			{
 				if (!operationResult.OperationResultStatus)
@@ -217,13 +217,13 @@ namespace Velrevex.Crm.Alacart
 			// only attached to the caller's customer and the dialog returns OK.
 			if ((parameters as BasitParams).CheckParamsIfExist("Context"))
 			{
-				var context = (parameters as BasitParams).GetParam("Mus") as Musteri;
+				var musteri = (parameters as BasitParams).GetParam("Mus") as Musteri;
 				if (AnaModel.Id == 0)
 				{
 					// Removing before adding keeps a single entry for this reservation in the
 					// customer's collection when the form is saved more than once.
-					context.MusteriRezervasyonlar.Remove(AnaModel as Rezervasyon);
-					context.MusteriRezervasyonlar.Add(AnaModel as Rezervasyon);
+					musteri.MusteriRezervasyonlar.Remove(AnaModel as Rezervasyon);
+					musteri.MusteriRezervasyonlar.Add(AnaModel as Rezervasyon);
 				}
 				DialogResult = DialogResult.OK;
 			}
@@ -240,7 +240,7 @@ namespace Velrevex.Crm.Alacart
 
 					if (AnaModel.Id > 0)
 					{
-						if (tipp != CrmAlacarteUcretliRez.Hayir && UcretliCheckEditAsya.Checked && tipp == CrmAlacarteUcretliRez.AlacarteUcretli
+						if (ucretliRezTipi != CrmAlacarteUcretliRez.Hayir && UcretliCheckEditAsya.Checked && ucretliRezTipi == CrmAlacarteUcretliRez.AlacarteUcretli
 						  && !(AnaModel as Rezervasyon).CrmOdaId.HasValue)
 						{
 							ServiceOperationResult<AlacarteDepBaglantiView> operationResultDepoz = new ServiceOperationResult<AlacarteDepBaglantiView>(false, false, null, null, null);

@@ -71,15 +71,15 @@ namespace Velrevex.Crm.Alacart
                 // Links are flagged with Silinmis instead of being removed, so unticking and then
                 // re-ticking a guest revives the same row. Rows added just above are ticked
                 // guests, so they end up with Silinmis false.
-                foreach (RezervasyonMusteri silinenler in (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler)
+                foreach (RezervasyonMusteri rezervasyonMusteri in (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler)
                 {
-                    if (guncellenenRezervasyonMusteriler.FirstOrDefault(x => x.MusteriId == silinenler.MusteriId) == null)
+                    if (guncellenenRezervasyonMusteriler.FirstOrDefault(x => x.MusteriId == rezervasyonMusteri.MusteriId) == null)
                     {
-                        ((rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler.FirstOrDefault(x => x.MusteriId == silinenler.MusteriId) as EnBaseModel).Silinmis = true;
+                        ((rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler.FirstOrDefault(x => x.MusteriId == rezervasyonMusteri.MusteriId) as EnBaseModel).Silinmis = true;
                     }
                     else
                     {
-                        ((rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler.FirstOrDefault(x => x.MusteriId == silinenler.MusteriId) as EnBaseModel).Silinmis = false;
+                        ((rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler.FirstOrDefault(x => x.MusteriId == rezervasyonMusteri.MusteriId) as EnBaseModel).Silinmis = false;
                     }
                 }
 
@@ -129,11 +129,11 @@ namespace Velrevex.Crm.Alacart
             // stored sizes stay as they are.
             if (Convert.ToInt32(CrmParam.GetParam(CrmParamTip.RezervasyonKapasiteFormula)) != 0)
             {
-                var entity = Velrevex.Data.Model.Crm.Rezervasyon.RezervasyonKapasiteVer((rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler.ToList());
-                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonPax = entity.Pax;
-                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonChild = entity.Child;
-                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonFree = entity.Free;
-                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonBeb = entity.Beb;
+                var kapasite = Velrevex.Data.Model.Crm.Rezervasyon.RezervasyonKapasiteVer((rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonMusteriler.ToList());
+                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonPax = kapasite.Pax;
+                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonChild = kapasite.Child;
+                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonFree = kapasite.Free;
+                (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonBeb = kapasite.Beb;
             }
             MisafirTercihleri();
         }
@@ -196,7 +196,7 @@ namespace Velrevex.Crm.Alacart
             (rezervasyonBindingSource.DataSource as Velrevex.Data.Model.Crm.Rezervasyon).RezervasyonListesiAdli.Clear();
             foreach (Velrevex.Data.Model.Ortak.Musteri musteri in query)
             {
-                bool cheked = false;
+                bool secili = false;
                 if (AnaModel.Id != 0)
                 {
                     // This reads the database once per guest.
@@ -209,13 +209,13 @@ namespace Velrevex.Crm.Alacart
                             ,MusteriId = musteri.Id
                         });
                         if (!rzmMusteri.Silinmis)
-                            cheked = true;
+                            secili = true;
                         else
-                            cheked = false;
+                            secili = false;
                     }
                 }
 
-                checkedComboBoxEditAsya1.Properties.Items.Add(musteri, cheked);
+                checkedComboBoxEditAsya1.Properties.Items.Add(musteri, secili);
             }
             // Only new reservations can start with every guest ticked, and only when the parameter
             // is set.
@@ -234,10 +234,10 @@ namespace Velrevex.Crm.Alacart
             // A room id of 0 leaves the lookup and the stay ids unchanged.
             if (odaId != 0)
             {
-                List<GecelemeMusteri> s = (rezervasyonBindingSource.DataSource as Rezervasyon).OdadaKalancheckInliMusteriler(odaId);
+                List<GecelemeMusteri> odadakiMusteriler = (rezervasyonBindingSource.DataSource as Rezervasyon).OdadaKalancheckInliMusteriler(odaId);
                 // With no checked-in guests, the stay and guest ids are reset to 0 so no earlier
                 // room's stay is kept.
-                if (s == null || s.Count() == 0)
+                if (odadakiMusteriler == null || odadakiMusteriler.Count() == 0)
                 {
                     lookupbatu.Properties.DataSource = null;
                     (rezervasyonBindingSource.DataSource as Rezervasyon).RezId = 0;
@@ -246,10 +246,10 @@ namespace Velrevex.Crm.Alacart
                 else
                 {
                     (rezervasyonBindingSource.DataSource as Rezervasyon).RezervasyonOdaId = Convert.ToInt32(odaId);
-                    (rezervasyonBindingSource.DataSource as Rezervasyon).RezId = s.FirstOrDefault().Geceleme.Rez.Id;
+                    (rezervasyonBindingSource.DataSource as Rezervasyon).RezId = odadakiMusteriler.FirstOrDefault().Geceleme.Rez.Id;
                     // Distinct on an anonymous type compares every property, so only rows that are
                     // identical in all fields collapse into one.
-                    lookupbatu.Properties.DataSource = s.Select(x => new
+                    lookupbatu.Properties.DataSource = odadakiMusteriler.Select(x => new
                     {
                         AdSoyad = x.Musteri.Adsoyad,
                         GirTarih = x.Geceleme.Rez.CinTarih,
@@ -269,14 +269,14 @@ namespace Velrevex.Crm.Alacart
 
         private void RezYaptimi()
         {
-            var AddRezID = (this.AnaModel as Rezervasyon).CrmOdaId;
+            var crmOdaId = (this.AnaModel as Rezervasyon).CrmOdaId;
 
 
             // Other reservations of the stay are listed only when CrmOdaId is null, and the query
             // then matches rows whose CrmOdaId is also null.
-            if (AddRezID == null)
+            if (crmOdaId == null)
             {
-                var list = Velrevex.Interface.Data.ReadSrv<Rezervasyon>(x => x.Silinmis != true && x.CrmOdaId == AddRezID && x.RezId == (this.rezervasyonBindingSource.DataSource as Rezervasyon).RezId, hiddenRelationProps: "Rez");
+                var list = Velrevex.Interface.Data.ReadSrv<Rezervasyon>(x => x.Silinmis != true && x.CrmOdaId == crmOdaId && x.RezId == (this.rezervasyonBindingSource.DataSource as Rezervasyon).RezId, hiddenRelationProps: "Rez");
                 if (list.Count() > 0)
                 {
 

@@ -42,8 +42,8 @@ namespace Velrevex.Crm.Alacart
                 layoutControlItem4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 ((Rezervasyon)rezervasyonBindingSource.DataSource).HayaliOda = true;
 
-                var v = OrtakMethod.CrmHayaliOdalar();
-                lkpEditOdaNo.Properties.DataSource = v
+                var hayaliOdalar = OrtakMethod.CrmHayaliOdalar();
+                lkpEditOdaNo.Properties.DataSource = hayaliOdalar
                     .OrderBy(x => x.Adi)
                     .Select(x => new
                     {
@@ -85,8 +85,8 @@ namespace Velrevex.Crm.Alacart
                 lkpEditOdaNo.Properties.PopulateColumns();
                 lkpEditOdaNo.Properties.ForceInitialize();
 
-                var v = ((Rezervasyon)rezervasyonBindingSource.DataSource).OdaDoldur();
-                lkpEditOdaNo.Properties.DataSource = v
+                var odalar = ((Rezervasyon)rezervasyonBindingSource.DataSource).OdaDoldur();
+                lkpEditOdaNo.Properties.DataSource = odalar
                     .OrderBy(x => x.Adi)
                     .Select(x => new
                     {

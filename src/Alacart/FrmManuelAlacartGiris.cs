@@ -156,12 +156,12 @@ namespace Velrevex.Crm.Alacart
             }
 
             // Every other column is locked, so Detay is the only cell the user can activate.
-            foreach (DevExpress.XtraGrid.Columns.GridColumn gv in gridView1.Columns)
+            foreach (DevExpress.XtraGrid.Columns.GridColumn kolon in gridView1.Columns)
             {
-                if (gv.Name != "Detay")
-                    gv.OptionsColumn.AllowEdit = false;
+                if (kolon.Name != "Detay")
+                    kolon.OptionsColumn.AllowEdit = false;
                 else
-                    gv.OptionsColumn.AllowEdit = true;
+                    kolon.OptionsColumn.AllowEdit = true;
             }
             gridControl1.ForceInitialize();
             this.Load += FrmManuelAlacartGiris_Load;

@@ -136,8 +136,8 @@ namespace Velrevex.Crm.GorevAtama
         public override void BasedenView()
         {
             ViewModel = AnaModel;
-            var modelro = (CrmGorevAtamaAna) AnaModel;
-            foreach (var model in modelro.CrmGorevAtamaSiralar)
+            var gorevAtamaAna = (CrmGorevAtamaAna) AnaModel;
+            foreach (var model in gorevAtamaAna.CrmGorevAtamaSiralar)
             {
                 model.SetHataAlici((IHataAlici) AnaModel);
             }

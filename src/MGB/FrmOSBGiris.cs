@@ -99,10 +99,10 @@ namespace Velrevex.Crm.MGB
         /// </summary>
         private void RepositoryItemButtonEdit1_Click(object sender, EventArgs e)
         {
-            var x = grdAnket.GetView().GetRow(grdAnket.GetView().FocusedRowHandle);
-            if (x != null)
+            var seciliSatir = grdAnket.GetView().GetRow(grdAnket.GetView().FocusedRowHandle);
+            if (seciliSatir != null)
             {
-                Anket.FrmHrkFormAc((x as Anket).Id);
+                Anket.FrmHrkFormAc((seciliSatir as Anket).Id);
             }
         }
 
@@ -124,11 +124,11 @@ namespace Velrevex.Crm.MGB
         private void LkpEditMusteri_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
             tabbedControlGroup1.SelectedTabPageIndex = 0;
-            var cvs = e.Value as HistoryMusteriView;
-            if (cvs != null)
+            var secilenMusteri = e.Value as HistoryMusteriView;
+            if (secilenMusteri != null)
             {
-                (crmYorumAnaBindingSource.DataSource as CrmYorumAna).RezId = cvs.RezId;
-                (crmYorumAnaBindingSource.DataSource as CrmYorumAna).MusteriId = cvs.MusteriId;
+                (crmYorumAnaBindingSource.DataSource as CrmYorumAna).RezId = secilenMusteri.RezId;
+                (crmYorumAnaBindingSource.DataSource as CrmYorumAna).MusteriId = secilenMusteri.MusteriId;
             }
             else
             {
@@ -150,7 +150,7 @@ namespace Velrevex.Crm.MGB
         /// </summary>
         void LookUpEditOdaDoldur(int Id, int? musid = null, int? rezid = null)
         {
-            var X = Id;
+            var odaId = Id;
             tabbedControlGroup1.SelectedTabPageIndex = 0;
             // A virtual (CRM) room carries no real room, guest or reservation, so those ids are
             // cleared and the guest picker is disabled; only CrmOdaId identifies the room in this
@@ -163,18 +163,18 @@ namespace Velrevex.Crm.MGB
                 lookUpEditBatu.Properties.DataSource = null;
                 lookUpEditBatu.Properties.ForceInitialize();
                 lookUpEditBatu.Enabled = false;
-                (AnaModel as CrmYorumAna).CrmOdaId = X;
+                (AnaModel as CrmYorumAna).CrmOdaId = odaId;
             }
             else
             {
                 lookUpEditBatu.Enabled = true;
                 (AnaModel as CrmYorumAna).CrmOdaId = null;
-                (AnaModel as CrmYorumAna).OdaId = X;
+                (AnaModel as CrmYorumAna).OdaId = odaId;
 
-                // Real-room branch: the guest list comes from every stay recorded in room X. An
+                // Real-room branch: the guest list comes from every stay recorded in room odaId. An
                 // empty or null result leaves the picker with no data and no value, so the form
                 // cannot pick a guest for that room.
-                var MusteriView = (crmYorumAnaBindingSource.DataSource as CrmYorumAna).OdadaKonaklamisTumMusteriler(Convert.ToInt32(X));
+                var MusteriView = (crmYorumAnaBindingSource.DataSource as CrmYorumAna).OdadaKonaklamisTumMusteriler(Convert.ToInt32(odaId));
                
                 if (MusteriView == null || MusteriView.Count() == 0)
                 {
@@ -221,10 +221,10 @@ namespace Velrevex.Crm.MGB
         /// </summary>
         private void BtnAra_Click(object sender, EventArgs e)
         {
-            MusteriAra x = new MusteriAra();
+            MusteriAra frmMusteriAra = new MusteriAra();
             MusteriAraView SeciliData = new MusteriAraView();
-            x.ShowDialog();
-            SeciliData = x.FormResult;
+            frmMusteriAra.ShowDialog();
+            SeciliData = frmMusteriAra.FormResult;
             if (SeciliData != null)
             {
                 if (SeciliData.OdaId != null)
@@ -259,10 +259,10 @@ namespace Velrevex.Crm.MGB
         }
         private void Properties_CustomDisplayText(object sender, DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs e)
         {
-            var x = e.Value as HistoryMusteriView;
-            if (x != null)
+            var musteri = e.Value as HistoryMusteriView;
+            if (musteri != null)
             {
-                e.DisplayText = x.Adsoyad;
+                e.DisplayText = musteri.Adsoyad;
             }
 
         }
@@ -290,9 +290,9 @@ namespace Velrevex.Crm.MGB
             if ((parameters as BasitParams).CheckParamsIfExist("Context"))
             {
                 var context = entity.parametreler.GetParam("Context") as IAsyaDBContext;
-                var txt = entity.parametreler.GetParam("Mod") as CrmYorumAna;
+                var gelenModel = entity.parametreler.GetParam("Mod") as CrmYorumAna;
                 
-                if (txt!=null)
+                if (gelenModel!=null)
                 {
                     (entity.parametreler.GetParam("Mod") as CrmYorumAna).SetContext(context as System.Data.Entity.DbContext);
                         (entity.parametreler.GetParam("Mod") as CrmYorumAna).UnSetHataAlici(this);
@@ -419,9 +419,9 @@ namespace Velrevex.Crm.MGB
                 {
 
 
-                    List<HistoryMusteriView> x = new List<HistoryMusteriView>();
+                    List<HistoryMusteriView> oncekiMusteriler = new List<HistoryMusteriView>();
                     if (lookUpEditBatu.Properties.DataSource != null)
-                        x = lookUpEditBatu.Properties.DataSource as List<HistoryMusteriView>;
+                        oncekiMusteriler = lookUpEditBatu.Properties.DataSource as List<HistoryMusteriView>;
 
                     // The record is read again from the server to get its stored guest and
                     // reservation ids independent of the bound model.
@@ -436,7 +436,7 @@ namespace Velrevex.Crm.MGB
                         // virtual-room toggle are disabled so the stored link cannot be changed.
                         // MusteriDoldur has just replaced the picker source with the reservation's
                         // guests, so the lookup below searches that list.
-                        if (x.Where(x1 => x1.RezId == gelenData.RezId && x1.MusteriId == gelenData.MusteriId).Count() == 0)
+                        if (oncekiMusteriler.Where(x1 => x1.RezId == gelenData.RezId && x1.MusteriId == gelenData.MusteriId).Count() == 0)
                         {
                             lkpEditOda.ReadOnly = true;
                             (crmYorumAnaBindingSource.DataSource as CrmYorumAna).MusteriId = gelenData.MusteriId;
@@ -471,14 +471,14 @@ namespace Velrevex.Crm.MGB
             // with the reservation's check-in and check-out dates. A guest id with no Musteri row,
             // or a missing reservation, throws here.
             IEnumerable<int> GelenMusteriler = Velrevex.Interface.Data.ReadSrv<GecelemeMusteri>(x => x.Silinmis == false && x.Geceleme.Gun == GenelStaticler.NullDay && x.Geceleme.Silinmis == false && x.Geceleme.RezId == gelenData.RezId, new string[] { "Geceleme" }).ToList().GroupBy(x => x.MusteriId).Select(xc => xc.Key);
-            List<HistoryMusteriView> músteris=new List<HistoryMusteriView>();
+            List<HistoryMusteriView> musteriler=new List<HistoryMusteriView>();
             var rez = Velrevex.Interface.Data.ReadSrv<Rez>(x => x.Id == gelenData.RezId).FirstOrDefault();
             foreach (var msId in GelenMusteriler)
             {
                 Musteri musteri = Velrevex.Interface.Data.ReadSrv<Musteri>(x => x.Id == msId).FirstOrDefault();
-                músteris.Add(new HistoryMusteriView { Adsoyad=musteri.Adsoyad, RezId=rez.Id, CinTarih=rez.CinTarih, CoutTarih=rez.CoutTarih, MusteriId=msId, });
+                musteriler.Add(new HistoryMusteriView { Adsoyad=musteri.Adsoyad, RezId=rez.Id, CinTarih=rez.CinTarih, CoutTarih=rez.CoutTarih, MusteriId=msId, });
             }
-            lookUpEditBatu.Properties.DataSource = músteris ;
+            lookUpEditBatu.Properties.DataSource = musteriler ;
         }
 
         /// <summary>
@@ -649,9 +649,9 @@ namespace Velrevex.Crm.MGB
             if ((AnaModel as CrmYorumAna).RezId != null && (AnaModel as CrmYorumAna).CrmOdaId==null)
             {
                 CrmCommonWorks works = new CrmCommonWorks(AnaModel.GetRep() as System.Data.Entity.DbContext);
-                var data1 = works.CrmYorumAnaService.MisafirAnketleri(AnaModel as CrmYorumAna);
-                grdAnket.DataSource = data1;
-                if (data1.Count()!=0)
+                var misafirAnketleri = works.CrmYorumAnaService.MisafirAnketleri(AnaModel as CrmYorumAna);
+                grdAnket.DataSource = misafirAnketleri;
+                if (misafirAnketleri.Count()!=0)
                 {
                     // The Adsoyad column is added to the guest lookup only once, so repeated
                     // visits to the tab do not duplicate it.

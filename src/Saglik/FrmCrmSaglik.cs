@@ -35,7 +35,7 @@ namespace Velrevex.Crm.Saglik
         {
             // In the designer, construction stops here, before any parameters or data are touched.
             if (IsInDesignMode) return;
-            var t = new zamanla("crmsaglicctor");
+            var zamanlayici = new zamanla("crmsaglicctor");
             Init();
             parameters = entity.parametreler;
             if (((BasitParams)parameters).CheckParamsIfExist("Context"))
@@ -83,15 +83,15 @@ namespace Velrevex.Crm.Saglik
             // done.
             splashScreenManager1.CloseWaitForm();
             OnBurodanGelenModel();
-            t.bitir("crmsaglicctor");
+            zamanlayici.bitir("crmsaglicctor");
         }
 
         private void BtnAra_Click(object sender, EventArgs e)
         {
-            MusteriAra mus = new MusteriAra();
+            MusteriAra frmMusteriAra = new MusteriAra();
             MusteriAraView data = new MusteriAraView();
-            mus.ShowDialog();
-            data = mus.FormResult;
+            frmMusteriAra.ShowDialog();
+            data = frmMusteriAra.FormResult;
             if(data!=null)
             {
                 if(data.OdaId!=null)
@@ -132,12 +132,12 @@ namespace Velrevex.Crm.Saglik
         {
             // CloseUp gives the selected row object. Any other value, such as no selection, is
             // ignored.
-            var ss = e.Value as HistoryMusteriView;
-            if(ss!=null)
+            var secilenMusteri = e.Value as HistoryMusteriView;
+            if(secilenMusteri!=null)
             {
-                (crmSaglikBindingSource.DataSource as CrmSaglik).RezId = ss.RezId;
-                (crmSaglikBindingSource.DataSource as CrmSaglik).MusteriId = ss.MusteriId;
-                UCDoldur(ss.MusteriId.Value);
+                (crmSaglikBindingSource.DataSource as CrmSaglik).RezId = secilenMusteri.RezId;
+                (crmSaglikBindingSource.DataSource as CrmSaglik).MusteriId = secilenMusteri.MusteriId;
+                UCDoldur(secilenMusteri.MusteriId.Value);
             }
         }
 
@@ -215,7 +215,7 @@ namespace Velrevex.Crm.Saglik
         public void DataSourceAt()
         {
 
-            var t = new zamanla("datasourceat");
+            var zamanlayici = new zamanla("datasourceat");
             if (AnaModel.Id == 0)
             {
                 (AnaModel as CrmSaglik).OdaId = null;
@@ -279,7 +279,7 @@ namespace Velrevex.Crm.Saglik
 
                 }
             }
-            t.bitir("datasourceat");
+            zamanlayici.bitir("datasourceat");
         }
 
         private void OnBurodanGelenModel()
@@ -312,24 +312,24 @@ namespace Velrevex.Crm.Saglik
         }
         private void OdaNoDoldur()
         {
-            List<Oda> tump = OrtakMethod.TumOdalar();
+            List<Oda> odalar = OrtakMethod.TumOdalar();
 
             // Rooms are sorted by name. Only the fields the lookup needs are projected, and Id is
             // the bound value.
-            lkpEditOda.Properties.DataSource = tump.OrderBy(x => x.Adi).Select(x => new { x.Adi, x.Id, x.Silinmis, x.Pasif });
+            lkpEditOda.Properties.DataSource = odalar.OrderBy(x => x.Adi).Select(x => new { x.Adi, x.Id, x.Silinmis, x.Pasif });
         }
 
         public override void OnKaydet(object sender, EventArgs e)
         {
             if (((BasitParams)parameters).CheckParamsIfExist("Context"))
             {
-                var rezidsi = ((BasitParams)parameters).GetParam("Mus") as Musteri;
+                var musteri = ((BasitParams)parameters).GetParam("Mus") as Musteri;
                 if (AnaModel.Id == 0)
                 {
                     // Removing before adding keeps the record in the guest's collection only once
                     // when Save is pressed more than once on a new record in context mode.
-                    rezidsi.MusteriSagliklar.Remove(AnaModel as CrmSaglik);
-                    rezidsi.MusteriSagliklar.Add(AnaModel as CrmSaglik);
+                    musteri.MusteriSagliklar.Remove(AnaModel as CrmSaglik);
+                    musteri.MusteriSagliklar.Add(AnaModel as CrmSaglik);
                 }
                 // In context mode nothing is written here. The caller owns the shared context and
                 // the guest's collection, and the OK result tells it to take the change.
@@ -344,9 +344,9 @@ namespace Velrevex.Crm.Saglik
                 int id = AnaModel.Id;
                 base.OnKaydet(sender, e);
 
-                CrmCommonWorks ss = new CrmCommonWorks(AnaModel.GetRep(false) as System.Data.Entity.DbContext);
+                CrmCommonWorks crmOrtakIsler = new CrmCommonWorks(AnaModel.GetRep(false) as System.Data.Entity.DbContext);
                 if (id != AnaModel.Id)
-                    ss.CrmSaglikService.SaglikMailGonder(AnaModel as CrmSaglik);
+                    crmOrtakIsler.CrmSaglikService.SaglikMailGonder(AnaModel as CrmSaglik);
                 CrmSaglik.YeniFormAc();
             }
         }
@@ -355,10 +355,10 @@ namespace Velrevex.Crm.Saglik
         {
             if (((BasitParams)parameters).CheckParamsIfExist("Context"))
             {
-                var rezidsi = ((BasitParams)parameters).GetParam("Mus") as Musteri;
+                var musteri = ((BasitParams)parameters).GetParam("Mus") as Musteri;
                 // The matching record is only marked Silinmis, not removed, so the owner of the
                 // context decides what happens to it.
-                var kayit = rezidsi.MusteriSagliklar.FirstOrDefault(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id);
+                var kayit = musteri.MusteriSagliklar.FirstOrDefault(x => AnaModel.Id == 0 ? ReferenceEquals(x, AnaModel) : x.Id == AnaModel.Id);
                 if (kayit != null)
                     kayit.Silinmis = true;
                 DialogResult = DialogResult.OK;
