@@ -132,7 +132,9 @@ namespace Velrevex.Crm
 
                 // The term is upper-cased with the invariant and with the Turkish culture, so a
                 // typed i finds names stored with I or with İ; Contains compares ordinally.
-                var gv = dt.Where(x => x.mstr.Adsoyad.Contains(aranacakAd.ToUpperInvariant()) || x.mstr.Adsoyad.Contains(aranacakAd.ToUpper(new CultureInfo("tr-TR")))).ToList();
+                var arananInvariant = aranacakAd.ToUpperInvariant();
+                var arananTurkce = aranacakAd.ToUpper(new CultureInfo("tr-TR"));
+                var gv = dt.Where(x => x.mstr.Adsoyad.Contains(arananInvariant) || x.mstr.Adsoyad.Contains(arananTurkce)).ToList();
 
                 var rlist = gv.Select(fD => new Velrevex.Data.Model.Crm.Views.MusteriAraView
                 {
