@@ -361,7 +361,7 @@ namespace Velrevex.Crm.Tanimlamalar
                     // Deleting runs first so the new year's rows do not sit beside the old ones.
                     // It runs only after the creation question is accepted, and it is saved on its
                     // own, so the old records are gone even if the fetch adds nothing.
-                    KayitGirisiYap();
+                    KayitGirisiYap(true);
                 }
                 else
                 {
@@ -396,16 +396,17 @@ namespace Velrevex.Crm.Tanimlamalar
         /// <summary>
         /// Builds the holiday list for the working year and saves it in one Save call. The result
         /// message depends on the returned row count. Zero rows, for example when every request
-        /// failed, is shown as a failure.
+        /// failed, is shown as a failure. With <paramref name="eskileriSil"/> (records exist) the old ones are
+        /// deleted first, once the creation is accepted.
         /// </summary>
-        void KayitGirisiYap()
+        void KayitGirisiYap(bool eskileriSil = false)
         {
             var mesaj = GenelStaticler.UserMessages.MesajVer(
                 OnburoParams.OnburoTarihi.Date.Year + " Yılı Özel Günlerini Oluşturulacak Emin Misiniz?",
                 AsyaMessageBoxButtons.YesNo, AsyaMessageBoxIcon.Question);
             if (mesaj == DialogResultAsya.Yes)
             {
-                if (Interface.Data.ReadSrv<GoogleOzelGun>(x => x.Id > 0).Any())
+                if (eskileriSil)
                     KayitSil();
                 splashScreenManager1.ShowWaitForm();
                 // A new repository and an empty list are made on every run, so rows from an
