@@ -207,7 +207,7 @@ namespace Velrevex.Crm
             var anketAlerjenParam = CrmParam.GetParam(CrmParamTip.MisafirTercihleri_AnketAlerjenTemaId);
             // A null or empty parameter stops the print and asks the user to fill the Anket theme id
             // parameter.
-            if (anketAlerjenParam == null || anketAlerjenParam.ToString() == "")
+            if (string.IsNullOrEmpty(anketAlerjenParam))
             {
                 GenelStaticler.UserMessages.MesajVer("Lütfen Parametre Ekranından Misafir Tercihleri Anket Tema Id Parametresini Doldurun");
                 return;
