@@ -167,7 +167,7 @@ namespace Velrevex.Crm
             // The question row gives the answer set (CevapId) whose choices the digit indexes
             // into.
             var soru = OrtakMethod.AnketSorular().Where(x => x.Id == (secilenSatirData as AnketSira).AnketSoruId).FirstOrDefault();
-            var cevapSecenekleri = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.CevapId == soru.CevapId && x.Adi != "").OrderBy(x => x.Sira).ToArray();
+            var cevapSecenekleri = Velrevex.Interface.Data.ReadRam<CevapIcerik>(x => x.CevapId == soru.CevapId && x.Silinmis == false && x.Adi != "").OrderBy(x => x.Sira).ToArray();
             if (cvpIcriSira < 1 || cevapSecenekleri.Count() < cvpIcriSira)
             {
                 GenelStaticler.UserMessages.MesajVer("Verilebilecek Cevap Sayısı Yok");

@@ -24,9 +24,9 @@ namespace Velrevex.Crm.Tanimlamalar
             InitializeComponent();
             this._rezId = rezId;
             this.gelenMenuSecimleri = data;
-            // The grid starts on a copy of the caller's list, while gelenMenuSecimleri still
-            // points at the caller's list. Deletions made before the first add touch only the
-            // copy. The first add appends to the caller's list and rebinds the grid to it.
+            // The grid works on a copy of the caller's list, while gelenMenuSecimleri still
+            // points at the caller's list. Adds and deletions touch only the copy, which
+            // gelenMenuSecimleri takes when the user transfers it (BtnAktar).
             TempCrmRezervasyonMenu = data.ToList();
 
             lkpMenu.Properties.DisplayMember = "Adi";
@@ -134,7 +134,7 @@ namespace Velrevex.Crm.Tanimlamalar
         /// This overload has no table, so it offers every menu that is not deleted. _rezId stays
         /// null, and so does RezervasyonId on each added row. A null list is replaced with an empty
         /// one and bound directly, without a copy. gelenMenuSecimleri still gets the original
-        /// argument, which may be null; the add handler creates a list in that case.
+        /// argument, which may be null, until the user transfers the grid's list (BtnAktar).
         /// </summary>
         public FrmMenuKayit(Operasyon operasyon, List<CrmRezervasyonMenu> data)
         {
@@ -247,23 +247,21 @@ namespace Velrevex.Crm.Tanimlamalar
 
         private void BtnEkle_Click(object sender, EventArgs e)
         {
-            // Convert.ToInt32 turns null into 0, so an empty quantity fails the first test before
-            // the null check runs. A quantity of 0 is rejected. A menu with no value would be
-            // stored as CrmMenuTanimId 0.
-            if ((Convert.ToInt32(txtAdet.EditValue) != 0 && txtAdet.EditValue != null) && (lkpYemek.EditValue != null))
+            // An empty or non-numeric quantity (pasted text passes the key-up check) and a
+            // quantity of 0 are rejected. A menu with no value would be stored as CrmMenuTanimId 0.
+            if (int.TryParse(Convert.ToString(txtAdet.EditValue), out var adet) && adet > 0 && (lkpYemek.EditValue != null))
             {
-                if (gelenMenuSecimleri == null) gelenMenuSecimleri = new List<CrmRezervasyonMenu>();
-                gelenMenuSecimleri.Add(new CrmRezervasyonMenu()
+                TempCrmRezervasyonMenu.Add(new CrmRezervasyonMenu()
                 {
                     RezervasyonId = this._rezId,
-                    Adet = Convert.ToInt32(this.txtAdet.EditValue),
+                    Adet = adet,
                     MenuYemekId = Convert.ToInt32(this.lkpYemek.EditValue),
                     CrmMenuTanimId = Convert.ToInt32(this.lkpMenu.EditValue),
-                    MenuAdi = Data.ReadRam<MenuYemek>(x => x.Id == Convert.ToInt32(lkpYemek.EditValue)).FirstOrDefault().Adi
+                    MenuAdi = Data.ReadRam<CrmMenuTanim>(x => x.Id == Convert.ToInt32(lkpMenu.EditValue)).FirstOrDefault()?.Adi,
+                    YemekAdi = Data.ReadRam<MenuYemek>(x => x.Id == Convert.ToInt32(lkpYemek.EditValue)).FirstOrDefault().Adi
                 });
-                // Rebinding raises DataSourceChanged when the source changes, which points
-                // gelenMenuSecimleri back at the bound list.
-                velrevexEditableGridviewInheritance1.DataSource = gelenMenuSecimleri;
+                // The grid stays on its own list, so gelenMenuSecimleri changes only on transfer.
+                velrevexEditableGridviewInheritance1.DataSource = TempCrmRezervasyonMenu;
                 velrevexEditableGridviewInheritance1.RefreshDataSource();
                 // Clearing the menu raises EditValueChanged. The dish lookup is then reloaded for
                 // menu id 0 before it is cleared.

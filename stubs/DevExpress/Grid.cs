@@ -215,7 +215,7 @@ namespace DevExpress.XtraGrid
         internal void OnViewDataChanged(BaseView view)
         {
             if (view != mainView || IsInitializing) return;
-            // the grid's rows change once the grid has ended moving its current cell (a row check that dropped the row left)
+            // the grid's rows change once the grid has ended moving its current cell or handling a click (a row check or a click that dropped the row left)
             if (changingCurrentCell && IsHandleCreated) { BeginInvoke(new MethodInvoker(() => OnViewDataChanged(view))); return; }
             var v = (ColumnView)view;
             bool was = syncing;
@@ -639,7 +639,10 @@ namespace DevExpress.XtraGrid
             v.RaiseClick(args);
             OnClick(args);
             if (e.Button != MouseButtons.Left || c == null || c.ColumnEdit == null) return;
-            if (!(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) c.ColumnEdit.RaiseClick(InplaceEditor(c.ColumnEdit, v.GetRowCellValue(h, c)), args);
+            // a row the click removes leaves the grid after the grid's own click handling (it reads the clicked cell next)
+            changingCurrentCell = true;
+            try { if (!(grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) c.ColumnEdit.RaiseClick(InplaceEditor(c.ColumnEdit, v.GetRowCellValue(h, c)), args); }
+            finally { changingCurrentCell = false; }
             if (IsListEdit(c.ColumnEdit) && CanEdit(v, c)) ShowListMenu(v, h, c, e.RowIndex);
         }
         int SafeCellX(DataGridViewCellMouseEventArgs e) { try { return e.ColumnIndex >= 0 ? grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).X : 0; } catch (Exception) { return 0; } }

@@ -70,13 +70,14 @@ namespace Velrevex.Crm.Tests
             e.ClosePopup();
         });
 
-        /// <summary>Clicks the grid's row whose record matches.</summary>
-        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul) => Ekran.Ui(grid, () =>
+        /// <summary>Clicks the grid's row whose record matches (on the cell of the column <paramref name="alan"/> when named).</summary>
+        static void SatirTikla<T>(GridControl grid, Func<T, bool> kosul, string alan = null) => Ekran.Ui(grid, () =>
         {
             var v = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
             var h = Enumerable.Range(0, v.RowCount).First(i => v.GetRow(i) is T r && kosul(r));
+            var kolon = alan == null ? 0 : grid.DataGridView.Columns.Cast<DataGridViewColumn>().First(k => (k.Tag as DevExpress.XtraGrid.Columns.GridColumn)?.FieldName == alan).Index;
             typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(grid.DataGridView, new object[] { new DataGridViewCellMouseEventArgs(0, h, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+                .Invoke(grid.DataGridView, new object[] { new DataGridViewCellMouseEventArgs(kolon, h, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
         });
 
         /// <summary>A booking by hand (for tomorrow): the room, its first guest, every guest ticked, the table; saved.</summary>
@@ -129,20 +130,38 @@ namespace Velrevex.Crm.Tests
             var k = Konaklama(2);
             Restoran();
             var yemek = Menu();
+            // the booking screen takes the dialog's list once the dialog has closed
+            void Kapandi(Form menu) => UiThread.Bekle(() => Ekran.Ui(() => menu.Visible ? null : ""));
+            void Ekle(Form menu, string adet)
+            {
+                Ekran.Yaz(menu, "lkpMenu", Interface.Data.ReadSrv<CrmMenuTanim>(x => x.Adi == "Balık Menüsü").Single().Id);
+                Ekran.Yaz(menu, "lkpYemek", yemek.Id);
+                Ekran.Yaz(menu, "txtAdet", adet);
+                Ekran.Tikla(menu, "Ekle");
+            }
             var r = ElIleRezervasyon(k, ayrica: form =>
             {
                 Sekme(form, "Menü");
                 var menu = Ekran.Diyalog(form, "btnSip", "FrmMenuKayit");
-                Ekran.Yaz(menu, "lkpMenu", Interface.Data.ReadSrv<CrmMenuTanim>(x => x.Adi == "Balık Menüsü").Single().Id);
-                Ekran.Yaz(menu, "lkpYemek", yemek.Id);
-                Ekran.Yaz(menu, "txtAdet", "2");
-                Ekran.Tikla(menu, "Ekle");
+                Ekle(menu, "");
+                Ekle(menu, "2");
                 Ekran.Tikla(menu, "BtnAktar");
+                Kapandi(menu);
+                // again: the dish taken out and added anew, transferred; then one more added and the dialog closed unsent
+                menu = Ekran.Diyalog(form, "btnSip", "FrmMenuKayit");
+                SatirTikla<CrmRezervasyonMenu>(Ekran.Bul<GridControl>(menu, "velrevexEditableGridviewInheritance1"), x => x.Adet == 2, "Sil");
+                Ekle(menu, "3");
+                Ekran.Tikla(menu, "BtnAktar");
+                Kapandi(menu);
+                menu = Ekran.Diyalog(form, "btnSip", "FrmMenuKayit");
+                Ekle(menu, "4");
+                Ekran.Kapat(menu);
+                Kapandi(menu);
             });
             Assert.Equal((masa.Id, k.Oda.Id, k.Misafirler[0].Id, DateTime.Today.AddDays(1)), (r.RestoranBolumMasaTanimId, r.RezervasyonOdaId.Value, r.MusteriId.Value, r.RezervasyonTarih.Date));
             Assert.Equal(k.Misafirler.Select(m => m.Id), Interface.Data.ReadSrv<RezervasyonMusteri>(x => x.RezervasyonId == r.Id).Select(x => x.MusteriId).OrderBy(x => x));
             Assert.Equal(2, r.RezervasyonPax);
-            Assert.Equal((yemek.Id, 2), Interface.Data.ReadSrv<CrmRezervasyonMenu>(x => x.RezervasyonId == r.Id).Select(x => (x.MenuYemekId.Value, x.Adet)).Single());
+            Assert.Equal((yemek.Id, 3, "Balık Menüsü", "Levrek"), Interface.Data.ReadSrv<CrmRezervasyonMenu>(x => x.RezervasyonId == r.Id).Select(x => (x.MenuYemekId.Value, x.Adet, x.MenuAdi, x.YemekAdi)).Single());
         }
 
         [Fact]

@@ -86,7 +86,7 @@ namespace Velrevex.Crm.Tests
             var dil = c.Set<Dil>().Add(new Dil { Kodu = "AN", Adi = "Anket Dili" });
             c.SaveChanges();
             var cevap = new Cevap { Kodu = "MEM", Adi = "Memnuniyet" };
-            c.Set<CevapIcerik>().AddRange(new[] { new CevapIcerik { Cevap = cevap, Adi = "İyi", Sira = 1 }, new CevapIcerik { Cevap = cevap, Adi = "Kötü", Sira = 2 } });
+            c.Set<CevapIcerik>().AddRange(new[] { new CevapIcerik { Cevap = cevap, Adi = "İyi", Sira = 1 }, new CevapIcerik { Cevap = cevap, Adi = "Kötü", Sira = 2 }, new CevapIcerik { Cevap = cevap, Adi = "Eski", Sira = 3, Silinmis = true } });
             var departman = new AnketSoru { Adi = "Restoran", Sira = 1, Anketsorutipi = Anketsorutipi.AnaSoru, DilId = dil.Id };
             c.Set<AnketSoru>().Add(new AnketSoru { Adi = "Yemek lezzeti", Sira = 1, Anketsorutipi = Anketsorutipi.AnketSoru, UstAnketSoru = departman, Cevap = cevap, DilId = dil.Id });
             var yeni = new AnketTema { Kodu = "ALR", Adi = "Alerjen" };
@@ -187,6 +187,8 @@ namespace Velrevex.Crm.Tests
             p.PutParam("Musid", musteri.Id);
 
             var form = Ekran.Ui(() => FormAcici.DuzenlemeAc(typeof(Anket), 0, p));
+            Tus(AnketSatirlari(form), '3'); // the third choice is deleted: the set has two
+            Assert.Equal("Verilebilecek Cevap Sayısı Yok", XtraMessageBox.ShownTexts.Last());
             Tus(AnketSatirlari(form), '2');
             Ekran.Tikla(form, "Kaydet");
             Assert.Equal(DialogResult.OK, form.DialogResult);

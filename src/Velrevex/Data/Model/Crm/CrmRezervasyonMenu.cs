@@ -16,5 +16,6 @@ namespace Velrevex.Data.Model.Crm
         public MenuYemek MenuYemek { get; set; }
         public int Adet { get; set; }
         public string MenuAdi { get; set; }
+        public string YemekAdi { get; set; }
     }
 }

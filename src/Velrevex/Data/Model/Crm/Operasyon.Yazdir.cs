@@ -11,7 +11,7 @@ namespace Velrevex.Data.Model.Crm
         /// <summary>The ordered menu items that are not deleted, a line each.</summary>
         internal System.Collections.Generic.IEnumerable<string> SiparisSatirlari() =>
             (CrmRezervasyonMenuler ?? Enumerable.Empty<CrmRezervasyonMenu>()).Where(m => !m.Silinmis)
-                .Select(m => $"  {m.Adet} x {m.MenuYemek?.Adi ?? Interface.Data.ReadRam<MenuYemek>(m.MenuYemekId)?.Adi ?? m.MenuAdi}");
+                .Select(m => $"  {m.Adet} x {m.MenuYemek?.Adi ?? Interface.Data.ReadRam<MenuYemek>(m.MenuYemekId)?.Adi ?? m.YemekAdi}");
 
         /// <summary>
         /// Prints the operation's order slip (its number, daily number, place, job and ordered menu items). Printing is a
