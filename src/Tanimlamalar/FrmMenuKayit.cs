@@ -260,8 +260,7 @@ namespace Velrevex.Crm.Tanimlamalar
                     MenuAdi = Data.ReadRam<CrmMenuTanim>(x => x.Id == Convert.ToInt32(lkpMenu.EditValue)).FirstOrDefault()?.Adi,
                     YemekAdi = Data.ReadRam<MenuYemek>(x => x.Id == Convert.ToInt32(lkpYemek.EditValue)).FirstOrDefault().Adi
                 });
-                // The grid stays on its own list, so gelenMenuSecimleri changes only on transfer.
-                velrevexEditableGridviewInheritance1.DataSource = TempCrmRezervasyonMenu;
+                // The grid is already bound to this list; gelenMenuSecimleri changes only on transfer.
                 velrevexEditableGridviewInheritance1.RefreshDataSource();
                 // Clearing the menu raises EditValueChanged. The dish lookup is then reloaded for
                 // menu id 0 before it is cleared.
